@@ -1,0 +1,771 @@
+using System;
+using System.Data;
+using System.Drawing;
+using System.Windows.Forms;
+using System.IO;
+
+namespace QuickLink
+{
+    public partial class frmInterface : Form
+    {
+        private void btnLinkMeTab3Btn1_DragDrop(object sender, DragEventArgs e)
+        {
+            try
+            {
+                if (e.Data.GetDataPresent(DataFormats.FileDrop))
+                {
+                    try
+                    {
+                        files = (string[])e.Data.GetData(DataFormats.FileDrop);
+                        Console.WriteLine("File Path Way: " + files[0]);
+                        System.Drawing.Icon icon = System.Drawing.Icon.ExtractAssociatedIcon(files[0]);
+                        string cestLeTexte = files[0];
+                        string file = System.IO.Path.GetFileName(cestLeTexte);
+                        string txtnofile = System.IO.Path.GetFileNameWithoutExtension(cestLeTexte);
+                        Console.WriteLine("GetFileName('{0}') returns '{1}'", cestLeTexte, file);
+                        Bitmap getImage = new System.Drawing.Icon(icon, 200, 200).ToBitmap();
+                        string extension = Path.GetExtension(file);
+                        string img_icon = rootDirectory + @"\CustomSlotPicture\Tab3Btn1.ico";
+
+                        //Copy each dropped file into the slot's shortcut folder
+                        try
+                        {
+                            foreach (string f in files)
+                            {
+                                string file_name = f;
+
+                                System.IO.File.Copy(file_name, System.IO.Path.Combine(@rootDirectory + @"\ShortCuts\Tab3\btn1\" + file));
+                            }
+                        }
+                        catch
+                        {
+                        }
+
+                        //get file name with location and add to the new txt file in folder CustomizeSlot
+
+                        //if the txt of customize slot don't exist just create it! else append to it.
+                        using (StreamWriter outA = new StreamWriter(rootDirectory + @"\CustomSlotStart\Tab3Btn1.txt", true))
+                        {
+                            outA.WriteLine(rootDirectory + @"\ShortCuts\Tab3\btn1\" + file);
+                        }
+
+                        //if btn name of customize slot dont exist just create it! else append to it.
+                        using (StreamWriter outStreamWritter = new StreamWriter(rootDirectory + @"\CustomSlotButtonName\Tab3Btn1.txt", true))
+                        {
+                            outStreamWritter.WriteLine(txtnofile);
+                        }
+
+
+
+                        if (File.Exists(img_icon))
+                            File.Delete(img_icon);
+
+
+                        btnEditTab3Btn1.Show();
+
+
+
+                        //This function will save the image file as .ico
+                        getImage.Save(img_icon);
+                        //This will hide the button/panel that allows you to add/change link url
+
+                        btnLinkMeTab3Btn1.Hide();
+                        //This will show  the  new custom panel/button that leads to customized url/picture/size/other sorts
+                        CustomTab3Btn1.Show();
+                        CustomTab3Btn1.BackgroundImage = Image.FromFile(img_icon);
+                        CustomTab3Btn1.Text = txtnofile;
+
+                    }
+
+                    catch
+                    {
+                        Bitmap getImage = QuickLink.Properties.Resources.Windows_8_Folder;
+
+                        string img_icon = rootDirectory + @"\CustomSlotPicture\Tab3Btn1.ico";
+
+                        //get file name with location and add to the new txt file in folder CustomizeSlot
+
+                        //if the txt of customize slot don't exist just create it! else append to it.
+                        using (StreamWriter outA = new StreamWriter(rootDirectory + @"\CustomSlotStart\Tab3Btn1.txt", true))
+                        {
+                            outA.WriteLine(files[0]);
+                        }
+
+                        if (File.Exists(img_icon))
+                            File.Delete(img_icon);
+
+                        btnEditTab3Btn1.Show();
+
+
+
+                        //This function will save the image file as .ico
+                        getImage.Save(img_icon);
+                        //This will hide the button/panel that allows you to add/change link url
+
+
+
+                        btnLinkMeTab3Btn1.Hide();
+                        //This will show  the  new custom panel/button that leads to customized url/picture/size/other sorts
+                        CustomTab3Btn1.Show();
+                        CustomTab3Btn1.BackgroundImage = Image.FromFile(img_icon);
+                        CustomTab3Btn1.BackgroundImageLayout = ImageLayout.Stretch;
+                    }
+
+
+                }
+            }
+             catch
+            {
+
+                MessageBox.Show("There was an error trying to drag and drop. Please try again", "Error: Drag and drop", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
+            }
+ 
+
+        }
+
+
+        private void btnLinkMeTab3Btn2_DragEnter(object sender, DragEventArgs e) {
+            //Allow the data to be copied, but not moved or linked.
+            if (e.Data.GetDataPresent(DataFormats.FileDrop)) {
+                e.Effect = DragDropEffects.Copy;
+            } else {
+                e.Effect = DragDropEffects.None;
+            }
+        }
+
+        private void btnLinkMeTab3Btn2_DragDrop(object sender, DragEventArgs e) {
+            try {
+                if (e.Data.GetDataPresent(DataFormats.FileDrop)) {
+                    try {
+                        files = (string[])e.Data.GetData(DataFormats.FileDrop);
+                        Console.WriteLine("File Path Way: " + files[0]);
+                        System.Drawing.Icon icon = System.Drawing.Icon
+                            .ExtractAssociatedIcon(files[0]);
+                        string cestLeTexte = files[0];
+                        string file = System.IO.Path.GetFileName(cestLeTexte);
+                        string txtnofile = System.IO.Path.GetFileNameWithoutExtension(cestLeTexte);
+
+                        Console.WriteLine("GetFileName('{0}') returns '{1}'",
+                                          cestLeTexte, file);
+                        Bitmap getImage = new System.Drawing.Icon(icon, 200, 200).ToBitmap();
+
+                        string extension = Path.GetExtension(file);
+                        string img_icon = rootDirectory + @"\CustomSlotPicture\Tab3Btn2.ico";
+
+                        //Copy each dropped file into the slot's shortcut folder
+                        try {
+                            foreach (string f in files) {
+                                string file_name = f;
+
+                                System.IO.File.Copy(file_name, System.IO.Path.Combine(@rootDirectory + @"\ShortCuts\Tab3\btn2\" + file));
+                            }
+                        } catch {
+                        }
+
+
+                        //get file name with location and add to the new txt file in folder CustomizeSlot
+                        using (StreamWriter outA = new StreamWriter(rootDirectory + @"\CustomSlotStart\Tab3Btn2.txt", true)) {
+                            outA.WriteLine(rootDirectory + @"\ShortCuts\Tab3\btn2\" + file);
+                        }
+
+                        //if btn name of customize slot dont exist just create it! else append to it.
+                        using (StreamWriter outStreamWritter = new StreamWriter(rootDirectory + @"\CustomSlotButtonName\Tab3Btn2.txt", true)) {
+                            outStreamWritter.WriteLine(txtnofile);
+                        }
+
+
+                        if (File.Exists(img_icon))
+                            File.Delete(img_icon);
+
+
+                        btnEditTab3Btn2.Show();
+
+
+
+                        //This function will save the image file as .ico
+                        getImage.Save(img_icon);
+                        //This will hide the button/panel that allows you to add/change link url
+                        btnLinkMeTab3Btn2.Hide();
+                        //This will show  the  new custom panel/button that leads to customized url/picture/size/other sorts
+                        CustomTab3Btn2.Show();
+                        CustomTab3Btn2.BackgroundImage = Image.FromFile(img_icon);
+                        CustomTab3Btn2.Text = txtnofile;
+                    } catch {
+                        Bitmap getImage = QuickLink.Properties.Resources.Windows_8_Folder;
+
+                        string img_icon = rootDirectory + @"\CustomSlotPicture\Tab3Btn2.ico";
+
+                        //get file name with location and add to the new txt file in folder CustomizeSlot
+
+                        //if the txt of customize slot don't exist just create it! else append to it.
+                        using (StreamWriter outA = new StreamWriter(rootDirectory + @"\CustomSlotStart\Tab3Btn2.txt", true)) {
+                            outA.WriteLine(files[0]);
+                        }
+
+                        if (File.Exists(img_icon))
+                            File.Delete(img_icon);
+
+                        btnEditTab3Btn2.Show();
+
+
+
+                        //This function will save the image file as .ico
+                        getImage.Save(img_icon);
+                        //This will hide the button/panel that allows you to add/change link url
+
+
+
+                        btnLinkMeTab3Btn2.Hide();
+                        //This will show  the  new custom panel/button that leads to customized url/picture/size/other sorts
+                        CustomTab3Btn2.Show();
+                        CustomTab3Btn2.BackgroundImage = Image.FromFile(img_icon);
+                        CustomTab3Btn2.BackgroundImageLayout = ImageLayout.Stretch;
+                    }
+                }
+            } catch {
+
+                MessageBox.Show("There was an error trying to drag and drop. Please try again", "Error: Drag and drop", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
+            }
+        }
+
+        private void btnLinkMeTab3Btn3_DragEnter(object sender, DragEventArgs e) {
+            //Allow the data to be copied, but not moved or linked.
+            if (e.Data.GetDataPresent(DataFormats.FileDrop)) {
+                e.Effect = DragDropEffects.Copy;
+            } else {
+                e.Effect = DragDropEffects.None;
+            }
+        }
+
+        private void btnLinkMeTab3Btn3_DragDrop(object sender, DragEventArgs e) {
+            try {
+                if (e.Data.GetDataPresent(DataFormats.FileDrop)) {
+                    try {
+                        files = (string[])e.Data.GetData(DataFormats.FileDrop);
+                        Console.WriteLine("File Path Way: " + files[0]);
+                        System.Drawing.Icon icon = System.Drawing.Icon
+                            .ExtractAssociatedIcon(files[0]);
+                        string cestLeTexte = files[0];
+                        string file = System.IO.Path.GetFileName(cestLeTexte);
+                        string txtnofile = System.IO.Path.GetFileNameWithoutExtension(cestLeTexte);
+
+                        Console.WriteLine("GetFileName('{0}') returns '{1}'",
+                                          cestLeTexte, file);
+                        Bitmap getImage = new System.Drawing.Icon(icon, 200, 200).ToBitmap();
+
+                        string extension = Path.GetExtension(file);
+                        string img_icon = rootDirectory + @"\CustomSlotPicture\Tab3Btn3.ico";
+
+                        //Copy each dropped file into the slot's shortcut folder
+                        try {
+                            foreach (string f in files) {
+                                string file_name = f;
+
+                                System.IO.File.Copy(file_name, System.IO.Path.Combine(@rootDirectory + @"\ShortCuts\Tab3\btn3\" + file));
+                            }
+                        } catch {
+                        }
+
+
+
+                        //get file name with location and add to the new txt file in folder CustomizeSlot
+                        using (StreamWriter outA = new StreamWriter(rootDirectory + @"\CustomSlotStart\Tab3Btn3.txt", true)) {
+                            outA.WriteLine(rootDirectory + @"\ShortCuts\Tab3\btn3\" + file);
+                        }
+
+                        //if btn name of customize slot dont exist just create it! else append to it.
+                        using (StreamWriter outStreamWritter = new StreamWriter(rootDirectory + @"\CustomSlotButtonName\Tab3Btn3.txt", true)) {
+                            outStreamWritter.WriteLine(txtnofile);
+                        }
+
+
+                        if (File.Exists(img_icon))
+                            File.Delete(img_icon);
+
+
+                        btnEditTab3Btn3.Show();
+
+
+
+
+                        //This function will save the image file as .ico
+                        getImage.Save(img_icon);
+                        //This will hide the button/panel that allows you to add/change link url
+
+                        btnLinkMeTab3Btn3.Hide();
+                        //This will show  the  new custom panel/button that leads to customized url/picture/size/other sorts
+                        CustomTab3Btn3.Show();
+                        CustomTab3Btn3.BackgroundImage = Image.FromFile(img_icon);
+                        CustomTab3Btn3.Text = txtnofile;
+                    } catch {
+                        Bitmap getImage = QuickLink.Properties.Resources.Windows_8_Folder;
+
+                        string img_icon = rootDirectory + @"\CustomSlotPicture\Tab3Btn3.ico";
+
+                        //get file name with location and add to the new txt file in folder CustomizeSlot
+
+                        //if the txt of customize slot don't exist just create it! else append to it.
+                        using (StreamWriter outA = new StreamWriter(rootDirectory + @"\CustomSlotStart\Tab3Btn3.txt", true)) {
+                            outA.WriteLine(files[0]);
+                        }
+
+                        if (File.Exists(img_icon))
+                            File.Delete(img_icon);
+
+                        btnEditTab3Btn3.Show();
+
+
+
+                        //This function will save the image file as .ico
+                        getImage.Save(img_icon);
+                        //This will hide the button/panel that allows you to add/change link url
+
+
+
+                        btnLinkMeTab3Btn3.Hide();
+                        //This will show  the  new custom panel/button that leads to customized url/picture/size/other sorts
+                        CustomTab3Btn3.Show();
+                        CustomTab3Btn3.BackgroundImage = Image.FromFile(img_icon);
+                        CustomTab3Btn3.BackgroundImageLayout = ImageLayout.Stretch;
+                    }
+                }
+            } catch {
+
+                MessageBox.Show("There was an error trying to drag and drop. Please try again", "Error: Drag and drop", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
+            }
+        }
+
+        private void btnLinkMeTab3Btn4_DragEnter(object sender, DragEventArgs e) {
+            //Allow the data to be copied, but not moved or linked.
+            if (e.Data.GetDataPresent(DataFormats.FileDrop)) {
+                e.Effect = DragDropEffects.Copy;
+            } else {
+                e.Effect = DragDropEffects.None;
+            }
+        }
+
+        private void btnLinkMeTab3Btn4_DragDrop(object sender, DragEventArgs e) {
+            try {
+                if (e.Data.GetDataPresent(DataFormats.FileDrop)) {
+                    try {
+                        files = (string[])e.Data.GetData(DataFormats.FileDrop);
+                        Console.WriteLine("File Path Way: " + files[0]);
+                        System.Drawing.Icon icon = System.Drawing.Icon
+                            .ExtractAssociatedIcon(files[0]);
+                        string cestLeTexte = files[0];
+                        string file = System.IO.Path.GetFileName(cestLeTexte);
+                        string txtnofile = System.IO.Path.GetFileNameWithoutExtension(cestLeTexte);
+
+                        Console.WriteLine("GetFileName('{0}') returns '{1}'",
+                                          cestLeTexte, file);
+                        Bitmap getImage = new System.Drawing.Icon(icon, 200, 200).ToBitmap();
+
+                        string extension = Path.GetExtension(file);
+                        string img_icon = rootDirectory + @"\CustomSlotPicture\Tab3Btn4.ico";
+
+                        //Copy each dropped file into the slot's shortcut folder
+                        try {
+                            foreach (string f in files) {
+                                string file_name = f;
+
+                                System.IO.File.Copy(file_name, System.IO.Path.Combine(@rootDirectory + @"\ShortCuts\Tab3\btn4\" + file));
+                            }
+                        } catch {
+                        }
+
+
+
+                        //get file name with location and add to the new txt file in folder CustomizeSlot
+                        using (StreamWriter outA = new StreamWriter(rootDirectory + @"\CustomSlotStart\Tab3Btn4.txt", true)) {
+                            outA.WriteLine(rootDirectory + @"\ShortCuts\Tab3\btn4\" + file);
+                        }
+
+                        //if btn name of customize slot dont exist just create it! else append to it.
+                        using (StreamWriter outStreamWritter = new StreamWriter(rootDirectory + @"\CustomSlotButtonName\Tab3Btn4.txt", true)) {
+                            outStreamWritter.WriteLine(txtnofile);
+                        }
+
+
+                        if (File.Exists(img_icon))
+                            File.Delete(img_icon);
+
+                        btnEditTab3Btn4.Show();
+
+
+
+
+                        //This function will save the image file as .ico
+                        getImage.Save(img_icon);
+                        //This will hide the button/panel that allows you to add/change link url
+
+                        btnLinkMeTab3Btn4.Hide();
+                        //This will show  the  new custom panel/button that leads to customized url/picture/size/other sorts
+                        CustomTab3Btn4.Show();
+                        CustomTab3Btn4.BackgroundImage = Image.FromFile(img_icon);
+                        CustomTab3Btn4.Text = txtnofile;
+                    } catch {
+                        Bitmap getImage = QuickLink.Properties.Resources.Windows_8_Folder;
+
+                        string img_icon = rootDirectory + @"\CustomSlotPicture\Tab3Btn4.ico";
+
+                        //get file name with location and add to the new txt file in folder CustomizeSlot
+
+                        //if the txt of customize slot don't exist just create it! else append to it.
+                        using (StreamWriter outA = new StreamWriter(rootDirectory + @"\CustomSlotStart\Tab3Btn4.txt", true)) {
+                            outA.WriteLine(files[0]);
+                        }
+
+                        if (File.Exists(img_icon))
+                            File.Delete(img_icon);
+
+                        btnEditTab3Btn4.Show();
+
+
+
+                        //This function will save the image file as .ico
+                        getImage.Save(img_icon);
+                        //This will hide the button/panel that allows you to add/change link url
+
+
+
+                        btnLinkMeTab3Btn4.Hide();
+                        //This will show  the  new custom panel/button that leads to customized url/picture/size/other sorts
+                        CustomTab3Btn4.Show();
+                        CustomTab3Btn4.BackgroundImage = Image.FromFile(img_icon);
+                        CustomTab3Btn4.BackgroundImageLayout = ImageLayout.Stretch;
+                    }
+                }
+            } catch {
+
+                MessageBox.Show("There was an error trying to drag and drop. Please try again", "Error: Drag and drop", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
+            }
+        }
+
+        private void btnLinkMeTab3Btn5_DragEnter(object sender, DragEventArgs e) {
+            //Allow the data to be copied, but not moved or linked.
+            if (e.Data.GetDataPresent(DataFormats.FileDrop)) {
+                e.Effect = DragDropEffects.Copy;
+            } else {
+                e.Effect = DragDropEffects.None;
+            }
+        }
+
+        private void btnLinkMeTab3Btn5_DragDrop(object sender, DragEventArgs e) {
+            try {
+                if (e.Data.GetDataPresent(DataFormats.FileDrop)) {
+                    try {
+                        files = (string[])e.Data.GetData(DataFormats.FileDrop);
+                        Console.WriteLine("File Path Way: " + files[0]);
+                        System.Drawing.Icon icon = System.Drawing.Icon
+                            .ExtractAssociatedIcon(files[0]);
+                        string cestLeTexte = files[0];
+                        string file = System.IO.Path.GetFileName(cestLeTexte);
+                        string txtnofile = System.IO.Path.GetFileNameWithoutExtension(cestLeTexte);
+
+                        Console.WriteLine("GetFileName('{0}') returns '{1}'",
+                                          cestLeTexte, file);
+                        Bitmap getImage = new System.Drawing.Icon(icon, 200, 200).ToBitmap();
+
+                        string extension = Path.GetExtension(file);
+                        string img_icon = rootDirectory + @"\CustomSlotPicture\Tab3Btn5.ico";
+
+                        //Copy each dropped file into the slot's shortcut folder
+                        try {
+                            foreach (string f in files) {
+                                string file_name = f;
+
+                                System.IO.File.Copy(file_name, System.IO.Path.Combine(@rootDirectory + @"\ShortCuts\Tab3\btn5\" + file));
+                            }
+                        } catch {
+                        }
+
+                        //get file name with location and add to the new txt file in folder CustomizeSlot
+                        using (StreamWriter outA = new StreamWriter(rootDirectory + @"\CustomSlotStart\Tab3Btn5.txt", true)) {
+                            outA.WriteLine(rootDirectory + @"\ShortCuts\Tab3\btn5\" + file);
+                        }
+
+                        //if btn name of customize slot dont exist just create it! else append to it.
+                        using (StreamWriter outStreamWritter = new StreamWriter(rootDirectory + @"\CustomSlotButtonName\Tab3Btn5.txt", true)) {
+                            outStreamWritter.WriteLine(txtnofile);
+                        }
+
+
+                        if (File.Exists(img_icon))
+                            File.Delete(img_icon);
+
+
+                        btnEditTab3Btn5.Show();
+
+
+
+
+                        //This function will save the image file as .ico
+                        getImage.Save(img_icon);
+                        //This will hide the button/panel that allows you to add/change link url
+
+                        btnLinkMeTab3Btn5.Hide();
+                        //This will show  the  new custom panel/button that leads to customized url/picture/size/other sorts
+                        CustomTab3Btn5.Show();
+                        CustomTab3Btn5.BackgroundImage = Image.FromFile(img_icon);
+                        CustomTab3Btn5.Text = txtnofile;
+                    } catch {
+                        Bitmap getImage = QuickLink.Properties.Resources.Windows_8_Folder;
+
+                        string img_icon = rootDirectory + @"\CustomSlotPicture\Tab3Btn5.ico";
+
+                        //get file name with location and add to the new txt file in folder CustomizeSlot
+
+                        //if the txt of customize slot don't exist just create it! else append to it.
+                        using (StreamWriter outA = new StreamWriter(rootDirectory + @"\CustomSlotStart\Tab3Btn5.txt", true)) {
+                            outA.WriteLine(files[0]);
+                        }
+
+                        if (File.Exists(img_icon))
+                            File.Delete(img_icon);
+
+                        btnEditTab3Btn5.Show();
+
+
+
+                        //This function will save the image file as .ico
+                        getImage.Save(img_icon);
+                        //This will hide the button/panel that allows you to add/change link url
+
+
+
+                        btnLinkMeTab3Btn5.Hide();
+                        //This will show  the  new custom panel/button that leads to customized url/picture/size/other sorts
+                        CustomTab3Btn5.Show();
+                        CustomTab3Btn5.BackgroundImage = Image.FromFile(img_icon);
+                        CustomTab3Btn5.BackgroundImageLayout = ImageLayout.Stretch;
+                    }
+                }
+            } catch {
+
+                MessageBox.Show("There was an error trying to drag and drop. Please try again", "Error: Drag and drop", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
+            }
+        }
+
+        private void btnLinkMeTab3Btn6_DragEnter(object sender, DragEventArgs e) {
+            //Allow the data to be copied, but not moved or linked.
+            if (e.Data.GetDataPresent(DataFormats.FileDrop)) {
+                e.Effect = DragDropEffects.Copy;
+            } else {
+                e.Effect = DragDropEffects.None;
+            }
+        }
+
+        private void btnLinkMeTab3Btn6_DragDrop(object sender, DragEventArgs e) {
+            try {
+                if (e.Data.GetDataPresent(DataFormats.FileDrop)) {
+                    try {
+                        files = (string[])e.Data.GetData(DataFormats.FileDrop);
+                        Console.WriteLine("File Path Way: " + files[0]);
+                        System.Drawing.Icon icon = System.Drawing.Icon
+                            .ExtractAssociatedIcon(files[0]);
+                        string cestLeTexte = files[0];
+                        string file = System.IO.Path.GetFileName(cestLeTexte);
+                        string txtnofile = System.IO.Path.GetFileNameWithoutExtension(cestLeTexte);
+
+                        Console.WriteLine("GetFileName('{0}') returns '{1}'",
+                                          cestLeTexte, file);
+                        Bitmap getImage = new System.Drawing.Icon(icon, 200, 200).ToBitmap();
+
+                        string extension = Path.GetExtension(file);
+                        string img_icon = rootDirectory + @"\CustomSlotPicture\Tab3Btn6.ico";
+
+                        //Copy each dropped file into the slot's shortcut folder
+                        try {
+                            foreach (string f in files) {
+                                string file_name = f;
+
+                                System.IO.File.Copy(file_name, System.IO.Path.Combine(@rootDirectory + @"\ShortCuts\Tab3\btn6\" + file));
+                            }
+                        } catch {
+                        }
+
+                        //get file name with location and add to the new txt file in folder CustomizeSlot
+                        using (StreamWriter outA = new StreamWriter(rootDirectory + @"\CustomSlotStart\Tab3Btn6.txt", true)) {
+                            outA.WriteLine(rootDirectory + @"\ShortCuts\Tab3\btn6\" + file);
+                        }
+
+                        //if btn name of customize slot dont exist just create it! else append to it.
+                        using (StreamWriter outStreamWritter = new StreamWriter(rootDirectory + @"\CustomSlotButtonName\Tab3Btn6.txt", true)) {
+                            outStreamWritter.WriteLine(txtnofile);
+                        }
+
+
+                        if (File.Exists(img_icon))
+                            File.Delete(img_icon);
+
+
+                        btnEditTab3Btn6.Show();
+
+
+
+
+                        //This function will save the image file as .ico
+                        getImage.Save(img_icon);
+                        //This will hide the button/panel that allows you to add/change link url
+
+                        btnLinkMeTab3Btn6.Hide();
+                        //This will show  the  new custom panel/button that leads to customized url/picture/size/other sorts
+                        CustomTab3Btn6.Show();
+                        CustomTab3Btn6.BackgroundImage = Image.FromFile(img_icon);
+                        CustomTab3Btn6.Text = txtnofile;
+                    } catch {
+                        Bitmap getImage = QuickLink.Properties.Resources.Windows_8_Folder;
+
+                        string img_icon = rootDirectory + @"\CustomSlotPicture\Tab3Btn6.ico";
+
+                        //get file name with location and add to the new txt file in folder CustomizeSlot
+
+                        //if the txt of customize slot don't exist just create it! else append to it.
+                        using (StreamWriter outA = new StreamWriter(rootDirectory + @"\CustomSlotStart\Tab3Btn6.txt", true)) {
+                            outA.WriteLine(files[0]);
+                        }
+
+                        if (File.Exists(img_icon))
+                            File.Delete(img_icon);
+
+                        btnEditTab3Btn6.Show();
+
+
+
+                        //This function will save the image file as .ico
+                        getImage.Save(img_icon);
+                        //This will hide the button/panel that allows you to add/change link url
+
+
+
+                        btnLinkMeTab3Btn6.Hide();
+                        //This will show  the  new custom panel/button that leads to customized url/picture/size/other sorts
+                        CustomTab3Btn6.Show();
+                        CustomTab3Btn6.BackgroundImage = Image.FromFile(img_icon);
+                        CustomTab3Btn6.BackgroundImageLayout = ImageLayout.Stretch;
+                    }
+                }
+            } catch {
+
+                MessageBox.Show("There was an error trying to drag and drop. Please try again", "Error: Drag and drop", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
+            }
+        }
+
+        private void btnLinkMeTab0Btn1_DragEnter(object sender, DragEventArgs e) {
+            //Allow the data to be copied, but not moved or linked.
+            if (e.Data.GetDataPresent(DataFormats.FileDrop)) {
+                e.Effect = DragDropEffects.Copy;
+            } else {
+                e.Effect = DragDropEffects.None;
+            }
+        }
+
+        private void btnLinkMeTab0Btn1_DragDrop(object sender, DragEventArgs e) {
+            try {
+                if (e.Data.GetDataPresent(DataFormats.FileDrop)) {
+                    try {
+                        files = (string[])e.Data.GetData(DataFormats.FileDrop);
+                        Console.WriteLine("File Path Way: " + files[0]);
+                        System.Drawing.Icon icon = System.Drawing.Icon
+                            .ExtractAssociatedIcon(files[0]);
+                        string cestLeTexte = files[0];
+                        string file = System.IO.Path.GetFileName(cestLeTexte);
+                        string txtnofile = System.IO.Path.GetFileNameWithoutExtension(cestLeTexte);
+
+                        Console.WriteLine("GetFileName('{0}') returns '{1}'",
+                                          cestLeTexte, file);
+                        Bitmap getImage = new System.Drawing.Icon(icon, 200, 200).ToBitmap();
+
+                        string extension = Path.GetExtension(file);
+                        string img_icon = rootDirectory + @"\CustomSlotPicture\Tab0Btn1.ico";
+
+                        //Copy each dropped file into the slot's shortcut folder
+                        try {
+                            foreach (string f in files) {
+                                string file_name = f;
+
+                                System.IO.File.Copy(file_name, System.IO.Path.Combine(@rootDirectory + @"\ShortCuts\Tab0\btn1\" + file));
+                            }
+                        } catch {
+                        }
+
+                        //get file name with location and add to the new txt file in folder CustomizeSlot
+
+                        //if the txt of customize slot don't exist just create it! else append to it.
+                        using (StreamWriter outA = new StreamWriter(rootDirectory + @"\CustomSlotStart\Tab0Btn1.txt", true)) {
+                            outA.WriteLine(rootDirectory + @"\ShortCuts\Tab0\btn1\" + file);
+                        }
+
+                        //if btn name of customize slot dont exist just create it! else append to it.
+                        using (StreamWriter outStreamWritter = new StreamWriter(rootDirectory + @"\CustomSlotButtonName\Tab0Btn1.txt", true)) {
+                            outStreamWritter.WriteLine(txtnofile);
+                        }
+
+
+                        if (File.Exists(img_icon))
+                            File.Delete(img_icon);
+
+
+                        btnEditTab0Btn1.Show();
+
+
+
+
+                        //This function will save the image file as .ico
+                        getImage.Save(img_icon);
+                        //This will hide the button/panel that allows you to add/change link url
+
+                        btnLinkMeTab0Btn1.Hide();
+                        //This will show  the  new custom panel/button that leads to customized url/picture/size/other sorts
+                        CustomTab0Btn1.Show();
+                        CustomTab0Btn1.BackgroundImage = Image.FromFile(img_icon);
+                        CustomTab0Btn1.Text = txtnofile;
+                    } catch {
+                        Bitmap getImage = QuickLink.Properties.Resources.Windows_8_Folder;
+
+                        string img_icon = rootDirectory + @"\CustomSlotPicture\Tab0Btn1.ico";
+
+                        //get file name with location and add to the new txt file in folder CustomizeSlot
+
+                        //if the txt of customize slot don't exist just create it! else append to it.
+                        using (StreamWriter outA = new StreamWriter(rootDirectory + @"\CustomSlotStart\Tab0Btn1.txt", true)) {
+                            outA.WriteLine(files[0]);
+                        }
+
+                        if (File.Exists(img_icon))
+                            File.Delete(img_icon);
+
+                        btnEditTab0Btn1.Show();
+
+
+
+                        //This function will save the image file as .ico
+                        getImage.Save(img_icon);
+                        //This will hide the button/panel that allows you to add/change link url
+
+
+
+                        btnLinkMeTab0Btn1.Hide();
+                        //This will show  the  new custom panel/button that leads to customized url/picture/size/other sorts
+                        CustomTab0Btn1.Show();
+                        CustomTab0Btn1.BackgroundImage = Image.FromFile(img_icon);
+                        CustomTab0Btn1.BackgroundImageLayout = ImageLayout.Stretch;
+                    }
+                }
+            } catch {
+
+                MessageBox.Show("There was an error trying to drag and drop. Please try again", "Error: Drag and drop", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
+            }
+        }
+
+        private void btnLinkMeTab0Btn2_DragEnter(object sender, DragEventArgs e) {
+            //Allow the data to be copied, but not moved or linked.
+            if (e.Data.GetDataPresent(DataFormats.FileDrop)) {
+                e.Effect = DragDropEffects.Copy;
+            } else {
+                e.Effect = DragDropEffects.None;
+            }
+        }
+
+    }
+}
