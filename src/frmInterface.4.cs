@@ -132,7 +132,7 @@ namespace QuickLink
         /// Refreshes the window by replacing it with a new instance, which runs the constructor and
         /// its loading code again. Any state held only in this instance's fields is lost.
         /// </summary>
-        private void ReloadForm()
+        internal void ReloadForm()
         {
             // Look for an instance of the Form in the open Forms
             // collection of the Application object.

@@ -536,10 +536,10 @@ namespace QuickLink
 
                         break;
 
-                    // RunTime slots follow the same steps as the numbered Tab3 slots. Only the
-                    // disposed button differs.
+                    // RunTime slots follow the same steps as the numbered Tab3 slots, but their
+                    // picture is the button's Image, as LoadCustomProfiles sets it.
                     case "Tab3BtnRunTime1":
-                        CustomTab3BtnRunTime1.BackgroundImage.Dispose();
+                        CustomTab3BtnRunTime1.Image.Dispose();
 
                         File.Delete(rootDirectory + "\\CustomSlotPicture\\" + editCustom + ".ico");
 
@@ -550,7 +550,7 @@ namespace QuickLink
                         break;
 
                     case "Tab3BtnRunTime2":
-                        CustomTab3BtnRunTime2.BackgroundImage.Dispose();
+                        CustomTab3BtnRunTime2.Image.Dispose();
 
                         File.Delete(rootDirectory + "\\CustomSlotPicture\\" + editCustom + ".ico");
 
@@ -561,7 +561,7 @@ namespace QuickLink
                         break;
 
                     case "Tab3BtnRunTime3":
-                        CustomTab3BtnRunTime3.BackgroundImage.Dispose();
+                        CustomTab3BtnRunTime3.Image.Dispose();
 
                         File.Delete(rootDirectory + "\\CustomSlotPicture\\" + editCustom + ".ico");
 
@@ -572,7 +572,7 @@ namespace QuickLink
                         break;
 
                     case "Tab3BtnRunTime4":
-                        CustomTab3BtnRunTime4.BackgroundImage.Dispose();
+                        CustomTab3BtnRunTime4.Image.Dispose();
 
                         File.Delete(rootDirectory + "\\CustomSlotPicture\\" + editCustom + ".ico");
 
@@ -583,7 +583,7 @@ namespace QuickLink
                         break;
 
                     case "Tab3BtnRunTime5":
-                        CustomTab3BtnRunTime5.BackgroundImage.Dispose();
+                        CustomTab3BtnRunTime5.Image.Dispose();
 
                         File.Delete(rootDirectory + "\\CustomSlotPicture\\" + editCustom + ".ico");
 
@@ -594,7 +594,7 @@ namespace QuickLink
                         break;
 
                     case "Tab3BtnRunTime6":
-                        CustomTab3BtnRunTime6.BackgroundImage.Dispose();
+                        CustomTab3BtnRunTime6.Image.Dispose();
 
                         File.Delete(rootDirectory + "\\CustomSlotPicture\\" + editCustom + ".ico");
 
@@ -605,7 +605,7 @@ namespace QuickLink
                         break;
 
                     case "Tab3BtnRunTime7":
-                        CustomTab3BtnRunTime7.BackgroundImage.Dispose();
+                        CustomTab3BtnRunTime7.Image.Dispose();
 
                         File.Delete(rootDirectory + "\\CustomSlotPicture\\" + editCustom + ".ico");
 
@@ -616,7 +616,7 @@ namespace QuickLink
                         break;
 
                     case "Tab3BtnRunTime8":
-                        CustomTab3BtnRunTime8.BackgroundImage.Dispose();
+                        CustomTab3BtnRunTime8.Image.Dispose();
 
                         File.Delete(rootDirectory + "\\CustomSlotPicture\\" + editCustom + ".ico");
 
@@ -627,7 +627,7 @@ namespace QuickLink
                         break;
 
                     case "Tab3BtnRunTime9":
-                        CustomTab3BtnRunTime9.BackgroundImage.Dispose();
+                        CustomTab3BtnRunTime9.Image.Dispose();
 
                         File.Delete(rootDirectory + "\\CustomSlotPicture\\" + editCustom + ".ico");
 
@@ -638,7 +638,7 @@ namespace QuickLink
                         break;
 
                     case "Tab3BtnRunTime10":
-                        CustomTab3BtnRunTime10.BackgroundImage.Dispose();
+                        CustomTab3BtnRunTime10.Image.Dispose();
 
                         File.Delete(rootDirectory + "\\CustomSlotPicture\\" + editCustom + ".ico");
 
@@ -649,7 +649,7 @@ namespace QuickLink
                         break;
 
                     case "Tab3BtnRunTime11":
-                        CustomTab3BtnRunTime11.BackgroundImage.Dispose();
+                        CustomTab3BtnRunTime11.Image.Dispose();
 
                         File.Delete(rootDirectory + "\\CustomSlotPicture\\" + editCustom + ".ico");
 
@@ -660,7 +660,7 @@ namespace QuickLink
                         break;
 
                     case "Tab3BtnRunTime12":
-                        CustomTab3BtnRunTime12.BackgroundImage.Dispose();
+                        CustomTab3BtnRunTime12.Image.Dispose();
 
                         File.Delete(rootDirectory + "\\CustomSlotPicture\\" + editCustom + ".ico");
 

@@ -46,7 +46,7 @@ namespace QuickLink
             new ToolTip().SetToolTip(this.btnLinkMeTab3BtnRunTime5, "Click to link me");
             new ToolTip().SetToolTip(this.btnLinkMeTab3BtnRunTime6, "Click to link me");
             new ToolTip().SetToolTip(this.btnLinkMeTab3BtnRunTime7, "Click to link me");
-            new ToolTip().SetToolTip(this.btnLinkMeTab3BtnRunTime7, "Click to link me");
+            new ToolTip().SetToolTip(this.btnLinkMeTab3BtnRunTime8, "Click to link me");
             new ToolTip().SetToolTip(this.btnLinkMeTab3BtnRunTime9, "Click to link me");
             new ToolTip().SetToolTip(this.btnLinkMeTab3BtnRunTime10, "Click to link me");
             new ToolTip().SetToolTip(this.btnLinkMeTab3BtnRunTime11, "Click to link me");

@@ -32,6 +32,8 @@ namespace QuickLink
         GetUserWallPaper GUWP = new GetUserWallPaper();
 
         //Private global and public variables
+        // Per-user root under the roaming application data folder, the same one Program creates.
+        internal static string rootDirectory = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\App-Window";
         private int moveForm;
         /// <summary>
         /// These hold the values used while the user drags the borderless window with the mouse,
