@@ -41,10 +41,10 @@ namespace QuickLink
                     }
                     catch
                     {
-                        // A failed start opens the connection form for the active slot, once per
-                        // failing entry.
+                        // A failed start runs the connection form for the active slot, once per
+                        // failing entry. The form connects and closes itself in its constructor,
+                        // so it is not shown, and the entries after this one still start.
                         frmRemoteDesktopConnection frm = new frmRemoteDesktopConnection(intr.profileActivate.ToString());
-                        frm.Show();
                     }
                 }
             }

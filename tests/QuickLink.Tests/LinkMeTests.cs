@@ -24,6 +24,17 @@ namespace QuickLink.Tests
         }
 
         [Fact]
+        public void AProgramThatFailsToStartDoesNotStopTheNextOne()
+        {
+            string next = Script("next.sh");
+            frmInterface window = LinkMe(Start(), "Tab0Btn7", "Mixed", Path.Combine(Home, "moved.sh"), next);
+
+            Click(window, "CustomTab0Btn7");
+
+            Assert.True(Appears(next + ".ran"));
+        }
+
+        [Fact]
         public void SavingWithNothingToStartWritesNothing()
         {
             Click(Start(), "btnLinkMeTab0Btn4");
@@ -39,8 +50,6 @@ namespace QuickLink.Tests
         [Fact]
         public void ARemoteDesktopSlotConnectsThroughTheClientStandIns()
         {
-            Environment.SetEnvironmentVariable("SystemRoot", Stubs);
-            Environment.SetEnvironmentVariable("RDP_STUB_DIR", Path.Combine(Home, "rdp"));
             Click(Start(), "btnLinkMeTab0Btn5");
             frmLinkMe link = Open<frmLinkMe>();
             Get<TextBox>(link, "txtName").Text = "Office";

@@ -30,6 +30,9 @@ namespace QuickLink.Tests
             // The program reads its folders from these the first time its types are used
             Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Path.Combine(Home, ".config"));
             Environment.SetEnvironmentVariable("XDG_DATA_HOME", Path.Combine(Home, ".local", "share"));
+            // The remote desktop client's stand-ins, which log to Home/rdp/mstsc.log
+            Environment.SetEnvironmentVariable("SystemRoot", Stubs);
+            Environment.SetEnvironmentVariable("RDP_STUB_DIR", Path.Combine(Home, "rdp"));
         }
 
         protected WindowTest()
