@@ -452,13 +452,14 @@ namespace QuickLink
             {
                 string url = "";
                 Version latestVersion = null;
-                string xmlUrl = "http://www.update-host.example/IconManager/Update/iconManager.xml";
+                string xmlUrl = "https://www.update-host.example/IconManager/Update/iconManager.xml";
                 XmlTextReader reader = null;
 
                 try
                 {
-                    // XmlTextReader fetches the feed straight from the URL. DTDs are prohibited,
-                    // so a feed that declares one throws and is treated as having no update.
+                    // XmlTextReader fetches the feed straight from the URL, over HTTPS so that the
+                    // host's certificate vouches for it. DTDs are prohibited, so a feed that
+                    // declares one throws and is treated as having no update.
                     reader = new XmlTextReader(xmlUrl);
                     reader.DtdProcessing = DtdProcessing.Prohibit;
                     reader.MoveToContent();
@@ -483,8 +484,8 @@ namespace QuickLink
                                     {
                                         case "version":
                                             // A malformed version string throws here. The catch
-                                            // below then leaves the version and url at whatever
-                                            // was read before the failure.
+                                            // below then drops the version, so a feed that fails
+                                            // partway offers no update.
                                             latestVersion = new Version(reader.Value);
                                             break;
                                         case "url":
@@ -498,7 +499,8 @@ namespace QuickLink
                 }
                 catch
                 {
-                    // Ignore
+                    // A version read before the failure may lack its url, so none is offered.
+                    latestVersion = null;
                 }
                 finally
                 {
@@ -519,10 +521,11 @@ namespace QuickLink
                     if (result == DialogResult.Yes)
                     {
                         Uri downloadUri;
-                        // Only absolute http or https links are opened. Anything else, including
-                        // an empty url, cancels the download quietly.
+                        // Only absolute https links are opened, so the download cannot be changed
+                        // on its way. Anything else, including an empty url, cancels the download
+                        // quietly.
                         if (!Uri.TryCreate(url, UriKind.Absolute, out downloadUri) ||
-                            (downloadUri.Scheme != Uri.UriSchemeHttp && downloadUri.Scheme != Uri.UriSchemeHttps))
+                            downloadUri.Scheme != Uri.UriSchemeHttps)
                         {
                             return;
                         }
