@@ -34,10 +34,11 @@ namespace QuickLink
                     // Each entry is started on its own, so one failure does not stop the rest.
                     try
                     {
-                        Process p = new Process();
-                        p.StartInfo.FileName = item;
-                        p.Start();
-                        
+                        using (Process p = new Process())
+                        {
+                            p.StartInfo.FileName = item;
+                            p.Start();
+                        }
                     }
                     catch
                     {

@@ -30,14 +30,20 @@ namespace QuickLink
             {
                 // Only the first line of each file is used. If one file is missing, the reads
                 // after it are skipped and those fields stay empty.
-                StreamReader sr = new StreamReader(rootDirectory + @"\RemoteDesktopConnection\" + (txtNote.Text) + (@".txt"));
-                txtIPAddress.Text = sr.ReadLine();
+                using (StreamReader sr = new StreamReader(rootDirectory + @"\RemoteDesktopConnection\" + (txtNote.Text) + (@".txt")))
+                {
+                    txtIPAddress.Text = sr.ReadLine();
+                }
 
-                StreamReader sr1 = new StreamReader(rootDirectory + @"\RemoteDesktopUsername\" + (txtNote.Text) + (@".txt"));
-                txtUsername.Text = sr1.ReadLine();
+                using (StreamReader sr1 = new StreamReader(rootDirectory + @"\RemoteDesktopUsername\" + (txtNote.Text) + (@".txt")))
+                {
+                    txtUsername.Text = sr1.ReadLine();
+                }
 
-                StreamReader sr2 = new StreamReader(rootDirectory + @"\RemoteDesktopPassword\" + (txtNote.Text) + (@".txt"));
-                txtPassword.Text = sr2.ReadLine();
+                using (StreamReader sr2 = new StreamReader(rootDirectory + @"\RemoteDesktopPassword\" + (txtNote.Text) + (@".txt")))
+                {
+                    txtPassword.Text = sr2.ReadLine();
+                }
             }
             catch
             {
@@ -49,18 +55,21 @@ namespace QuickLink
         {
             try
             {
-                System.Diagnostics.Process process = new System.Diagnostics.Process();
-                // cmdkey stores the credentials under the host name first, so that mstsc can pick
-                // them up. The process is not waited on, so the two programs run back to back
-                // without a pause between them.
-                process.StartInfo.FileName = System.Environment.ExpandEnvironmentVariables("%SystemRoot%") + @"\system32\cmdkey.exe";
-                process.StartInfo.Arguments = "/generic:" + QuoteArgument(txtIPAddress.Text) + " /user:" + QuoteArgument(txtUsername.Text) + " /pass:" + QuoteArgument(txtPassword.Text);
-                process.Start();
-                // The same Process object is reused; each Start launches a new process from the
-                // StartInfo as it stands at that moment.
-                process.StartInfo.FileName = System.Environment.ExpandEnvironmentVariables("%SystemRoot%") + @"\system32\mstsc.exe";
-                process.StartInfo.Arguments = "/v " + QuoteArgument(txtIPAddress.Text);
-                process.Start();
+                using (System.Diagnostics.Process process = new System.Diagnostics.Process())
+                {
+                    // cmdkey stores the credentials first, under the host's remote desktop name
+                    // (TERMSRV/host), where mstsc looks them up. mstsc starts only once cmdkey has
+                    // finished.
+                    process.StartInfo.FileName = System.Environment.ExpandEnvironmentVariables("%SystemRoot%") + @"\system32\cmdkey.exe";
+                    process.StartInfo.Arguments = "/generic:" + QuoteArgument("TERMSRV/" + txtIPAddress.Text) + " /user:" + QuoteArgument(txtUsername.Text) + " /pass:" + QuoteArgument(txtPassword.Text);
+                    process.Start();
+                    process.WaitForExit();
+                    // The same Process object is reused; each Start launches a new process from the
+                    // StartInfo as it stands at that moment.
+                    process.StartInfo.FileName = System.Environment.ExpandEnvironmentVariables("%SystemRoot%") + @"\system32\mstsc.exe";
+                    process.StartInfo.Arguments = "/v " + QuoteArgument(txtIPAddress.Text);
+                    process.Start();
+                }
                 this.Close();
             }
             catch
