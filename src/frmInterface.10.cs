@@ -20,6 +20,7 @@ namespace QuickLink
         // Anything that is not a file-system drop is ignored silently, so the slot stays empty.
         if (e.Data.GetDataPresent(DataFormats.FileDrop))
         {
+          bool isFile = false;
           try
           {
             // This is stored in the shared files field, not a local, because the fallback catch
@@ -38,26 +39,19 @@ namespace QuickLink
             // The icon is resized to 200x200 before conversion, so every saved slot picture has
             // the same pixel size whatever sizes the source icon holds.
             Bitmap btnImg = new System.Drawing.Icon(fileIcon, 200, 200).ToBitmap();
+            isFile = true;
             String path = Path.GetExtension(FileName);
             // The picture is always stored under one fixed name per slot, so a new drop replaces
             // the old picture rather than adding another.
             String fillPath = rootDirectory + "\\CustomSlotPicture\\Tab1Btn9.ico";
-            // Copy failures are ignored, for example when the target already exists or the folder
-            // is missing. The slot is still set up, and its start path points at where the copy
-            // should be.
-            try
+            // Every dropped file is copied under its own name, over an earlier copy. Any other
+            // copy failure, such as a missing folder, stops the drop before the start path is
+            // recorded.
+            foreach (string fileNames in files)
             {
-              // Every dropped file is copied, but each copy uses the first file's name as its
-              // target.
-              foreach (string fileNames in files)
-              {
-                // Path.Combine with a single argument returns it unchanged, so this is plain
-                // concatenation. The btn9 folder must already exist for the copy to succeed.
-                File.Copy(fileNames, Path.Combine(rootDirectory + "\\ShortCuts\\Tab1\\btn9\\" + FileName));
-              }
-            }
-            catch
-            {
+              // Path.Combine with a single argument returns it unchanged, so this is plain
+              // concatenation. The btn9 folder must already exist for the copy to succeed.
+              File.Copy(fileNames, Path.Combine(rootDirectory + "\\ShortCuts\\Tab1\\btn9\\" + Path.GetFileName(fileNames)), true);
             }
             // The writer opens in append mode, so each drop on this slot adds another line instead
             // of replacing the file. Whatever reads this file decides which line counts.
@@ -94,7 +88,9 @@ namespace QuickLink
           }
           catch
           {
-            // Fallback when anything above throws, mainly when the dropped item is a folder. Only
+            // A failed file drop is reported, not linked as a folder.
+            if (isFile) throw;
+            // Fallback when the icon cannot be read, mainly when the dropped item is a folder. Only
             // the start path and the stock folder picture are saved here. No name line is written,
             // and the button text is left unchanged.
             Bitmap btnImg = QuickLink.Properties.Resources.Windows_8_Folder;
@@ -122,9 +118,9 @@ namespace QuickLink
       }
       catch
       {
-        // This also catches exceptions thrown inside the fallback above, such as an empty drop
-        // list or a failure to save the stock picture. In that case the slot may be left partly
-        // written.
+        // This catches a file drop that failed after its icon was read, and exceptions thrown
+        // inside the fallback above, such as an empty drop list or a failure to save the stock
+        // picture. In that case the slot may be left partly written.
         MessageBox.Show("There was an error trying to drag and drop. Please try again", "Error: Drag and drop", MessageBoxButtons.OK, MessageBoxIcon.Error);
       }
     }
@@ -153,6 +149,7 @@ namespace QuickLink
       {
         if (e.Data.GetDataPresent(DataFormats.FileDrop))
         {
+          bool isFile = false;
           try
           {
             // As for slot 9, the shared files field is reread by the fallback catch.
@@ -164,19 +161,14 @@ namespace QuickLink
             String Text = Path.GetFileNameWithoutExtension(target);
             Console.WriteLine("GetFileName('{0}') returns '{1}'", target, FileName);
             Bitmap btnImg = new System.Drawing.Icon(fileIcon, 200, 200).ToBitmap();
+            isFile = true;
             String path = Path.GetExtension(FileName);
             String fillPath = rootDirectory + "\\CustomSlotPicture\\Tab1Btn10.ico";
-            try
+            foreach (string fileNames in files)
             {
-              foreach (string fileNames in files)
-              {
-                // Copies go to ShortCuts\Tab1\btn10; an existing target or a missing folder is
-                // ignored.
-                File.Copy(fileNames, Path.Combine(rootDirectory + "\\ShortCuts\\Tab1\\btn10\\" + FileName));
-              }
-            }
-            catch
-            {
+              // Copies go to ShortCuts\Tab1\btn10, each under its own name and over an existing
+              // copy; a missing folder is reported.
+              File.Copy(fileNames, Path.Combine(rootDirectory + "\\ShortCuts\\Tab1\\btn10\\" + Path.GetFileName(fileNames)), true);
             }
             // Appends another line on every drop to this slot.
             using (StreamWriter write = new StreamWriter(rootDirectory + "\\CustomSlotStart\\Tab1Btn10.txt", true))
@@ -200,8 +192,9 @@ namespace QuickLink
           }
           catch
           {
-            // Folder or failed drop: records the raw path and the stock picture, with no name
-            // line.
+            // A failed file drop is reported, not linked as a folder.
+            if (isFile) throw;
+            // Folder drop: records the raw path and the stock picture, with no name line.
             Bitmap btnImg = QuickLink.Properties.Resources.Windows_8_Folder;
             String fillPath = rootDirectory + "\\CustomSlotPicture\\Tab1Btn10.ico";
             using (StreamWriter write = new StreamWriter(rootDirectory + "\\CustomSlotStart\\Tab1Btn10.txt", true))
@@ -249,6 +242,7 @@ namespace QuickLink
       {
         if (e.Data.GetDataPresent(DataFormats.FileDrop))
         {
+          bool isFile = false;
           try
           {
             files = (string[])e.Data.GetData(DataFormats.FileDrop);
@@ -259,17 +253,12 @@ namespace QuickLink
             String Text = Path.GetFileNameWithoutExtension(target);
             Console.WriteLine("GetFileName('{0}') returns '{1}'", target, FileName);
             Bitmap btnImg = new System.Drawing.Icon(fileIcon, 200, 200).ToBitmap();
+            isFile = true;
             String path = Path.GetExtension(FileName);
             String fillPath = rootDirectory + "\\CustomSlotPicture\\Tab1Btn11.ico";
-            try
+            foreach (string fileNames in files)
             {
-              foreach (string fileNames in files)
-              {
-                File.Copy(fileNames, Path.Combine(rootDirectory + "\\ShortCuts\\Tab1\\btn11\\" + FileName));
-              }
-            }
-            catch
-            {
+              File.Copy(fileNames, Path.Combine(rootDirectory + "\\ShortCuts\\Tab1\\btn11\\" + Path.GetFileName(fileNames)), true);
             }
             // Appends a line on every drop to this slot.
             using (StreamWriter write = new StreamWriter(rootDirectory + "\\CustomSlotStart\\Tab1Btn11.txt", true))
@@ -293,8 +282,9 @@ namespace QuickLink
           }
           catch
           {
-            // Folder or failed drop: records the raw path and the stock picture, with no name
-            // line.
+            // A failed file drop is reported, not linked as a folder.
+            if (isFile) throw;
+            // Folder drop: records the raw path and the stock picture, with no name line.
             Bitmap btnImg = QuickLink.Properties.Resources.Windows_8_Folder;
             String fillPath = rootDirectory + "\\CustomSlotPicture\\Tab1Btn11.ico";
             using (StreamWriter write = new StreamWriter(rootDirectory + "\\CustomSlotStart\\Tab1Btn11.txt", true))
@@ -343,6 +333,7 @@ namespace QuickLink
       {
         if (e.Data.GetDataPresent(DataFormats.FileDrop))
         {
+          bool isFile = false;
           try
           {
             files = (string[])e.Data.GetData(DataFormats.FileDrop);
@@ -353,17 +344,12 @@ namespace QuickLink
             String Text = Path.GetFileNameWithoutExtension(target);
             Console.WriteLine("GetFileName('{0}') returns '{1}'", target, FileName);
             Bitmap btnImg = new System.Drawing.Icon(fileIcon, 200, 200).ToBitmap();
+            isFile = true;
             String path = Path.GetExtension(FileName);
             String fillPath = rootDirectory + "\\CustomSlotPicture\\Tab1Btn12.ico";
-            try
+            foreach (string fileNames in files)
             {
-              foreach (string fileNames in files)
-              {
-                File.Copy(fileNames, Path.Combine(rootDirectory + "\\ShortCuts\\Tab1\\btn12\\" + FileName));
-              }
-            }
-            catch
-            {
+              File.Copy(fileNames, Path.Combine(rootDirectory + "\\ShortCuts\\Tab1\\btn12\\" + Path.GetFileName(fileNames)), true);
             }
             // Appends a line on every drop to this slot.
             using (StreamWriter write = new StreamWriter(rootDirectory + "\\CustomSlotStart\\Tab1Btn12.txt", true))
@@ -387,8 +373,9 @@ namespace QuickLink
           }
           catch
           {
-            // Folder or failed drop: records the raw path and the stock picture, with no name
-            // line.
+            // A failed file drop is reported, not linked as a folder.
+            if (isFile) throw;
+            // Folder drop: records the raw path and the stock picture, with no name line.
             Bitmap btnImg = QuickLink.Properties.Resources.Windows_8_Folder;
             String fillPath = rootDirectory + "\\CustomSlotPicture\\Tab1Btn12.ico";
             using (StreamWriter write = new StreamWriter(rootDirectory + "\\CustomSlotStart\\Tab1Btn12.txt", true))
@@ -436,6 +423,7 @@ namespace QuickLink
       {
         if (e.Data.GetDataPresent(DataFormats.FileDrop))
         {
+          bool isFile = false;
           try
           {
             files = (string[])e.Data.GetData(DataFormats.FileDrop);
@@ -446,17 +434,12 @@ namespace QuickLink
             String Text = Path.GetFileNameWithoutExtension(target);
             Console.WriteLine("GetFileName('{0}') returns '{1}'", target, FileName);
             Bitmap btnImg = new System.Drawing.Icon(fileIcon, 200, 200).ToBitmap();
+            isFile = true;
             String path = Path.GetExtension(FileName);
             String fillPath = rootDirectory + "\\CustomSlotPicture\\Tab1Btn13.ico";
-            try
+            foreach (string fileNames in files)
             {
-              foreach (string fileNames in files)
-              {
-                File.Copy(fileNames, Path.Combine(rootDirectory + "\\ShortCuts\\Tab1\\btn13\\" + FileName));
-              }
-            }
-            catch
-            {
+              File.Copy(fileNames, Path.Combine(rootDirectory + "\\ShortCuts\\Tab1\\btn13\\" + Path.GetFileName(fileNames)), true);
             }
             // Appends a line on every drop to this slot.
             using (StreamWriter write = new StreamWriter(rootDirectory + "\\CustomSlotStart\\Tab1Btn13.txt", true))
@@ -480,8 +463,9 @@ namespace QuickLink
           }
           catch
           {
-            // Folder or failed drop: records the raw path and the stock picture, with no name
-            // line.
+            // A failed file drop is reported, not linked as a folder.
+            if (isFile) throw;
+            // Folder drop: records the raw path and the stock picture, with no name line.
             Bitmap btnImg = QuickLink.Properties.Resources.Windows_8_Folder;
             String fillPath = rootDirectory + "\\CustomSlotPicture\\Tab1Btn13.ico";
             using (StreamWriter write = new StreamWriter(rootDirectory + "\\CustomSlotStart\\Tab1Btn13.txt", true))
@@ -529,6 +513,7 @@ namespace QuickLink
       {
         if (e.Data.GetDataPresent(DataFormats.FileDrop))
         {
+          bool isFile = false;
           try
           {
             files = (string[])e.Data.GetData(DataFormats.FileDrop);
@@ -539,17 +524,12 @@ namespace QuickLink
             String Text = Path.GetFileNameWithoutExtension(target);
             Console.WriteLine("GetFileName('{0}') returns '{1}'", target, FileName);
             Bitmap btnImg = new System.Drawing.Icon(fileIcon, 200, 200).ToBitmap();
+            isFile = true;
             String path = Path.GetExtension(FileName);
             String fillPath = rootDirectory + "\\CustomSlotPicture\\Tab1Btn14.ico";
-            try
+            foreach (string fileNames in files)
             {
-              foreach (string fileNames in files)
-              {
-                File.Copy(fileNames, Path.Combine(rootDirectory + "\\ShortCuts\\Tab1\\btn14\\" + FileName));
-              }
-            }
-            catch
-            {
+              File.Copy(fileNames, Path.Combine(rootDirectory + "\\ShortCuts\\Tab1\\btn14\\" + Path.GetFileName(fileNames)), true);
             }
             // Appends a line on every drop to this slot.
             using (StreamWriter write = new StreamWriter(rootDirectory + "\\CustomSlotStart\\Tab1Btn14.txt", true))
@@ -573,8 +553,9 @@ namespace QuickLink
           }
           catch
           {
-            // Folder or failed drop: records the raw path and the stock picture, with no name
-            // line.
+            // A failed file drop is reported, not linked as a folder.
+            if (isFile) throw;
+            // Folder drop: records the raw path and the stock picture, with no name line.
             Bitmap btnImg = QuickLink.Properties.Resources.Windows_8_Folder;
             String fillPath = rootDirectory + "\\CustomSlotPicture\\Tab1Btn14.ico";
             using (StreamWriter write = new StreamWriter(rootDirectory + "\\CustomSlotStart\\Tab1Btn14.txt", true))
@@ -622,6 +603,7 @@ namespace QuickLink
       {
         if (e.Data.GetDataPresent(DataFormats.FileDrop))
         {
+          bool isFile = false;
           try
           {
             files = (string[])e.Data.GetData(DataFormats.FileDrop);
@@ -632,17 +614,12 @@ namespace QuickLink
             String Text = Path.GetFileNameWithoutExtension(target);
             Console.WriteLine("GetFileName('{0}') returns '{1}'", target, FileName);
             Bitmap btnImg = new System.Drawing.Icon(fileIcon, 200, 200).ToBitmap();
+            isFile = true;
             String path = Path.GetExtension(FileName);
             String fillPath = rootDirectory + "\\CustomSlotPicture\\Tab1Btn15.ico";
-            try
+            foreach (string fileNames in files)
             {
-              foreach (string fileNames in files)
-              {
-                File.Copy(fileNames, Path.Combine(rootDirectory + "\\ShortCuts\\Tab1\\btn15\\" + FileName));
-              }
-            }
-            catch
-            {
+              File.Copy(fileNames, Path.Combine(rootDirectory + "\\ShortCuts\\Tab1\\btn15\\" + Path.GetFileName(fileNames)), true);
             }
             // Appends a line on every drop to this slot.
             using (StreamWriter write = new StreamWriter(rootDirectory + "\\CustomSlotStart\\Tab1Btn15.txt", true))
@@ -666,8 +643,9 @@ namespace QuickLink
           }
           catch
           {
-            // Folder or failed drop: records the raw path and the stock picture, with no name
-            // line.
+            // A failed file drop is reported, not linked as a folder.
+            if (isFile) throw;
+            // Folder drop: records the raw path and the stock picture, with no name line.
             Bitmap btnImg = QuickLink.Properties.Resources.Windows_8_Folder;
             String fillPath = rootDirectory + "\\CustomSlotPicture\\Tab1Btn15.ico";
             using (StreamWriter write = new StreamWriter(rootDirectory + "\\CustomSlotStart\\Tab1Btn15.txt", true))

@@ -22,6 +22,7 @@ namespace QuickLink
                 // 1. For Icon Change
                 if (e.Data.GetDataPresent(DataFormats.FileDrop))
                 {
+                    bool isFile = false;
                     try
                     {
                         // The drop is kept in the form-level files field so that the fallback
@@ -42,32 +43,25 @@ namespace QuickLink
                         // therefore be smaller, and it is stretched or tiled by the button's
                         // layout.
                         System.Drawing.Image image = new Icon(iconForFile, 200, 200).ToBitmap();
+                        isFile = true;
                         string ext = System.IO.Path.GetExtension(justFileName);
                         string output = rootDirectory + "\\CustomSlotPicture\\Tab1Btn16.ico";
                         // Copy to Backup Folder
-                        try
+                        // Every dropped file is copied under its own name, over an earlier copy
+                        // of that name. A failed copy stops the drop before anything is recorded.
+                        foreach (string SourcePath in files)
                         {
-                            // Every dropped file is copied to the one path named after the first
-                            // file. File.Copy does not overwrite, so a second file, or a repeat
-                            // drop of the same name, throws. The empty catch lets the slot still
-                            // be recorded and shown.
-                            foreach (string SourcePath in files)
-                            {
-                                // With a single argument, Path.Combine returns the concatenated
-                                // string unchanged. The slot folder must already exist, or the
-                                // copy throws into the empty catch. For example, dropping
-                                // C:\Docs\report.pdf gives
-                                // rootDirectory\ShortCuts\Tab1\btn16\report.pdf.
-                                string DestinationPath = Path.Combine(rootDirectory + "\\ShortCuts\\Tab1\\btn16\\" + justFileName);
-                                System.IO.File.Copy(SourcePath, DestinationPath);
-                            }
-                        }
-                        catch
-                        {
+                            // With a single argument, Path.Combine returns the concatenated
+                            // string unchanged. The slot folder must already exist, or the
+                            // copy throws and the drop is reported. For example, dropping
+                            // C:\Docs\report.pdf gives
+                            // rootDirectory\ShortCuts\Tab1\btn16\report.pdf.
+                            string DestinationPath = Path.Combine(rootDirectory + "\\ShortCuts\\Tab1\\btn16\\" + Path.GetFileName(SourcePath));
+                            System.IO.File.Copy(SourcePath, DestinationPath, true);
                         }
                         // The writer is opened in append mode, so each successful drop adds one
                         // more line to the start list instead of replacing it. This line holds the
-                        // path of the copy inside the slot folder, even if the copy above failed.
+                        // path of the copy inside the slot folder.
                         using (StreamWriter outputFile = new StreamWriter(rootDirectory + "\\CustomSlotStart\\Tab1Btn16.txt", true))
                         {
                             outputFile.WriteLine(rootDirectory + "\\ShortCuts\\Tab1\\btn16\\" + justFileName);
@@ -81,8 +75,7 @@ namespace QuickLink
                         }
                         // The old picture is removed first so that the newly saved one fully
                         // replaces it. If that file is still held open, for instance by an image
-                        // loaded from it earlier, the delete throws and control passes to the
-                        // fallback.
+                        // loaded from it earlier, the delete throws and the drop is reported.
                         if (File.Exists(output)) { File.Delete(output); }
                         btnEditTab1Btn16.Show();
                         image.Save(output);
@@ -96,9 +89,11 @@ namespace QuickLink
                     }
                     catch
                     {
-                        // The fallback runs when anything in the icon path throws, including
-                        // failures after some records were already appended. It therefore relies
-                        // on files having been assigned before the failure.
+                        // A failed file drop is reported, not linked as a folder.
+                        if (isFile) throw;
+                        // The fallback runs when the icon cannot be read; a later failure is
+                        // reported instead. It relies on files having been assigned before the
+                        // failure.
                         Bitmap image = Properties.Resources.Windows_8_Folder;
                         string output = rootDirectory + "\\CustomSlotPicture\\Tab1Btn16.ico";
                         using (StreamWriter outputFile = new StreamWriter(rootDirectory + "\\CustomSlotStart\\Tab1Btn16.txt", true))
@@ -124,8 +119,8 @@ namespace QuickLink
             }
             catch
             {
-                // This catches failures of the fallback itself, such as a locked picture file or a
-                // missing folder. The slot may already have appended records when this message
+                // This catches a failed file drop and failures of the fallback itself, such as a
+                // locked picture file or a missing folder. The slot may already have appended records when this message
                 // appears.
                 MessageBox.Show("There was an error trying to drag and drop. Please try again", "Error: Drag and drop", MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
@@ -159,6 +154,7 @@ namespace QuickLink
                 // 1. For Icon Change
                 if (e.Data.GetDataPresent(DataFormats.FileDrop))
                 {
+                    bool isFile = false;
                     try
                     {
                         files = (string[])e.Data.GetData(DataFormats.FileDrop);
@@ -171,21 +167,16 @@ namespace QuickLink
                         string file = Path.GetFileNameWithoutExtension(fileName);
                         Console.WriteLine("GetFileName('{0}') returns '{1}'", fileName, justFileName);
                         System.Drawing.Image image = new Icon(iconForFile, 200, 200).ToBitmap();
+                        isFile = true;
                         string ext = System.IO.Path.GetExtension(justFileName);
                         string output = rootDirectory + "\\CustomSlotPicture\\Tab1Btn17.ico";
                         // Copy to Backup Folder
-                        try
+                        // Each dropped file is copied under its own name; a copy failure is
+                        // reported.
+                        foreach (string SourcePath in files)
                         {
-                            // All dropped files target one name, and the empty catch hides copy
-                            // failures.
-                            foreach (string SourcePath in files)
-                            {
-                                string DestinationPath = Path.Combine(rootDirectory + "\\ShortCuts\\Tab1\\btn17\\" + justFileName);
-                                System.IO.File.Copy(SourcePath, DestinationPath);
-                            }
-                        }
-                        catch
-                        {
+                            string DestinationPath = Path.Combine(rootDirectory + "\\ShortCuts\\Tab1\\btn17\\" + Path.GetFileName(SourcePath));
+                            System.IO.File.Copy(SourcePath, DestinationPath, true);
                         }
                         using (StreamWriter outputFile = new StreamWriter(rootDirectory + "\\CustomSlotStart\\Tab1Btn17.txt", true))
                         {
@@ -196,7 +187,7 @@ namespace QuickLink
                             outputFile.WriteLine(file);
                         }
                         // The old picture is deleted so the new save replaces it; a locked file
-                        // sends control to the fallback.
+                        // is reported.
                         if (File.Exists(output)) { File.Delete(output); }
                         btnEditTab1Btn17.Show();
                         image.Save(output);
@@ -207,6 +198,8 @@ namespace QuickLink
                     }
                     catch
                     {
+                        // A failed file drop is reported, not linked as a folder.
+                        if (isFile) throw;
                         // This fallback records the dropped path itself and writes no display
                         // name.
                         Bitmap image = Properties.Resources.Windows_8_Folder;
@@ -258,6 +251,7 @@ namespace QuickLink
                 // 1. For Icon Change
                 if (e.Data.GetDataPresent(DataFormats.FileDrop))
                 {
+                    bool isFile = false;
                     try
                     {
                         files = (string[])e.Data.GetData(DataFormats.FileDrop);
@@ -266,6 +260,7 @@ namespace QuickLink
                         // Icon sizing is the nearest available to 200 by 200, not exactly that
                         // size.
                         System.Drawing.Image image = new Icon(iconForFile, 200, 200).ToBitmap();
+                        isFile = true;
                         string fileName = files[0];
                         string justFileName = Path.GetFileName(fileName);
                         string file = Path.GetFileNameWithoutExtension(fileName);
@@ -273,18 +268,11 @@ namespace QuickLink
                         string ext = System.IO.Path.GetExtension(justFileName);
                         string output = rootDirectory + "\\CustomSlotPicture\\Tab1Btn18.ico";
                         // Copy to Backup Folder
-                        try
+                        foreach (string SourcePath in files)
                         {
-                            foreach (string SourcePath in files)
-                            {
-                                // Every file is copied to the first file's name, and an existing
-                                // target is not overwritten.
-                                string DestinationPath = Path.Combine(rootDirectory + "\\ShortCuts\\Tab1\\btn18\\" + justFileName);
-                                System.IO.File.Copy(SourcePath, DestinationPath);
-                            }
-                        }
-                        catch
-                        {
+                            // Each file is copied under its own name, over an existing copy.
+                            string DestinationPath = Path.Combine(rootDirectory + "\\ShortCuts\\Tab1\\btn18\\" + Path.GetFileName(SourcePath));
+                            System.IO.File.Copy(SourcePath, DestinationPath, true);
                         }
                         using (StreamWriter outputFile = new StreamWriter(rootDirectory + "\\CustomSlotStart\\Tab1Btn18.txt", true))
                         {
@@ -304,7 +292,9 @@ namespace QuickLink
                     }
                     catch
                     {
-                        // The folder picture is used when the icon step or any later step throws.
+                        // A failed file drop is reported, not linked as a folder.
+                        if (isFile) throw;
+                        // The folder picture is used when the icon step throws.
                         Bitmap image = Properties.Resources.Windows_8_Folder;
                         string output = rootDirectory + "\\CustomSlotPicture\\Tab1Btn18.ico";
                         using (StreamWriter outputFile = new StreamWriter(rootDirectory + "\\CustomSlotStart\\Tab1Btn18.txt", true))
@@ -353,12 +343,14 @@ namespace QuickLink
                 // 1. For Icon Change
                 if (e.Data.GetDataPresent(DataFormats.FileDrop))
                 {
+                    bool isFile = false;
                     try
                     {
                         files = (string[])e.Data.GetData(DataFormats.FileDrop);
                         Console.WriteLine("File Path Way: " + files[0]);
                         Icon iconForFile = System.Drawing.Icon.ExtractAssociatedIcon(files[0]);
                         System.Drawing.Image image = new Icon(iconForFile, 200, 200).ToBitmap();
+                        isFile = true;
                         string fileName = files[0];
                         string justFileName = Path.GetFileName(fileName);
                         string file = Path.GetFileNameWithoutExtension(fileName);
@@ -366,18 +358,12 @@ namespace QuickLink
                         string ext = System.IO.Path.GetExtension(justFileName);
                         string output = rootDirectory + "\\CustomSlotPicture\\Tab1Btn19.ico";
                         // Copy to Backup Folder
-                        try
+                        foreach (string SourcePath in files)
                         {
-                            foreach (string SourcePath in files)
-                            {
-                                // Every file is copied to the first file's name, and copy errors
-                                // are swallowed.
-                                string DestinationPath = Path.Combine(rootDirectory + "\\ShortCuts\\Tab1\\btn19\\" + justFileName);
-                                System.IO.File.Copy(SourcePath, DestinationPath);
-                            }
-                        }
-                        catch
-                        {
+                            // Each file is copied under its own name, and copy errors are
+                            // reported.
+                            string DestinationPath = Path.Combine(rootDirectory + "\\ShortCuts\\Tab1\\btn19\\" + Path.GetFileName(SourcePath));
+                            System.IO.File.Copy(SourcePath, DestinationPath, true);
                         }
                         using (StreamWriter outputFile = new StreamWriter(rootDirectory + "\\CustomSlotStart\\Tab1Btn19.txt", true))
                         {
@@ -397,6 +383,8 @@ namespace QuickLink
                     }
                     catch
                     {
+                        // A failed file drop is reported, not linked as a folder.
+                        if (isFile) throw;
                         // This fallback appends the original path and leaves the button text
                         // unchanged.
                         Bitmap image = Properties.Resources.Windows_8_Folder;
@@ -447,6 +435,7 @@ namespace QuickLink
                 // 1. For Icon Change
                 if (e.Data.GetDataPresent(DataFormats.FileDrop))
                 {
+                    bool isFile = false;
                     try { 
                         files = (string[])e.Data.GetData(DataFormats.FileDrop);
                         Console.WriteLine("File Path Way: " + files[0]);
@@ -456,21 +445,15 @@ namespace QuickLink
                         string file = Path.GetFileNameWithoutExtension(fileName);
                         Console.WriteLine("GetFileName('{0}') returns '{1}'", fileName, justFileName);
                         System.Drawing.Image image = new Icon(iconForFile, 200, 200).ToBitmap();
+                        isFile = true;
                         string ext = System.IO.Path.GetExtension(justFileName);
                         string output = rootDirectory + "\\CustomSlotPicture\\Tab1Btn20.ico";
                         // Copy to Backup Folder
-                        try
+                        foreach (string SourcePath in files)
                         {
-                            foreach (string SourcePath in files)
-                            {
-                                // The copy goes to the first file's name, and an existing file is
-                                // not overwritten.
-                                string DestinationPath = Path.Combine(rootDirectory + "\\ShortCuts\\Tab1\\btn20\\" + justFileName);
-                                System.IO.File.Copy(SourcePath, DestinationPath);
-                            }
-                        }
-                        catch
-                        {
+                            // Each copy goes under its own name, over an existing file.
+                            string DestinationPath = Path.Combine(rootDirectory + "\\ShortCuts\\Tab1\\btn20\\" + Path.GetFileName(SourcePath));
+                            System.IO.File.Copy(SourcePath, DestinationPath, true);
                         }
                         using (StreamWriter outputFile = new StreamWriter(rootDirectory + "\\CustomSlotStart\\Tab1Btn20.txt", true))
                         {
@@ -490,6 +473,8 @@ namespace QuickLink
                     }
                     catch
                     {
+                        // A failed file drop is reported, not linked as a folder.
+                        if (isFile) throw;
                         // This fallback appends the original path and shows the stretched folder
                         // picture.
                         Bitmap image = Properties.Resources.Windows_8_Folder;
@@ -540,6 +525,7 @@ namespace QuickLink
                 // 1. For Icon Change
                 if (e.Data.GetDataPresent(DataFormats.FileDrop))
                 {
+                    bool isFile = false;
                     try
                     {
                         files = (string[])e.Data.GetData(DataFormats.FileDrop);
@@ -550,21 +536,15 @@ namespace QuickLink
                         string file = Path.GetFileNameWithoutExtension(fileName);
                         Console.WriteLine("GetFileName('{0}') returns '{1}'", fileName, justFileName);
                         System.Drawing.Image image = new Icon(iconForFile, 200, 200).ToBitmap();
+                        isFile = true;
                         string ext = System.IO.Path.GetExtension(justFileName);
                         string output = rootDirectory + "\\CustomSlotPicture\\Tab1Btn21.ico";
                         // Copy to Backup Folder
-                        try
+                        foreach (string SourcePath in files)
                         {
-                            foreach (string SourcePath in files)
-                            {
-                                // The copy goes to the first file's name, and copy errors are
-                                // swallowed.
-                                string DestinationPath = Path.Combine(rootDirectory + "\\ShortCuts\\Tab1\\btn21\\" + justFileName);
-                                System.IO.File.Copy(SourcePath, DestinationPath);
-                            }
-                        }
-                        catch
-                        {
+                            // Each copy goes under its own name, and copy errors are reported.
+                            string DestinationPath = Path.Combine(rootDirectory + "\\ShortCuts\\Tab1\\btn21\\" + Path.GetFileName(SourcePath));
+                            System.IO.File.Copy(SourcePath, DestinationPath, true);
                         }
                         using (StreamWriter outputFile = new StreamWriter(rootDirectory + "\\CustomSlotStart\\Tab1Btn21.txt", true))
                         {
@@ -584,6 +564,8 @@ namespace QuickLink
                     }
                     catch
                     {
+                        // A failed file drop is reported, not linked as a folder.
+                        if (isFile) throw;
                         // This fallback appends the original path and writes no display name.
                         Bitmap image = Properties.Resources.Windows_8_Folder;
                         string output = rootDirectory + "\\CustomSlotPicture\\Tab1Btn21.ico";
@@ -633,6 +615,7 @@ namespace QuickLink
                 // 1. For Icon Change
                 if (e.Data.GetDataPresent(DataFormats.FileDrop))
                 {
+                    bool isFile = false;
                     try
                     {
                         files = (string[])e.Data.GetData(DataFormats.FileDrop);
@@ -643,21 +626,15 @@ namespace QuickLink
                         string file = Path.GetFileNameWithoutExtension(fileName);
                         Console.WriteLine("GetFileName('{0}') returns '{1}'", fileName, justFileName);
                         System.Drawing.Image image = new Icon(iconForFile, 200, 200).ToBitmap();
+                        isFile = true;
                         string ext = System.IO.Path.GetExtension(justFileName);
                         string output = rootDirectory + "\\CustomSlotPicture\\Tab1Btn22.ico";
                         // Copy to Backup Folder
-                        try
+                        foreach (string SourcePath in files)
                         {
-                            foreach (string SourcePath in files)
-                            {
-                                // The copy goes to the first file's name, and an existing file is
-                                // not overwritten.
-                                string DestinationPath = Path.Combine(rootDirectory + "\\ShortCuts\\Tab1\\btn22\\" + justFileName);
-                                System.IO.File.Copy(SourcePath, DestinationPath);
-                            }
-                        }
-                        catch
-                        {
+                            // Each copy goes under its own name, over an existing file.
+                            string DestinationPath = Path.Combine(rootDirectory + "\\ShortCuts\\Tab1\\btn22\\" + Path.GetFileName(SourcePath));
+                            System.IO.File.Copy(SourcePath, DestinationPath, true);
                         }
                         using (StreamWriter outputFile = new StreamWriter(rootDirectory + "\\CustomSlotStart\\Tab1Btn22.txt", true))
                         {
@@ -677,6 +654,8 @@ namespace QuickLink
                     }
                     catch
                     {
+                        // A failed file drop is reported, not linked as a folder.
+                        if (isFile) throw;
                         // This fallback appends the original path and shows the stretched folder
                         // picture.
                         Bitmap image = Properties.Resources.Windows_8_Folder;

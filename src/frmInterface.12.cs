@@ -19,6 +19,7 @@ namespace QuickLink
                 // Drags that carry no file list are ignored silently.
                 if (e.Data.GetDataPresent(DataFormats.FileDrop))
                 {
+                    bool isFile = false;
                     try
                     {
                         // Retrieve the data.
@@ -28,7 +29,7 @@ namespace QuickLink
 
                         // A dropped folder has no associated icon, so this throws and control
                         // jumps to the inner catch, which gives the slot the default folder
-                        // picture. Any other failure before the catch takes that same folder path.
+                        // picture. A failure after the icon is read is reported instead.
                         Icon myIcon = System.Drawing.Icon.ExtractAssociatedIcon(files[0])
 ;
                         string path = files[0];
@@ -40,22 +41,18 @@ namespace QuickLink
                         // Asks for a 200x200 version of the icon. The closest size stored in the
                         // icon is used, then converted to a bitmap for saving and display.
                         System.Drawing.Image img = new Icon(myIcon, 200, 200).ToBitmap();
+                        isFile = true;
                         string fileextension = System.IO.Path.GetExtension(filename);
                         var fileToSave = rootDirectory + @"\CustomSlotPicture\Tab1Btn23.ico";
 
-                        try
+                        // Every dropped file is copied under its own name; only the first drop
+                        // item decides the saved path and label.
+                        foreach (string file in files)
                         {
-                            // Every dropped file is copied under the first file's name, so only
-                            // the first drop item decides the saved path and label.
-                            foreach (string file in files)
-                            {
-                                // File.Copy does not overwrite, so a copy already in the slot
-                                // folder throws. The empty catch below swallows that, and the slot
-                                // is still set up using the existing copy.
-                                File.Copy(file, System.IO.Path.Combine(rootDirectory + @"\ShortCuts\Tab1\btn23\" + filename));
-                            }
+                            // A copy already in the slot folder is overwritten, so the slot
+                            // starts the file just dropped.
+                            File.Copy(file, System.IO.Path.Combine(rootDirectory + @"\ShortCuts\Tab1\btn23\" + Path.GetFileName(file)), true);
                         }
-                        catch { }
 
                         // The second argument true opens the file in append mode. Each successful
                         // drop adds one more line to the slot's start file instead of replacing
@@ -103,9 +100,11 @@ namespace QuickLink
                     }
                     catch
                     {
+                        // A failed file drop is reported, not linked as a folder.
+                        if (isFile) throw;
 
-                        // This is the folder branch. It runs whenever anything in the inner try
-                        // throws, not only for folders.
+                        // This is the folder branch. It runs when the icon cannot be read, as for
+                        // a folder.
                         Bitmap bm = QuickLink.Properties.Resources.Windows_8_Folder;
                         var fileToSave = rootDirectory + @"\CustomSlotPicture\Tab1Btn23.ico";
                         using (System.IO.StreamWriter file =
@@ -140,8 +139,8 @@ namespace QuickLink
             }
             catch
             {
-                // The outer catch covers failures in the folder branch itself, for example a
-                // missing directory for the start file.
+                // The outer catch covers a failed file drop and failures in the folder branch
+                // itself, for example a missing directory for the start file.
                 MessageBox.Show("There was an error trying to drag and drop. Please try again", "Error: " + "Drag and drop", MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
         }
@@ -174,6 +173,7 @@ namespace QuickLink
             {
                 if (e.Data.GetDataPresent(DataFormats.FileDrop))
                 {
+                    bool isFile = false;
                     try
                     {
 
@@ -183,6 +183,7 @@ namespace QuickLink
                         // A folder throws here, which sends control to the folder branch below.
                         Icon myIcon = System.Drawing.Icon.ExtractAssociatedIcon(files[0]);
                         System.Drawing.Image img = new Icon(myIcon, 200, 200).ToBitmap();
+                        isFile = true;
                         string path = files[0];
                         string filename = System.IO.Path.GetFileName(path);
                         string filenameWithoutExtension = System.IO.Path.GetFileNameWithoutExtension(path);
@@ -193,16 +194,11 @@ namespace QuickLink
                         string fileextension = System.IO.Path.GetExtension(filename);
                         var fileToSave = rootDirectory + @"\CustomSlotPicture\Tab1Btn24.ico";
 
-                        try
+                        foreach (string file in files)
                         {
-                            foreach (string file in files)
-                            {
-                                // If the destination copy already exists, the exception is
-                                // swallowed and setup continues.
-                                File.Copy(file, System.IO.Path.Combine(rootDirectory + @"\ShortCuts\Tab1\btn24\" + filename));
-                            }
+                            // A destination copy that already exists is overwritten.
+                            File.Copy(file, System.IO.Path.Combine(rootDirectory + @"\ShortCuts\Tab1\btn24\" + Path.GetFileName(file)), true);
                         }
-                        catch { }
 
                         // Appends, so repeated drops on this slot add lines.
                         using (System.IO.StreamWriter file =
@@ -236,6 +232,8 @@ namespace QuickLink
                     }
                     catch
                     {
+                        // A failed file drop is reported, not linked as a folder.
+                        if (isFile) throw;
 
                         Bitmap bm = QuickLink.Properties.Resources.Windows_8_Folder;
                         var fileToSave = rootDirectory + @"\CustomSlotPicture\Tab1Btn24.ico";
@@ -297,6 +295,7 @@ namespace QuickLink
             {
                 if (e.Data.GetDataPresent(DataFormats.FileDrop))
                 {
+                    bool isFile = false;
                     try
                     {
 
@@ -306,6 +305,7 @@ namespace QuickLink
                         // Throws for folders, which leads to the default folder picture branch.
                         Icon myIcon = System.Drawing.Icon.ExtractAssociatedIcon(files[0]);
                         System.Drawing.Image img = new Icon(myIcon, 200, 200).ToBitmap();
+                        isFile = true;
                         string path = files[0];
                         string filename = System.IO.Path.GetFileName(path);
                         string filenameWithoutExtension = System.IO.Path.GetFileNameWithoutExtension(path);
@@ -315,15 +315,11 @@ namespace QuickLink
                         string fileextension = System.IO.Path.GetExtension(filename);
                         var fileToSave = rootDirectory + @"\CustomSlotPicture\Tab2Btn1.ico";
 
-                        try
+                        foreach (string file in files)
                         {
-                            foreach (string file in files)
-                            {
-                                // A copy that already exists throws and is ignored.
-                                File.Copy(file, System.IO.Path.Combine(rootDirectory + @"\ShortCuts\Tab2\btn1\" + filename));
-                            }
+                            // A copy that already exists is overwritten.
+                            File.Copy(file, System.IO.Path.Combine(rootDirectory + @"\ShortCuts\Tab2\btn1\" + Path.GetFileName(file)), true);
                         }
-                        catch { }
 
                         using (System.IO.StreamWriter file =
                         new System.IO.StreamWriter(rootDirectory + @"\CustomSlotStart\Tab2Btn1.txt", true))
@@ -356,6 +352,8 @@ namespace QuickLink
                     }
                     catch
                     {
+                        // A failed file drop is reported, not linked as a folder.
+                        if (isFile) throw;
                         Bitmap bm = QuickLink.Properties.Resources.Windows_8_Folder;
                         var fileToSave = rootDirectory + @"\CustomSlotPicture\Tab2Btn1.ico";
                         using (System.IO.StreamWriter file =
@@ -412,6 +410,7 @@ namespace QuickLink
             {
                 if (e.Data.GetDataPresent(DataFormats.FileDrop))
                 {
+                    bool isFile = false;
                     try
                     {
 
@@ -420,6 +419,7 @@ namespace QuickLink
 
                         Icon myIcon = System.Drawing.Icon.ExtractAssociatedIcon(files[0]);
                         System.Drawing.Image img = new Icon(myIcon, 200, 200).ToBitmap();
+                        isFile = true;
                         string path = files[0];
                         string filename = System.IO.Path.GetFileName(path);
                         string filenameWithoutExtension = System.IO.Path.GetFileNameWithoutExtension(path);
@@ -432,15 +432,11 @@ namespace QuickLink
                         string fileextension = System.IO.Path.GetExtension(filename);
                         var fileToSave = rootDirectory + @"\CustomSlotPicture\Tab2Btn2.ico";
 
-                        try
+                        foreach (string file in files)
                         {
-                            foreach (string file in files)
-                            {
-                                // A copy that already exists throws and is ignored.
-                                File.Copy(file, System.IO.Path.Combine(rootDirectory + @"\ShortCuts\Tab2\btn2\" + filename));
-                            }
+                            // A copy that already exists is overwritten.
+                            File.Copy(file, System.IO.Path.Combine(rootDirectory + @"\ShortCuts\Tab2\btn2\" + Path.GetFileName(file)), true);
                         }
-                        catch { }
 
                         using (System.IO.StreamWriter file =
                         new System.IO.StreamWriter(rootDirectory + @"\CustomSlotStart\Tab2Btn2.txt", true))
@@ -472,6 +468,8 @@ namespace QuickLink
                     }
                     catch
                     {
+                        // A failed file drop is reported, not linked as a folder.
+                        if (isFile) throw;
 
                         Bitmap bm = QuickLink.Properties.Resources.Windows_8_Folder;
                         var fileToSave = rootDirectory + @"\CustomSlotPicture\Tab2Btn2.ico";
@@ -531,6 +529,7 @@ namespace QuickLink
             {
                 if (e.Data.GetDataPresent(DataFormats.FileDrop))
                 {
+                    bool isFile = false;
                     try
                     {
                         files = (string[])e.Data.GetData(DataFormats.FileDrop);
@@ -539,6 +538,7 @@ namespace QuickLink
                         // Throws for folders, which leads to the folder branch.
                         Icon myIcon = System.Drawing.Icon.ExtractAssociatedIcon(files[0]);
                         System.Drawing.Image img = new Icon(myIcon, 200, 200).ToBitmap();
+                        isFile = true;
                         string path = files[0];
                         string filename = System.IO.Path.GetFileName(path);
                         string filenameWithoutExtension = System.IO.Path.GetFileNameWithoutExtension(path);
@@ -548,15 +548,11 @@ namespace QuickLink
                         string fileextension = System.IO.Path.GetExtension(filename);
                         var fileToSave = rootDirectory + @"\CustomSlotPicture\Tab2Btn3.ico";
 
-                        try
+                        foreach (string file in files)
                         {
-                            foreach (string file in files)
-                            {
-                                // A copy that already exists throws and is ignored.
-                                File.Copy(file, System.IO.Path.Combine(rootDirectory + @"\ShortCuts\Tab2\btn3\" + filename));
-                            }
+                            // A copy that already exists is overwritten.
+                            File.Copy(file, System.IO.Path.Combine(rootDirectory + @"\ShortCuts\Tab2\btn3\" + Path.GetFileName(file)), true);
                         }
-                        catch { }
 
                         using (System.IO.StreamWriter file =
                         new System.IO.StreamWriter(rootDirectory + @"\CustomSlotStart\Tab2Btn3.txt", true))
@@ -588,6 +584,8 @@ namespace QuickLink
                     }
                     catch
                     {
+                        // A failed file drop is reported, not linked as a folder.
+                        if (isFile) throw;
 
                         Bitmap bm = QuickLink.Properties.Resources.Windows_8_Folder;
                         var fileToSave = rootDirectory + @"\CustomSlotPicture\Tab2Btn3.ico";
@@ -645,6 +643,7 @@ namespace QuickLink
             {
                 if (e.Data.GetDataPresent(DataFormats.FileDrop))
                 {
+                    bool isFile = false;
                     try
                     {
                         files = (string[])e.Data.GetData(DataFormats.FileDrop);
@@ -659,18 +658,15 @@ namespace QuickLink
                                           path, filename);
 
                         System.Drawing.Image img = new Icon(myIcon, 200, 200).ToBitmap();
+                        isFile = true;
                         string fileextension = System.IO.Path.GetExtension(filename);
                         var fileToSave = rootDirectory + @"\CustomSlotPicture\Tab2Btn4.ico";
 
-                        try
+                        foreach (string file in files)
                         {
-                            foreach (string file in files)
-                            {
-                                // A copy that already exists throws and is ignored.
-                                File.Copy(file, System.IO.Path.Combine(rootDirectory + @"\ShortCuts\Tab2\btn4\" + filename));
-                            }
+                            // A copy that already exists is overwritten.
+                            File.Copy(file, System.IO.Path.Combine(rootDirectory + @"\ShortCuts\Tab2\btn4\" + Path.GetFileName(file)), true);
                         }
-                        catch { }
 
                         using (System.IO.StreamWriter file =
                         new System.IO.StreamWriter(rootDirectory + @"\CustomSlotStart\Tab2Btn4.txt", true))
@@ -702,6 +698,8 @@ namespace QuickLink
                     }
                     catch
                     {
+                        // A failed file drop is reported, not linked as a folder.
+                        if (isFile) throw;
 
                         Bitmap bm = QuickLink.Properties.Resources.Windows_8_Folder;
                         var fileToSave = rootDirectory + @"\CustomSlotPicture\Tab2Btn4.ico";
@@ -759,6 +757,7 @@ namespace QuickLink
             {
                 if (e.Data.GetDataPresent(DataFormats.FileDrop))
                 {
+                    bool isFile = false;
                     try
                     {
 
@@ -774,18 +773,15 @@ namespace QuickLink
                                           path, filename);
 
                         System.Drawing.Image img = new Icon(myIcon, 200, 200).ToBitmap();
+                        isFile = true;
                         string fileextension = System.IO.Path.GetExtension(filename);
                         var fileToSave = rootDirectory + @"\CustomSlotPicture\Tab2Btn5.ico";
 
-                        try
+                        foreach (string file in files)
                         {
-                            foreach (string file in files)
-                            {
-                                // A copy that already exists throws and is ignored.
-                                File.Copy(file, System.IO.Path.Combine(rootDirectory + @"\ShortCuts\Tab2\btn5\" + filename));
-                            }
+                            // A copy that already exists is overwritten.
+                            File.Copy(file, System.IO.Path.Combine(rootDirectory + @"\ShortCuts\Tab2\btn5\" + Path.GetFileName(file)), true);
                         }
-                        catch { }
 
                         using (System.IO.StreamWriter file =
                         new System.IO.StreamWriter(rootDirectory + @"\CustomSlotStart\Tab2Btn5.txt", true))
@@ -817,6 +813,8 @@ namespace QuickLink
                     }
                     catch
                     {
+                        // A failed file drop is reported, not linked as a folder.
+                        if (isFile) throw;
                         Bitmap bm = QuickLink.Properties.Resources.Windows_8_Folder;
                         var fileToSave = rootDirectory + @"\CustomSlotPicture\Tab2Btn5.ico";
                         using (System.IO.StreamWriter file =

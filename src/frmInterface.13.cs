@@ -24,6 +24,7 @@ namespace QuickLink
 			{
 				if (e.Data.GetDataPresent(DataFormats.FileDrop))
 				{
+					bool isFile = false;
 					// This try also picks the kind of drop. Icon.ExtractAssociatedIcon throws when
 					// the path is not a file, for example a folder. Control then jumps to the
 					// catch below, which uses the built-in folder picture. Everything after the
@@ -32,8 +33,8 @@ namespace QuickLink
 					
 					{
 						
-						// Only the first dropped path names the slot. With several files, every
-						// copy below is still made under files[0]'s name.
+						// Only the first dropped path names the slot. With several files, each is
+						// copied below under its own name.
 						files= (string[])e.Data.GetData(DataFormats.FileDrop);
         		        Console.WriteLine("File Path Way: " + files[0]);
 		                var fileIcon = Icon.ExtractAssociatedIcon(files[0]);
@@ -49,19 +50,15 @@ namespace QuickLink
 		                // The icon is scaled to 200x200 and turned into a bitmap, so it can be
 		                // saved to disk and later used as a stretched button background.
 		                Bitmap img2Ico = new Icon(fileIcon, 200, 200).ToBitmap();
+		                isFile = true;
         		        string fileExtension = Path.GetExtension(fileName);
 				
 				// Each slot has one fixed picture path. A new drop onto the same slot reuses this
 				// path.
 				string destDirIco2 = rootDirectory + "\\CustomSlotPicture\\Tab0Btn2.ico";
 
-				// Any copy failure is ignored here, and the steps after it still run. File.Copy
-				// does not overwrite, so an existing file of the same name makes it throw. The
-				// second and later dropped files all target the same name, so only the first copy
-				// can succeed.
-				try
-
-				{
+				// Each dropped file is copied under its own name, over an existing file of that
+				// name. A copy failure stops the drop before anything is recorded.
 
 		
 						
@@ -73,24 +70,17 @@ namespace QuickLink
                                 		        // rootDirectory\ShortCuts\Tab0\btn2\<name of first
                                 		        // file>.
                                 		        File.Copy(filepath, Path.Combine(rootDirectory 
-						+ "\\ShortCuts\\Tab0\\btn2\\" + fileName));
+						+ "\\ShortCuts\\Tab0\\btn2\\" + Path.GetFileName(filepath)), true);
 
                                 		    }
 						
-				}
-
-				catch
-
-				{
-				
-				}
 
 
 
 
 					// The true argument opens the file in append mode. Each drop adds another
 					// line, and the file is never truncated here. The line written is the copied
-					// path, not the original one. It is written even when the copy failed.
+					// path, not the original one.
 					using (StreamWriter writer = new StreamWriter(rootDirectory +
 							"\\CustomSlotStart\\Tab0Btn2.txt", true))
                         		{
@@ -151,6 +141,8 @@ namespace QuickLink
 
 
 					{
+						// A failed file drop is reported, not linked as a folder.
+						if (isFile) throw;
 
 						// Folder or other non-file drop. This path writes the original dropped
 						// path, not a copy. No name file is written and nothing is copied into
@@ -241,6 +233,7 @@ namespace QuickLink
 			{
 				if (e.Data.GetDataPresent(DataFormats.FileDrop))
 				{
+					bool isFile = false;
 					// Non-file drops, such as folders, fail at the icon call and fall through to
 					// the folder-picture catch.
 					try
@@ -260,15 +253,13 @@ namespace QuickLink
 
 
 		                Bitmap img2Ico = new Icon(fileIcon, 200, 200).ToBitmap();
+		                isFile = true;
         		        string fileExtension = Path.GetExtension(fileName);
 				
 				string destDirIco2 = rootDirectory + "\\CustomSlotPicture\\Tab0Btn3.ico";
 
-				// A copy failure is ignored. The start file below still records the destination
-				// path.
-				try
-
-				{
+				// A copy replaces an older one of the same name. A copy failure stops the drop
+				// before the start file below records the destination path.
 
 		
 						
@@ -276,17 +267,10 @@ namespace QuickLink
 
                                 		    {
                                 		        File.Copy(filepath, Path.Combine(rootDirectory 
-						+ "\\ShortCuts\\Tab0\\btn3\\" + fileName));
+						+ "\\ShortCuts\\Tab0\\btn3\\" + Path.GetFileName(filepath)), true);
 
                                 		    }
 						
-				}
-
-				catch
-
-				{
-				
-				}
 
 
 
@@ -343,6 +327,8 @@ namespace QuickLink
 
 
 					{
+						// A failed file drop is reported, not linked as a folder.
+						if (isFile) throw;
 
 						// The fallback records the original path and does not set the button text.
 						var img2Ico = Resources.Windows_8_Folder;
@@ -423,6 +409,7 @@ namespace QuickLink
 			{
 				if (e.Data.GetDataPresent(DataFormats.FileDrop))
 				{
+					bool isFile = false;
 					// The icon call throws for non-file paths, so those drops take the
 					// folder-picture catch.
 					try
@@ -442,15 +429,13 @@ namespace QuickLink
 
 
 		                	Bitmap img2Ico = new Icon(fileIcon, 200, 200).ToBitmap();
+		                	isFile = true;
                 			string fileExtension = Path.GetExtension(fileName);
 
 					string destDirIco2 = rootDirectory + "\\CustomSlotPicture\\Tab0Btn4.ico";
 
-					// The copy is best effort. An existing file of the same name, or extra dropped
-					// files, make it throw, and that is ignored.
-					try
-
-					{
+					// Each dropped file is copied under its own name, over an existing one. A copy
+					// failure is reported.
 
 		
 						
@@ -459,17 +444,10 @@ namespace QuickLink
                                 		    {
 
                                 		        File.Copy(filepath, Path.Combine(rootDirectory
-						+ "\\ShortCuts\\Tab0\\btn4\\"  + fileName));
+						+ "\\ShortCuts\\Tab0\\btn4\\"  + Path.GetFileName(filepath)), true);
 
                                 		    }
 						
-					}
-			
-					catch
-
-					{
-				
-					}
 
 
 					// Appended on each drop. It stores the copied path, not the dropped one.
@@ -518,6 +496,8 @@ namespace QuickLink
 
 
 					{
+						// A failed file drop is reported, not linked as a folder.
+						if (isFile) throw;
 
 						// In the fallback no copy, name file or label is made. Only the start path
 						// and the folder picture are stored.
@@ -592,6 +572,7 @@ namespace QuickLink
 			{
 				if (e.Data.GetDataPresent(DataFormats.FileDrop))
 				{
+					bool isFile = false;
 					// Folders and other non-file paths make the icon call throw and go to the
 					// folder-picture catch.
 					try
@@ -611,34 +592,22 @@ namespace QuickLink
 
 
 		                Bitmap img2Ico = new Icon(fileIcon, 200, 200).ToBitmap();
+		                isFile = true;
         		        string fileExtension = Path.GetExtension(fileName);
 
 				string destDirIco2 = rootDirectory + "\\CustomSlotPicture\\Tab0Btn5.ico";
 
-				// Copy errors are ignored. The start path below is written even if no copy exists
-				// there.
-				try
-
-				{
+				// A copy error is reported, and the start path below is then not written.
 
 		
 						
                                 		foreach (string filepath in files)
 
                                 		    {
-                                		        File.Copy(filepath, Path.Combine(rootDirectory + "\\ShortCuts\\Tab0\\btn5\\"+ fileName));
+                                		        File.Copy(filepath, Path.Combine(rootDirectory + "\\ShortCuts\\Tab0\\btn5\\"+ Path.GetFileName(filepath)), true);
 
                                 		    }
 						
-				}
-
-
-			
-				catch
-
-				{
-				
-				}
 
 					
 									
@@ -684,6 +653,8 @@ namespace QuickLink
 
 
 					{
+						// A failed file drop is reported, not linked as a folder.
+						if (isFile) throw;
 
 						// The fallback stores the original dropped path and leaves the button text
 						// unchanged.
@@ -760,6 +731,7 @@ namespace QuickLink
 			{
 				if (e.Data.GetDataPresent(DataFormats.FileDrop))
 				{
+					bool isFile = false;
 					// A throw from the icon call for a non-file path selects the folder-picture
 					// catch.
 					try
@@ -779,15 +751,13 @@ namespace QuickLink
 
 
 		                Bitmap img2Ico = new Icon(fileIcon, 200, 200).ToBitmap();
+		                isFile = true;
         		        string fileExtension = Path.GetExtension(fileName);
 				
 				string destDirIco2 = rootDirectory + "\\CustomSlotPicture\\Tab0Btn6.ico";
 
-				// Copy errors are ignored. With several dropped files, only the first can land,
-				// because all share fileName.
-				try
-
-				{
+				// A copy error is reported. With several dropped files, each lands under its own
+				// name.
 
 		
 						
@@ -795,17 +765,10 @@ namespace QuickLink
 
                                 		    {
                                 		        File.Copy(filepath, Path.Combine(rootDirectory 
-						+ "\\ShortCuts\\Tab0\\btn6\\" + fileName));
+						+ "\\ShortCuts\\Tab0\\btn6\\" + Path.GetFileName(filepath)), true);
 
                                 		    }
 						
-				}
-
-				catch
-
-				{
-				
-				}
 
 
 
@@ -860,6 +823,8 @@ namespace QuickLink
 
 
 					{
+						// A failed file drop is reported, not linked as a folder.
+						if (isFile) throw;
 
 						// In the fallback no shortcut copy or name file is made.
 						var img2Ico = Resources.Windows_8_Folder;
@@ -941,6 +906,7 @@ namespace QuickLink
 			{
 				if (e.Data.GetDataPresent(DataFormats.FileDrop))
 				{
+					bool isFile = false;
 					// Non-file drops go to the folder-picture catch when the icon call throws.
 					try
 					
@@ -959,14 +925,12 @@ namespace QuickLink
 
 
 		                Bitmap img2Ico = new Icon(fileIcon, 200, 200).ToBitmap();
+		                isFile = true;
         		        string fileExtension = Path.GetExtension(fileName);
 				
 				string destDirIco2 = rootDirectory + "\\CustomSlotPicture\\Tab0Btn7.ico";
 
-				// Copy failures are ignored, and the recorded path below is written regardless.
-				try
-
-				{
+				// A copy failure is reported, and the path below is then not recorded.
 
 		
 						
@@ -974,17 +938,10 @@ namespace QuickLink
 
                                 		    {
                                 		        File.Copy(filepath, Path.Combine(rootDirectory 
-						+ "\\ShortCuts\\Tab0\\btn7\\" + fileName));
+						+ "\\ShortCuts\\Tab0\\btn7\\" + Path.GetFileName(filepath)), true);
 
                                 		    }
 						
-				}
-
-				catch
-
-				{
-				
-				}
 
 
 
@@ -1041,6 +998,8 @@ namespace QuickLink
 
 
 					{
+						// A failed file drop is reported, not linked as a folder.
+						if (isFile) throw;
 
 						// The fallback records the original path and leaves the label unset.
 						var img2Ico = Resources.Windows_8_Folder;
@@ -1123,6 +1082,7 @@ namespace QuickLink
 			{
 				if (e.Data.GetDataPresent(DataFormats.FileDrop))
 				{
+					bool isFile = false;
 					// The icon call throws for non-file paths, so those drops use the
 					// folder-picture catch.
 					try
@@ -1142,14 +1102,12 @@ namespace QuickLink
 
 
 		                Bitmap img2Ico = new Icon(fileIcon, 200, 200).ToBitmap();
+		                isFile = true;
         		        string fileExtension = Path.GetExtension(fileName);
 				
 				string destDirIco2 = rootDirectory + "\\CustomSlotPicture\\Tab0Btn8.ico";
 
-				// Copy errors are ignored. The start file still gets the destination path.
-				try
-
-				{
+				// A copy error is reported before the start file gets the destination path.
 
 		
 						
@@ -1157,17 +1115,10 @@ namespace QuickLink
 
                                 		    {
                                 		        File.Copy(filepath, Path.Combine(rootDirectory 
-						+ "\\ShortCuts\\Tab0\\btn8\\" + fileName));
+						+ "\\ShortCuts\\Tab0\\btn8\\" + Path.GetFileName(filepath)), true);
 
                                 		    }
 						
-				}
-
-				catch
-
-				{
-				
-				}
 
 
 
@@ -1224,6 +1175,8 @@ namespace QuickLink
 
 
 					{
+						// A failed file drop is reported, not linked as a folder.
+						if (isFile) throw;
 
 						// The fallback stores only the original path and the folder picture.
 						var img2Ico = Resources.Windows_8_Folder;

@@ -19,6 +19,7 @@ namespace QuickLink
             {
                 if (e.Data.GetDataPresent(DataFormats.FileDrop))
                 {
+                    bool isFile = false;
                     try
                     {
                         this.files = (string[]) e.Data.GetData(DataFormats.FileDrop);
@@ -33,28 +34,19 @@ namespace QuickLink
                         // The extracted icon is asked for at 200 by 200 and turned into a bitmap.
                         // That bitmap is what gets saved as the slot picture.
                         Image image = new Icon(icon, 200, 200).ToBitmap();
+                        isFile = true;
                         string extension = Path.GetExtension(fileName);
                         string path = rootDirectory + @"\CustomSlotPicture\Tab0Btn10.ico";
-                        try
+                        // Every dropped path is copied, each under its own name.
+                        foreach (string str4 in this.files)
                         {
-                            // Every dropped path is copied, but each destination is built from the
-                            // first file's name. With two or more files, the second copy targets
-                            // the same destination and throws. The empty catch then ends the loop
-                            // quietly.
-                            foreach (string str4 in this.files)
-                            {
-                                string filename = str4;
-                                string[] destFileName = new string[] { rootDirectory + @"\ShortCuts\Tab0\btn10\" + fileName };
-                                // File.Copy without an overwrite flag throws if a file of that
-                                // name already exists in the slot folder. It also throws if the
-                                // ShortCuts\Tab0\btn10 folder does not exist. Either failure is
-                                // swallowed by the empty catch below, and the start entry is still
-                                // written.
-                                System.IO.File.Copy(filename, Path.Combine(destFileName));
-                            }
-                        }
-                        catch
-                        {
+                            string filename = str4;
+                            string[] destFileName = new string[] { rootDirectory + @"\ShortCuts\Tab0\btn10\" + Path.GetFileName(filename) };
+                            // File.Copy overwrites a file of that name already in the slot
+                            // folder. It throws if the ShortCuts\Tab0\btn10 folder does not
+                            // exist, and the drop is then reported before the start entry is
+                            // written.
+                            System.IO.File.Copy(filename, Path.Combine(destFileName), true);
                         }
                         // The second argument true opens the file for appending. Dropping again
                         // onto this slot adds another line instead of replacing the old one.
@@ -79,8 +71,7 @@ namespace QuickLink
                             System.IO.File.Delete(path);
                         }
                         // The edit button is shown before the picture is saved. If the save
-                        // throws, the edit button is already visible when the folder fallback
-                        // runs.
+                        // throws, the edit button stays visible while the drop is reported.
                         this.btnEditTab0Btn10.Show();
                         // No ImageFormat argument is passed to Image.Save, so the bytes are
                         // written in the bitmap's own format even though the file name ends in
@@ -95,9 +86,10 @@ namespace QuickLink
                     }
                     catch
                     {
-                        // This catch runs for any failure in the block above, not only for a
-                        // dropped folder. If the failure comes after the start and name files were
-                        // written, this path appends a second start line for the same drop.
+                        // A failed file drop is reported, not linked as a folder.
+                        if (isFile) throw;
+                        // This catch runs when the block above fails before the icon is read, as
+                        // for a dropped folder. A later failure goes on to the message below.
                         Bitmap folderPicture = Properties.Resources.Windows_8_Folder;
                         string str7 = rootDirectory + @"\CustomSlotPicture\Tab0Btn10.ico";
                         // The folder path records the dropped location itself, because nothing was
@@ -124,9 +116,9 @@ namespace QuickLink
             }
             catch
             {
-                // Reached when the fallback itself fails, for example when CustomSlotPicture or
-                // CustomSlotStart is missing. By then some files may already be written and some
-                // buttons already shown.
+                // Reached when a file drop or the fallback fails, for example when
+                // CustomSlotPicture or CustomSlotStart is missing. By then some files may already
+                // be written and some buttons already shown.
                 MessageBox.Show("There was an error trying to drag and drop. Please try again", "Error: Drag and drop", MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
         }
@@ -157,6 +149,7 @@ namespace QuickLink
             {
                 if (e.Data.GetDataPresent(DataFormats.FileDrop))
                 {
+                    bool isFile = false;
                     try
                     {
                         this.files = (string[]) e.Data.GetData(DataFormats.FileDrop);
@@ -167,25 +160,20 @@ namespace QuickLink
                         string fileNameWithoutExtension = Path.GetFileNameWithoutExtension(filePath);
                         Console.WriteLine("GetFileName('{0}') returns '{1}'", filePath, fileName);
                         Image image = new Icon(icon, 200, 200).ToBitmap();
+                        isFile = true;
                         string extension = Path.GetExtension(fileName);
                         // The picture path must stay in step with the slot name used in the start
                         // and name files. A mismatch would pair one slot's picture with another
                         // slot's launch path.
                         string path = rootDirectory + @"\CustomSlotPicture\Tab0Btn11.ico";
-                        try
+                        foreach (string str4 in this.files)
                         {
-                            foreach (string str4 in this.files)
-                            {
-                                string filename = str4;
-                                // The lowercase btn11 folder name differs in case from the
-                                // Tab0Btn11 file names. Windows paths ignore case, so both
-                                // spellings reach the same places.
-                                string[] destFileName = new string[] { rootDirectory + @"\ShortCuts\Tab0\btn11\" + fileName };
-                                System.IO.File.Copy(filename, Path.Combine(destFileName));
-                            }
-                        }
-                        catch
-                        {
+                            string filename = str4;
+                            // The lowercase btn11 folder name differs in case from the
+                            // Tab0Btn11 file names. Windows paths ignore case, so both
+                            // spellings reach the same places.
+                            string[] destFileName = new string[] { rootDirectory + @"\ShortCuts\Tab0\btn11\" + Path.GetFileName(filename) };
+                            System.IO.File.Copy(filename, Path.Combine(destFileName), true);
                         }
                         using (StreamWriter writer = new StreamWriter(rootDirectory + @"\CustomSlotStart\Tab0Btn11.txt", true))
                         {
@@ -208,6 +196,8 @@ namespace QuickLink
                     }
                     catch
                     {
+                        // A failed file drop is reported, not linked as a folder.
+                        if (isFile) throw;
                         Bitmap folderPicture = Properties.Resources.Windows_8_Folder;
                         string str7 = rootDirectory + @"\CustomSlotPicture\Tab0Btn11.ico";
                         using (StreamWriter writer3 = new StreamWriter(rootDirectory + @"\CustomSlotStart\Tab0Btn11.txt", true))
@@ -255,6 +245,7 @@ namespace QuickLink
             {
                 if (e.Data.GetDataPresent(DataFormats.FileDrop))
                 {
+                    bool isFile = false;
                     try
                     {
                         this.files = (string[]) e.Data.GetData(DataFormats.FileDrop);
@@ -265,19 +256,14 @@ namespace QuickLink
                         string fileNameWithoutExtension = Path.GetFileNameWithoutExtension(filePath);
                         Console.WriteLine("GetFileName('{0}') returns '{1}'", filePath, fileName);
                         Image image = new Icon(icon, 200, 200).ToBitmap();
+                        isFile = true;
                         string extension = Path.GetExtension(fileName);
                         string path = rootDirectory + @"\CustomSlotPicture\Tab0Btn12.ico";
-                        try
+                        foreach (string str4 in this.files)
                         {
-                            foreach (string str4 in this.files)
-                            {
-                                string filename = str4;
-                                string[] destFileName = new string[] { rootDirectory + @"\ShortCuts\Tab0\btn12\" + fileName };
-                                System.IO.File.Copy(filename, Path.Combine(destFileName));
-                            }
-                        }
-                        catch
-                        {
+                            string filename = str4;
+                            string[] destFileName = new string[] { rootDirectory + @"\ShortCuts\Tab0\btn12\" + Path.GetFileName(filename) };
+                            System.IO.File.Copy(filename, Path.Combine(destFileName), true);
                         }
                         // Append mode again, so repeated drops build up lines in Tab0Btn12.txt.
                         using (StreamWriter writer = new StreamWriter(rootDirectory + @"\CustomSlotStart\Tab0Btn12.txt", true))
@@ -301,6 +287,8 @@ namespace QuickLink
                     }
                     catch
                     {
+                        // A failed file drop is reported, not linked as a folder.
+                        if (isFile) throw;
                         Bitmap folderPicture = Properties.Resources.Windows_8_Folder;
                         string str7 = rootDirectory + @"\CustomSlotPicture\Tab0Btn12.ico";
                         using (StreamWriter writer3 = new StreamWriter(rootDirectory + @"\CustomSlotStart\Tab0Btn12.txt", true))
@@ -347,6 +335,7 @@ namespace QuickLink
             {
                 if (e.Data.GetDataPresent(DataFormats.FileDrop))
                 {
+                    bool isFile = false;
                     try
                     {
                         this.files = (string[]) e.Data.GetData(DataFormats.FileDrop);
@@ -357,19 +346,14 @@ namespace QuickLink
                         string fileNameWithoutExtension = Path.GetFileNameWithoutExtension(filePath);
                         Console.WriteLine("GetFileName('{0}') returns '{1}'", filePath, fileName);
                         Image image = new Icon(icon, 200, 200).ToBitmap();
+                        isFile = true;
                         string extension = Path.GetExtension(fileName);
                         string path = rootDirectory + @"\CustomSlotPicture\Tab0Btn13.ico";
-                        try
+                        foreach (string str4 in this.files)
                         {
-                            foreach (string str4 in this.files)
-                            {
-                                string filename = str4;
-                                string[] destFileName = new string[] { rootDirectory + @"\ShortCuts\Tab0\btn13\" + fileName };
-                                System.IO.File.Copy(filename, Path.Combine(destFileName));
-                            }
-                        }
-                        catch
-                        {
+                            string filename = str4;
+                            string[] destFileName = new string[] { rootDirectory + @"\ShortCuts\Tab0\btn13\" + Path.GetFileName(filename) };
+                            System.IO.File.Copy(filename, Path.Combine(destFileName), true);
                         }
                         using (StreamWriter writer = new StreamWriter(rootDirectory + @"\CustomSlotStart\Tab0Btn13.txt", true))
                         {
@@ -380,8 +364,7 @@ namespace QuickLink
                             writer2.WriteLine(fileNameWithoutExtension);
                         }
                         // The delete runs only after the start and name files are written. A
-                        // failed delete therefore falls through to the folder fallback, which
-                        // appends a second start line.
+                        // failed delete is reported and leaves those lines in place.
                         if (System.IO.File.Exists(path))
                         {
                             System.IO.File.Delete(path);
@@ -395,6 +378,8 @@ namespace QuickLink
                     }
                     catch
                     {
+                        // A failed file drop is reported, not linked as a folder.
+                        if (isFile) throw;
                         Bitmap folderPicture = Properties.Resources.Windows_8_Folder;
                         string str7 = rootDirectory + @"\CustomSlotPicture\Tab0Btn13.ico";
                         using (StreamWriter writer3 = new StreamWriter(rootDirectory + @"\CustomSlotStart\Tab0Btn13.txt", true))
@@ -441,6 +426,7 @@ namespace QuickLink
             {
                 if (e.Data.GetDataPresent(DataFormats.FileDrop))
                 {
+                    bool isFile = false;
                     try
                     {
                         this.files = (string[]) e.Data.GetData(DataFormats.FileDrop);
@@ -451,19 +437,14 @@ namespace QuickLink
                         string fileNameWithoutExtension = Path.GetFileNameWithoutExtension(filePath);
                         Console.WriteLine("GetFileName('{0}') returns '{1}'", filePath, fileName);
                         Image image = new Icon(icon, 200, 200).ToBitmap();
+                        isFile = true;
                         string extension = Path.GetExtension(fileName);
                         string path = rootDirectory + @"\CustomSlotPicture\Tab0Btn14.ico";
-                        try
+                        foreach (string str4 in this.files)
                         {
-                            foreach (string str4 in this.files)
-                            {
-                                string filename = str4;
-                                string[] destFileName = new string[] { rootDirectory + @"\ShortCuts\Tab0\btn14\" + fileName };
-                                System.IO.File.Copy(filename, Path.Combine(destFileName));
-                            }
-                        }
-                        catch
-                        {
+                            string filename = str4;
+                            string[] destFileName = new string[] { rootDirectory + @"\ShortCuts\Tab0\btn14\" + Path.GetFileName(filename) };
+                            System.IO.File.Copy(filename, Path.Combine(destFileName), true);
                         }
                         using (StreamWriter writer = new StreamWriter(rootDirectory + @"\CustomSlotStart\Tab0Btn14.txt", true))
                         {
@@ -486,6 +467,8 @@ namespace QuickLink
                     }
                     catch
                     {
+                        // A failed file drop is reported, not linked as a folder.
+                        if (isFile) throw;
                         Bitmap folderPicture = Properties.Resources.Windows_8_Folder;
                         string str7 = rootDirectory + @"\CustomSlotPicture\Tab0Btn14.ico";
                         using (StreamWriter writer3 = new StreamWriter(rootDirectory + @"\CustomSlotStart\Tab0Btn14.txt", true))
@@ -532,6 +515,7 @@ namespace QuickLink
             {
                 if (e.Data.GetDataPresent(DataFormats.FileDrop))
                 {
+                    bool isFile = false;
                     try
                     {
                         this.files = (string[]) e.Data.GetData(DataFormats.FileDrop);
@@ -542,19 +526,14 @@ namespace QuickLink
                         string fileNameWithoutExtension = Path.GetFileNameWithoutExtension(filePath);
                         Console.WriteLine("GetFileName('{0}') returns '{1}'", filePath, fileName);
                         Image image = new Icon(icon, 200, 200).ToBitmap();
+                        isFile = true;
                         string extension = Path.GetExtension(fileName);
                         string path = rootDirectory + @"\CustomSlotPicture\Tab0Btn15.ico";
-                        try
+                        foreach (string str4 in this.files)
                         {
-                            foreach (string str4 in this.files)
-                            {
-                                string filename = str4;
-                                string[] destFileName = new string[] { rootDirectory + @"\ShortCuts\Tab0\btn15\" + fileName };
-                                System.IO.File.Copy(filename, Path.Combine(destFileName));
-                            }
-                        }
-                        catch
-                        {
+                            string filename = str4;
+                            string[] destFileName = new string[] { rootDirectory + @"\ShortCuts\Tab0\btn15\" + Path.GetFileName(filename) };
+                            System.IO.File.Copy(filename, Path.Combine(destFileName), true);
                         }
                         using (StreamWriter writer = new StreamWriter(rootDirectory + @"\CustomSlotStart\Tab0Btn15.txt", true))
                         {
@@ -577,6 +556,8 @@ namespace QuickLink
                     }
                     catch
                     {
+                        // A failed file drop is reported, not linked as a folder.
+                        if (isFile) throw;
                         Bitmap folderPicture = Properties.Resources.Windows_8_Folder;
                         string str7 = rootDirectory + @"\CustomSlotPicture\Tab0Btn15.ico";
                         using (StreamWriter writer3 = new StreamWriter(rootDirectory + @"\CustomSlotStart\Tab0Btn15.txt", true))
@@ -640,6 +621,7 @@ namespace QuickLink
             {
                 if (e.Data.GetDataPresent(DataFormats.FileDrop))
                 {
+                    bool isFile = false;
                     try
                     {
                         this.files = (string[]) e.Data.GetData(DataFormats.FileDrop);
@@ -650,19 +632,14 @@ namespace QuickLink
                         string fileNameWithoutExtension = Path.GetFileNameWithoutExtension(filePath);
                         Console.WriteLine("GetFileName('{0}') returns '{1}'", filePath, fileName);
                         Image image = new Icon(icon, 200, 200).ToBitmap();
+                        isFile = true;
                         string extension = Path.GetExtension(fileName);
                         string path = rootDirectory + @"\CustomSlotPicture\Tab0Btn9.ico";
-                        try
+                        foreach (string str4 in this.files)
                         {
-                            foreach (string str4 in this.files)
-                            {
-                                string filename = str4;
-                                string[] destFileName = new string[] { rootDirectory + @"\ShortCuts\Tab0\btn9\" + fileName };
-                                System.IO.File.Copy(filename, Path.Combine(destFileName));
-                            }
-                        }
-                        catch
-                        {
+                            string filename = str4;
+                            string[] destFileName = new string[] { rootDirectory + @"\ShortCuts\Tab0\btn9\" + Path.GetFileName(filename) };
+                            System.IO.File.Copy(filename, Path.Combine(destFileName), true);
                         }
                         using (StreamWriter writer = new StreamWriter(rootDirectory + @"\CustomSlotStart\Tab0Btn9.txt", true))
                         {
@@ -685,6 +662,8 @@ namespace QuickLink
                     }
                     catch
                     {
+                        // A failed file drop is reported, not linked as a folder.
+                        if (isFile) throw;
                         // The folder picture comes from the embedded resources, so the fallback
                         // does not depend on the dropped item having an icon.
                         Bitmap folderPicture = Properties.Resources.Windows_8_Folder;

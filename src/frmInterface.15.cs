@@ -27,11 +27,12 @@ namespace QuickLink
 				// Anything other than a file drop does nothing and shows no message.
 				if (e.Data.GetDataPresent(DataFormats.FileDrop))
 				{
+					bool isFile = false;
 					try
 					{
 
 						// The dropped paths are kept in the form-level files field, so the
-						// fallback catch can still read files[0] after a later step fails.
+						// fallback catch can still read files[0].
 						files = (string[])e.Data.GetData(DataFormats.FileDrop);
 
 						Console.WriteLine("File Path Way: " + files[0]);
@@ -53,26 +54,17 @@ namespace QuickLink
 						// This asks for the image in the icon nearest to 200×200. The bitmap is
 						// only as large as the images the extracted icon actually contains.
 						Image img = new Icon(ico, new Size(200, 200)).ToBitmap();
+						isFile = true;
 
 						string iconCustomSlotPic = rootDirectory + @"\CustomSlotPicture\Tab0Btn16.ico";
 
-						// Copy failures are ignored on purpose, so the path, name and picture
-						// below are still recorded. This covers a missing ShortCuts folder and a
-						// file of the same name already in the slot.
-						try
+						// Every dropped item is copied under its own name, over a file of that
+						// name already in the slot. A failed copy, such as into a missing
+						// ShortCuts folder, stops the drop before anything is recorded.
+						foreach (string item in files)
 						{
-							// Every dropped item is copied, but each copy is named after files[0].
-							// With several items, only the first copy can succeed, because
-							// File.Copy without overwrite throws once that target exists.
-							foreach (string item in files)
-							{
-								string copyFile = item;
-								File.Copy(copyFile, Path.Combine(@rootDirectory + @"\ShortCuts\Tab0\btn16\" + getFile));
-							}
-						}
-						catch
-						{
-
+							string copyFile = item;
+							File.Copy(copyFile, Path.Combine(@rootDirectory + @"\ShortCuts\Tab0\btn16\" + Path.GetFileName(copyFile)), true);
 						}
 
 						// Opening with append set to true adds one line per drop and never
@@ -81,8 +73,7 @@ namespace QuickLink
 						using (StreamWriter writer = new StreamWriter(rootDirectory + @"\CustomSlotStart\Tab0Btn16.txt", true))
 						{
 							// The stored start path always points into the slot's own ShortCuts
-							// folder, not at the dropped original. It is written even when the
-							// copy above failed and was swallowed. For example, dropping
+							// folder, not at the dropped original. For example, dropping
 							// C:\Docs\report.pdf records
 							// rootDirectory\ShortCuts\Tab0\btn16\report.pdf.
 							writer.WriteLine(@rootDirectory + @"\ShortCuts\Tab0\btn16\" + getFile);
@@ -118,6 +109,8 @@ namespace QuickLink
 					}
 					catch
 					{
+						// A failed file drop is reported, not linked as a folder.
+						if (isFile) throw;
 						Bitmap myImage = QuickLink.Properties.Resources.Windows_8_Folder;
 
 						string iconCustomSlotPic = rootDirectory + @"\CustomSlotPicture\Tab0Btn16.ico";
@@ -149,8 +142,8 @@ namespace QuickLink
 			}
 			catch
 			{
-				// Reached when even the fallback fails, for example when a CustomSlot folder is
-				// missing, or when files[0] can't be read.
+				// Reached when a file drop or even the fallback fails, for example when a
+				// CustomSlot folder is missing, or when files[0] can't be read.
 				MessageBox.Show("There was an error trying to drag and drop. Please try again", "Error: Drag and drop", MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 		}
@@ -178,6 +171,7 @@ namespace QuickLink
 
                 if (e.Data.GetDataPresent(DataFormats.FileDrop))
                 {
+                    bool isFile = false;
                     try
                     {
 
@@ -194,22 +188,15 @@ namespace QuickLink
                         Console.WriteLine("GetFileName('{0}') returns '{1}'", yourString, getFile);
 
                         Image img = new Icon(ico, new Size(200, 200)).ToBitmap();
+                        isFile = true;
 
                         string iconCustomSlotPic = rootDirectory + @"\CustomSlotPicture\Tab0Btn17.ico";
 
-                        try
+                        foreach (string item in files)
                         {
-                            foreach (string item in files)
-                            {
-                                string copyFile = item;
-                                // As with slot 16, every item is copied under the first item's
-                                // file name.
-                                File.Copy(copyFile, Path.Combine(@rootDirectory + @"\ShortCuts\Tab0\btn17\" + getFile));
-                            }
-                        }
-                        catch
-                        {
-
+                            string copyFile = item;
+                            // As with slot 16, every item is copied under its own file name.
+                            File.Copy(copyFile, Path.Combine(@rootDirectory + @"\ShortCuts\Tab0\btn17\" + Path.GetFileName(copyFile)), true);
                         }
 
                         using (StreamWriter writer = new StreamWriter(rootDirectory + @"\CustomSlotStart\Tab0Btn17.txt", true))
@@ -238,6 +225,8 @@ namespace QuickLink
                     }
                     catch
                     {
+                        // A failed file drop is reported, not linked as a folder.
+                        if (isFile) throw;
                         Bitmap myImage = QuickLink.Properties.Resources.Windows_8_Folder;
 
                         string iconCustomSlotPic = rootDirectory + @"\CustomSlotPicture\Tab0Btn17.ico";
@@ -265,7 +254,7 @@ namespace QuickLink
             }
             catch
             {
-                // Reached when even the fallback fails.
+                // Reached when a file drop or even the fallback fails.
                 MessageBox.Show("There was an error trying to drag and drop. Please try again", "Error: Drag and drop", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
@@ -292,6 +281,7 @@ namespace QuickLink
 
                 if (e.Data.GetDataPresent(DataFormats.FileDrop))
                 {
+                    bool isFile = false;
                     try
                     {
 
@@ -308,22 +298,16 @@ namespace QuickLink
                         Console.WriteLine("GetFileName('{0}') returns '{1}'", yourString, getFile);
 
                         Image img = new Icon(ico, new Size(200, 200)).ToBitmap();
+                        isFile = true;
 
                         string iconCustomSlotPic = rootDirectory + @"\CustomSlotPicture\Tab0Btn18.ico";
 
-                        try
+                        foreach (string item in files)
                         {
-                            foreach (string item in files)
-                            {
-                                string copyFile = item;
-                                // Every item is copied under the first item's file name, and
-                                // failures are ignored.
-                                File.Copy(copyFile, Path.Combine(@rootDirectory + @"\ShortCuts\Tab0\btn18\" + getFile));
-                            }
-                        }
-                        catch
-                        {
-
+                            string copyFile = item;
+                            // Every item is copied under its own file name, and failures
+                            // are reported.
+                            File.Copy(copyFile, Path.Combine(@rootDirectory + @"\ShortCuts\Tab0\btn18\" + Path.GetFileName(copyFile)), true);
                         }
 
                         using (StreamWriter writer = new StreamWriter(rootDirectory + @"\CustomSlotStart\Tab0Btn18.txt", true))
@@ -352,6 +336,8 @@ namespace QuickLink
                     }
                     catch
                     {
+                        // A failed file drop is reported, not linked as a folder.
+                        if (isFile) throw;
                         Bitmap myImage = QuickLink.Properties.Resources.Windows_8_Folder;
 
                         string iconCustomSlotPic = rootDirectory + @"\CustomSlotPicture\Tab0Btn18.ico";
@@ -379,7 +365,7 @@ namespace QuickLink
             }
             catch
             {
-                // Reached when even the fallback fails.
+                // Reached when a file drop or even the fallback fails.
                 MessageBox.Show("There was an error trying to drag and drop. Please try again", "Error: Drag and drop", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
@@ -406,6 +392,7 @@ namespace QuickLink
 
                 if (e.Data.GetDataPresent(DataFormats.FileDrop))
                 {
+                    bool isFile = false;
                     try
                     {
 
@@ -422,22 +409,16 @@ namespace QuickLink
                         Console.WriteLine("GetFileName('{0}') returns '{1}'", yourString, getFile);
 
                         Image img = new Icon(ico, new Size(200, 200)).ToBitmap();
+                        isFile = true;
 
                         string iconCustomSlotPic = rootDirectory + @"\CustomSlotPicture\Tab0Btn19.ico";
 
-                        try
+                        foreach (string item in files)
                         {
-                            foreach (string item in files)
-                            {
-                                string copyFile = item;
-                                // Every item is copied under the first item's file name, and
-                                // failures are ignored.
-                                File.Copy(copyFile, Path.Combine(@rootDirectory + @"\ShortCuts\Tab0\btn19\" + getFile));
-                            }
-                        }
-                        catch
-                        {
-
+                            string copyFile = item;
+                            // Every item is copied under its own file name, and failures
+                            // are reported.
+                            File.Copy(copyFile, Path.Combine(@rootDirectory + @"\ShortCuts\Tab0\btn19\" + Path.GetFileName(copyFile)), true);
                         }
 
                         using (StreamWriter writer = new StreamWriter(rootDirectory + @"\CustomSlotStart\Tab0Btn19.txt", true))
@@ -466,6 +447,8 @@ namespace QuickLink
                     }
                     catch
                     {
+                        // A failed file drop is reported, not linked as a folder.
+                        if (isFile) throw;
                         Bitmap myImage = QuickLink.Properties.Resources.Windows_8_Folder;
 
                         string iconCustomSlotPic = rootDirectory + @"\CustomSlotPicture\Tab0Btn19.ico";
@@ -493,7 +476,7 @@ namespace QuickLink
             }
             catch
             {
-                // Reached when even the fallback fails.
+                // Reached when a file drop or even the fallback fails.
                 MessageBox.Show("There was an error trying to drag and drop. Please try again", "Error: Drag and drop", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
@@ -520,6 +503,7 @@ namespace QuickLink
 
                 if (e.Data.GetDataPresent(DataFormats.FileDrop))
                 {
+                    bool isFile = false;
                     try
                     {
 
@@ -536,22 +520,16 @@ namespace QuickLink
 						Console.WriteLine("GetFileName('{0}') returns '{1}'", yourString, getFile);
 
 						Image img = new Icon(ico, new Size(200, 200)).ToBitmap();
+						isFile = true;
 
 						string iconCustomSlotPic = rootDirectory + @"\CustomSlotPicture\Tab0Btn20.ico";
 
-						try
+						foreach (string item in files)
 						{
-							foreach (string item in files)
-							{
-								string copyFile = item;
-								// Every item is copied under the first item's file name, and
-								// failures are ignored.
-								File.Copy(copyFile, Path.Combine(@rootDirectory + @"\ShortCuts\Tab0\btn20\" + getFile));
-							}
-						}
-						catch
-						{
-
+							string copyFile = item;
+							// Every item is copied under its own file name, and failures
+							// are reported.
+							File.Copy(copyFile, Path.Combine(@rootDirectory + @"\ShortCuts\Tab0\btn20\" + Path.GetFileName(copyFile)), true);
 						}
 
 						using (StreamWriter writer = new StreamWriter(rootDirectory + @"\CustomSlotStart\Tab0Btn20.txt", true))
@@ -580,6 +558,8 @@ namespace QuickLink
 					}
 					catch
 					{
+						// A failed file drop is reported, not linked as a folder.
+						if (isFile) throw;
 						Bitmap myImage = QuickLink.Properties.Resources.Windows_8_Folder;
 
 						string iconCustomSlotPic = rootDirectory + @"\CustomSlotPicture\Tab0Btn20.ico";
@@ -607,7 +587,7 @@ namespace QuickLink
             }
             catch
             {
-                // Reached when even the fallback fails.
+                // Reached when a file drop or even the fallback fails.
                 MessageBox.Show("There was an error trying to drag and drop. Please try again", "Error: Drag and drop", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
@@ -634,6 +614,7 @@ namespace QuickLink
 
                 if (e.Data.GetDataPresent(DataFormats.FileDrop))
                 {
+                    bool isFile = false;
                     try
                     {
 
@@ -650,22 +631,16 @@ namespace QuickLink
 						Console.WriteLine("GetFileName('{0}') returns '{1}'", yourString, getFile);
 
 						Image img = new Icon(ico, new Size(200, 200)).ToBitmap();
+						isFile = true;
 
 						string iconCustomSlotPic = rootDirectory + @"\CustomSlotPicture\Tab0Btn21.ico";
 
-						try
+						foreach (string item in files)
 						{
-							foreach (string item in files)
-							{
-								string copyFile = item;
-								// Every item is copied under the first item's file name, and
-								// failures are ignored.
-								File.Copy(copyFile, Path.Combine(@rootDirectory + @"\ShortCuts\Tab0\btn21\" + getFile));
-							}
-						}
-						catch
-						{
-
+							string copyFile = item;
+							// Every item is copied under its own file name, and failures
+							// are reported.
+							File.Copy(copyFile, Path.Combine(@rootDirectory + @"\ShortCuts\Tab0\btn21\" + Path.GetFileName(copyFile)), true);
 						}
 
 						using (StreamWriter writer = new StreamWriter(rootDirectory + @"\CustomSlotStart\Tab0Btn21.txt", true))
@@ -694,6 +669,8 @@ namespace QuickLink
 					}
 					catch
 					{
+						// A failed file drop is reported, not linked as a folder.
+						if (isFile) throw;
 						Bitmap myImage = QuickLink.Properties.Resources.Windows_8_Folder;
 
 						string iconCustomSlotPic = rootDirectory + @"\CustomSlotPicture\Tab0Btn21.ico";
@@ -721,7 +698,7 @@ namespace QuickLink
             }
             catch
             {
-                // Reached when even the fallback fails.
+                // Reached when a file drop or even the fallback fails.
                 MessageBox.Show("There was an error trying to drag and drop. Please try again", "Error: Drag and drop", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
@@ -748,6 +725,7 @@ namespace QuickLink
 
                 if (e.Data.GetDataPresent(DataFormats.FileDrop))
                 {
+                    bool isFile = false;
                     try
                     {
 
@@ -764,22 +742,16 @@ namespace QuickLink
 						Console.WriteLine("GetFileName('{0}') returns '{1}'", yourString, getFile);
 
 						Image img = new Icon(ico, new Size(200, 200)).ToBitmap();
+						isFile = true;
 
 						string iconCustomSlotPic = rootDirectory + @"\CustomSlotPicture\Tab0Btn22.ico";
 
-						try
+						foreach (string item in files)
 						{
-							foreach (string item in files)
-							{
-								string copyFile = item;
-								// Every item is copied under the first item's file name, and
-								// failures are ignored.
-								File.Copy(copyFile, Path.Combine(@rootDirectory + @"\ShortCuts\Tab0\btn22\" + getFile));
-							}
-						}
-						catch
-						{
-
+							string copyFile = item;
+							// Every item is copied under its own file name, and failures
+							// are reported.
+							File.Copy(copyFile, Path.Combine(@rootDirectory + @"\ShortCuts\Tab0\btn22\" + Path.GetFileName(copyFile)), true);
 						}
 
 						using (StreamWriter writer = new StreamWriter(rootDirectory + @"\CustomSlotStart\Tab0Btn22.txt", true))
@@ -808,6 +780,8 @@ namespace QuickLink
 					}
 					catch
 					{
+						// A failed file drop is reported, not linked as a folder.
+						if (isFile) throw;
 						Bitmap myImage = QuickLink.Properties.Resources.Windows_8_Folder;
 
 						string iconCustomSlotPic = rootDirectory + @"\CustomSlotPicture\Tab0Btn22.ico";
@@ -835,7 +809,7 @@ namespace QuickLink
             }
             catch
             {
-                // Reached when even the fallback fails.
+                // Reached when a file drop or even the fallback fails.
                 MessageBox.Show("There was an error trying to drag and drop. Please try again", "Error: Drag and drop", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }

@@ -11,6 +11,7 @@ namespace QuickLink {
         {
             try {
                 if (e.Data.GetDataPresent(global::System.Windows.Forms.DataFormats.FileDrop)) {
+                    bool isFile = false;
                     try {
                         this.files = ((string[])(e.Data.GetData(global::System.Windows.Forms.DataFormats.FileDrop)));
                         System.Console.WriteLine(("File Path Way: " 
@@ -23,18 +24,15 @@ namespace QuickLink {
                         // Write out indicated name.
                         System.Console.WriteLine("GetFileName('{0}') returns '{1}'", s, name);
                         global::System.Drawing.Bitmap bitmap = new global::System.Drawing.Icon(extractedIcon, 200, 200).ToBitmap();
+                        isFile = true;
                         string extension = global::System.IO.Path.GetExtension(name);
                         string writePath = ((rootDirectory 
                                         + ("\\CustomSlotPicture\\Tab0Btn23.ico"))); 
-                        try {
-                            foreach (var file in this.files) {
-                                var dst = ((rootDirectory 
-                                                + ("\\ShortCuts\\Tab0\\btn23\\" 
-                                                + (name))));
-                                    System.IO.File.Copy(file, dst);
-                            }
-                        }
-                        catch {
+                        foreach (var file in this.files) {
+                            var dst = ((rootDirectory 
+                                            + ("\\ShortCuts\\Tab0\\btn23\\" 
+                                            + (global::System.IO.Path.GetFileName(file)))));
+                                System.IO.File.Copy(file, dst, true);
                         }
         
                         using (global::System.IO.StreamWriter SW1 = new global::System.IO.StreamWriter(rootDirectory + "\\CustomSlotStart\\Tab0Btn23.txt", true)) {
@@ -55,6 +53,8 @@ namespace QuickLink {
                         this.CustomTab0Btn23.Text = name2;
                     }
                     catch {
+                        // A failed file drop is reported, not linked as a folder.
+                        if (isFile) throw;
                         global::System.Drawing.Bitmap newPicture = global::QuickLink.Properties.Resources.Windows_8_Folder;
                         string writePath = ((rootDirectory 
                                         + ("\\CustomSlotPicture\\Tab0Btn23.ico"))); 
@@ -93,6 +93,7 @@ namespace QuickLink {
         {
             try {
                 if (e.Data.GetDataPresent(global::System.Windows.Forms.DataFormats.FileDrop)) {
+                    bool isFile = false;
                     try {
                         this.files = ((string[])(e.Data.GetData(global::System.Windows.Forms.DataFormats.FileDrop)));
                         System.Console.WriteLine(("File Path Way: " 
@@ -105,18 +106,15 @@ namespace QuickLink {
                         // Write out indicated name.
                         System.Console.WriteLine("GetFileName('{0}') returns '{1}'", s, name);
                         global::System.Drawing.Bitmap bitmap = new global::System.Drawing.Icon(extractedIcon, 200, 200).ToBitmap();
+                        isFile = true;
                         string extension = global::System.IO.Path.GetExtension(name);
                         string writePath = ((rootDirectory 
                                         + ("\\CustomSlotPicture\\Tab0Btn24.ico"))); 
-                        try {
-                            foreach (var file in this.files) {
-                                var dst = ((rootDirectory 
-                                                + ("\\ShortCuts\\Tab0\\btn24\\" 
-                                                + (name))));
-                                    System.IO.File.Copy(file, dst);
-                            }
-                        }
-                        catch {
+                        foreach (var file in this.files) {
+                            var dst = ((rootDirectory 
+                                            + ("\\ShortCuts\\Tab0\\btn24\\" 
+                                            + (global::System.IO.Path.GetFileName(file)))));
+                                System.IO.File.Copy(file, dst, true);
                         }
         
                         using (global::System.IO.StreamWriter SW1 = new global::System.IO.StreamWriter(rootDirectory + "\\CustomSlotStart\\Tab0Btn24.txt", true)) {
@@ -137,6 +135,8 @@ namespace QuickLink {
                         this.CustomTab0Btn24.Text = name2;
                     }
                     catch {
+                        // A failed file drop is reported, not linked as a folder.
+                        if (isFile) throw;
                         global::System.Drawing.Bitmap newPicture = global::QuickLink.Properties.Resources.Windows_8_Folder;
                         string writePath = ((rootDirectory 
                                         + ("\\CustomSlotPicture\\Tab0Btn24.ico"))); 

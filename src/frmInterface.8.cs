@@ -252,8 +252,8 @@ namespace QuickLink
 		/// </summary>
 		private void btnLinkMeTab1Btn1_DragDrop(object sender, DragEventArgs e)
 		{
-			// The outer try only catches what escapes the folder branch, such as a failure while
-			// writing the start file or saving the folder picture. A message box is shown instead
+			// The outer try catches a failed file drop and what escapes the folder branch, such as
+			// a failure while writing the start file or saving the folder picture. A message box is shown instead
 			// of letting the drop crash the form.
 			try
 			{
@@ -261,6 +261,7 @@ namespace QuickLink
 				// to the slot.
 				if (e.Data.GetDataPresent(DataFormats.FileDrop))
 				{
+					bool isFile = false;
 					try
 					{
 						//This takes the file drop data and gets the path way.
@@ -271,8 +272,7 @@ namespace QuickLink
 						Icon iconForFile = System.Drawing.Icon.ExtractAssociatedIcon(files[0]);
 						// ExtractAssociatedIcon throws when the path is a folder rather than a
 						// file, so a dropped folder leaves this branch here and is handled by the
-						// catch below. Any other failure later in this block also ends up in that
-						// folder branch.
+						// catch below. A failure later in this block is reported instead.
 						string path = files[0];
 						string filename = Path.GetFileName(path);
 						string filenameOnly = Path.GetFileNameWithoutExtension(path);
@@ -280,32 +280,24 @@ namespace QuickLink
 
 						//This part convert the icon.
 						var bitmap = new Icon(iconForFile, 200, 200).ToBitmap();
+						isFile = true;
 						string extension = Path.GetExtension(filename);
 						// Despite the .ico name, Bitmap.Save with no format argument writes the
 						// image in PNG format. Image.FromFile reads it by its content, not by its
 						// extension.
 						string save = rootDirectory + "\\CustomSlotPicture\\Tab1Btn1.ico";
 
-						//This try and catch statement copy the file drop data to Quick Link's directory.
+						//This copies the file drop data to Quick Link's directory.
 						//This allows user to create shortcut of their choice, and in case those file were to be move.
 						//This prevents errors and goes find the file in Quick Link's directory.
-						try
+						// Every dropped file is copied under its own name.
+						foreach (string file in files)
 						{
-							// Every dropped file is copied under the first file's name, because
-							// filename comes from files[0].
-							foreach (string file in files)
-							{
-								string source = file;
-								// File.Copy without an overwrite flag throws if the target already
-								// exists, and the empty catch swallows it. The slot then still
-								// points at the copy that was already in ShortCuts.
-								File.Copy(source, Path.Combine(rootDirectory + "\\ShortCuts\\Tab1\\btn1\\" + filename));
-							}
+							string source = file;
+							// File.Copy overwrites a copy already in ShortCuts, so the slot
+							// starts the file just dropped.
+							File.Copy(source, Path.Combine(rootDirectory + "\\ShortCuts\\Tab1\\btn1\\" + Path.GetFileName(source)), true);
 						}
-						catch
-						{
-
-						}//End of try and catch statement.
 
 						//This part writes the path and the name of the button out to text.
 						using (StreamWriter twrite = new StreamWriter(rootDirectory + "\\CustomSlotStart\\Tab1Btn1.txt", true))
@@ -351,6 +343,8 @@ namespace QuickLink
 						//This section is to allow the user to link a part of directory to the button.
 					catch
 					{
+						// A failed file drop is reported, not linked as a folder.
+						if (isFile) throw;
 						//When this section activates, the button has to use a default icon to seperate from other link buttons.
 						Bitmap image = Properties.Resources.Windows_8_Folder;
 						// The same picture path as the file branch, so a slot that changes between

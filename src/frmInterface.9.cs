@@ -15,9 +15,9 @@ namespace QuickLink
     public partial class frmInterface : Form
     {
         /// <summary>
-        /// Handles a drop on slot 2 of tab 1. If anything in the main path throws, the inner catch
-        /// switches to the default folder picture. The outer catch shows a message only when that
-        /// default path also throws.
+        /// Handles a drop on slot 2 of tab 1. If the icon cannot be read, the inner catch switches
+        /// to the default folder picture. The outer catch shows a message when a later step or that
+        /// default path throws.
         /// </summary>
         private void btnLinkMeTab1Btn2_DragDrop(object sender, DragEventArgs e)
         {
@@ -25,6 +25,7 @@ namespace QuickLink
             {
                 if (e.Data.GetDataPresent(DataFormats.FileDrop))
                 {
+                    bool isFile = false;
                     try
                     {
                         // Only the first entry names the slot. For example, C:\Docs\report.pdf
@@ -44,28 +45,20 @@ namespace QuickLink
                         // bitmap can be smaller than 200 by 200, for example 32 by 32 when that is
                         // the only size available.
                         Image LargImage = new Icon(icn, 200, 200).ToBitmap();
+                        isFile = true;
                         String fileExtension = Path.GetExtension(sFileName);
                         // The same name is used for this slot on every drop, so each new drop
                         // replaces the old picture.
                         String PicFilename = rootDirectory + "\\CustomSlotPicture\\Tab1Btn2.ico";
-                        // Copy failures never stop the drop. An existing target or a missing
-                        // ShortCuts folder is swallowed here, and the path below is still
-                        // recorded.
-                        try
+                        // Every dropped file is copied under its own name, over an earlier copy.
+                        // Any other copy failure, such as a missing ShortCuts folder, stops the
+                        // drop before the path below is recorded.
+                        foreach (string file in files)
                         {
-                            // Every dropped file is copied under the first file's name. Once the
-                            // first copy exists, File.Copy throws for the rest, and the empty
-                            // catch ends the loop.
-                            foreach (string file in files)
-                            {
-                                // Path.Combine gets a single, already joined string here, so it
-                                // returns that string unchanged.
-                                File.Copy(file, Path.Combine(rootDirectory + "\\ShortCuts\\Tab1\\btn2\\" + sFileName));
+                            // Path.Combine gets a single, already joined string here, so it
+                            // returns that string unchanged.
+                            File.Copy(file, Path.Combine(rootDirectory + "\\ShortCuts\\Tab1\\btn2\\" + Path.GetFileName(file)), true);
                                 
-                            }
-                        }
-                        catch
-                        {
                         }
                         // This opens in append mode, so each drop adds a line after any earlier
                         // ones. The recorded path points into the shortcut folder, not at the
@@ -86,8 +79,8 @@ namespace QuickLink
                             {
                                 File.Delete(PicFilename);
                             }
-                        // The edit button is shown before the save. If the save throws, the
-                        // default path shows it again anyway.
+                        // The edit button is shown before the save, so it stays shown if the save
+                        // throws.
                         btnEditTab1Btn2.Show();
                         // Save without a format argument keeps the image's own format, so the .ico
                         // extension does not make this an icon file.
@@ -105,13 +98,13 @@ namespace QuickLink
                     }
                     catch
                     {
-                        // This is the default picture, used when the icon could not be read or a
-                        // later step threw.
+                        // A failed file drop is reported, not linked as a folder.
+                        if (isFile) throw;
+                        // This is the default picture, used when the icon could not be read.
                         Bitmap img = Resources.Windows_8_Folder;
                         String PicFilename = rootDirectory + "\\CustomSlotPicture\\Tab1Btn2.ico";
                         // This path records files[0] itself, not a shortcut-folder copy, and
-                        // writes no button name. If the failure came after the earlier writes,
-                        // this line is appended a second time.
+                        // writes no button name.
                         using (StreamWriter msgWritePath = new StreamWriter(rootDirectory + "\\CustomSlotStart\\Tab1Btn2.txt", true))
                             {
                                 msgWritePath.WriteLine(files[0]);
@@ -135,8 +128,8 @@ namespace QuickLink
             }
             catch (Exception)
             {
-                // This is reached only when the default path also throws, for example when the
-                // CustomSlotStart folder is missing.
+                // This is reached when a file drop fails, or when the default path also throws,
+                // for example when the CustomSlotStart folder is missing.
                 MessageBox.Show("There was an error trying to drag and drop. Please try again", "Error: Drag and drop",
                                        MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
@@ -164,6 +157,7 @@ namespace QuickLink
             {
                 if (e.Data.GetDataPresent(DataFormats.FileDrop))
                 {
+                    bool isFile = false;
                     try
                     {
                         // Only the first entry decides the shortcut name, button text and picture.
@@ -177,20 +171,15 @@ namespace QuickLink
                         // The bitmap can be smaller than 200 by 200 when the icon holds no size
                         // that large.
                         Image LargImage = new Icon(icn, 200, 200).ToBitmap();
+                        isFile = true;
                         String fileExtension = Path.GetExtension(sFileName);
                         String PicFilename = rootDirectory + "\\CustomSlotPicture\\Tab1Btn3.ico";
-                        // Copy errors, including a target that already exists, are ignored, and
-                        // the path is still recorded.
-                        try
+                        // A copy replaces an earlier one of the same name. Any other copy error is
+                        // reported, and the path is not recorded.
+                        foreach (string file in files)
                         {
-                            foreach (string file in files)
-                            {
-                                File.Copy(file, Path.Combine(rootDirectory + "\\ShortCuts\\Tab1\\btn3\\" + sFileName));
+                            File.Copy(file, Path.Combine(rootDirectory + "\\ShortCuts\\Tab1\\btn3\\" + Path.GetFileName(file)), true);
 
-                            }
-                        }
-                        catch
-                        {
                         }
                         // Appends one line per drop.
                         using (StreamWriter msgWritePath = new StreamWriter(rootDirectory + "\\CustomSlotStart\\Tab1Btn3.txt", true))
@@ -216,6 +205,8 @@ namespace QuickLink
                     }
                     catch
                     {
+                        // A failed file drop is reported, not linked as a folder.
+                        if (isFile) throw;
                         // This is the default picture path. It records the original dropped path
                         // and no button name.
                         Bitmap img = Resources.Windows_8_Folder;
@@ -264,6 +255,7 @@ namespace QuickLink
             {
                 if (e.Data.GetDataPresent(DataFormats.FileDrop))
                 {
+                    bool isFile = false;
                     try
                     {
                         files = (string[])e.Data.GetData(DataFormats.FileDrop);
@@ -274,20 +266,14 @@ namespace QuickLink
                         String outputFilename = Path.GetFileNameWithoutExtension(sFilePath);
                         Console.WriteLine("GetFileName('{0}') returns '{1}'", sFilePath, sFileName);
                         Image LargImage = new Icon(icn, 200, 200).ToBitmap();
+                        isFile = true;
                         String fileExtension = Path.GetExtension(sFileName);
                         String PicFilename = rootDirectory + "\\CustomSlotPicture\\Tab1Btn4.ico";
-                        // Every file is copied under the first file's name, so only one copy can
-                        // succeed.
-                        try
+                        // Each file is copied under its own name.
+                        foreach (string file in files)
                         {
-                            foreach (string file in files)
-                            {
-                                File.Copy(file, Path.Combine(rootDirectory + "\\ShortCuts\\Tab1\\btn4\\" + sFileName));
+                            File.Copy(file, Path.Combine(rootDirectory + "\\ShortCuts\\Tab1\\btn4\\" + Path.GetFileName(file)), true);
 
-                            }
-                        }
-                        catch
-                        {
                         }
                         // Appends rather than overwriting, so repeated drops leave several lines
                         // in this file.
@@ -314,6 +300,8 @@ namespace QuickLink
                     }
                     catch
                     {
+                        // A failed file drop is reported, not linked as a folder.
+                        if (isFile) throw;
                         Bitmap img = Resources.Windows_8_Folder;
                         String PicFilename = rootDirectory + "\\CustomSlotPicture\\Tab1Btn4.ico";
                         // Records the dropped file's own path, because the copy may not exist.
@@ -361,6 +349,7 @@ namespace QuickLink
             {
                 if (e.Data.GetDataPresent(DataFormats.FileDrop))
                 {
+                    bool isFile = false;
                     try
                     {
                         files = (string[])e.Data.GetData(DataFormats.FileDrop);
@@ -371,20 +360,14 @@ namespace QuickLink
                         String outputFilename = Path.GetFileNameWithoutExtension(sFilePath);
                         Console.WriteLine("GetFileName('{0}') returns '{1}'", sFilePath, sFileName);
                         Image LargImage = new Icon(icn, 200, 200).ToBitmap();
+                        isFile = true;
                         String fileExtension = Path.GetExtension(sFileName);
                         String PicFilename = rootDirectory + "\\CustomSlotPicture\\Tab1Btn5.ico";
-                        // Copy errors are swallowed, so a failed copy still leads to a recorded
-                        // path.
-                        try
+                        // A copy error is reported, so a failed copy leads to no recorded path.
+                        foreach (string file in files)
                         {
-                            foreach (string file in files)
-                            {
-                                File.Copy(file, Path.Combine(rootDirectory + "\\ShortCuts\\Tab1\\btn5\\" + sFileName));
+                            File.Copy(file, Path.Combine(rootDirectory + "\\ShortCuts\\Tab1\\btn5\\" + Path.GetFileName(file)), true);
 
-                            }
-                        }
-                        catch
-                        {
                         }
                         using (StreamWriter msgWritePath = new StreamWriter(rootDirectory + "\\CustomSlotStart\\Tab1Btn5.txt", true))
                             {
@@ -411,6 +394,8 @@ namespace QuickLink
                     }
                     catch
                     {
+                        // A failed file drop is reported, not linked as a folder.
+                        if (isFile) throw;
                         Bitmap img = Resources.Windows_8_Folder;
                         String PicFilename = rootDirectory + "\\CustomSlotPicture\\Tab1Btn5.ico";
                         // Appends the original path, not the shortcut-folder path.
@@ -458,6 +443,7 @@ namespace QuickLink
             {
                 if (e.Data.GetDataPresent(DataFormats.FileDrop))
                 {
+                    bool isFile = false;
                     try
                     {
                         files = (string[])e.Data.GetData(DataFormats.FileDrop);
@@ -468,20 +454,14 @@ namespace QuickLink
                         String outputFilename = Path.GetFileNameWithoutExtension(sFilePath);
                         Console.WriteLine("GetFileName('{0}') returns '{1}'", sFilePath, sFileName);
                         Image LargImage = new Icon(icn, 200, 200).ToBitmap();
+                        isFile = true;
                         String fileExtension = Path.GetExtension(sFileName);
                         String PicFilename = rootDirectory + "\\CustomSlotPicture\\Tab1Btn6.ico";
-                        // Copy errors are swallowed, so the recorded path below may point at a
-                        // file that was never copied.
-                        try
+                        // A copy error is reported before the path below is recorded.
+                        foreach (string file in files)
                         {
-                            foreach (string file in files)
-                            {
-                                File.Copy(file, Path.Combine(rootDirectory + "\\ShortCuts\\Tab1\\btn6\\" + sFileName));
+                            File.Copy(file, Path.Combine(rootDirectory + "\\ShortCuts\\Tab1\\btn6\\" + Path.GetFileName(file)), true);
 
-                            }
-                        }
-                        catch
-                        {
                         }
                         using (StreamWriter msgWritePath = new StreamWriter(rootDirectory + "\\CustomSlotStart\\Tab1Btn6.txt", true))
                             {
@@ -507,6 +487,8 @@ namespace QuickLink
                     }
                     catch
                     {
+                        // A failed file drop is reported, not linked as a folder.
+                        if (isFile) throw;
                         Bitmap img = Resources.Windows_8_Folder;
                         String PicFilename = rootDirectory + "\\CustomSlotPicture\\Tab1Btn6.ico";
                         // Appends the original path and writes no button name.
@@ -554,6 +536,7 @@ namespace QuickLink
             {
                 if (e.Data.GetDataPresent(DataFormats.FileDrop))
                 {
+                    bool isFile = false;
                     try
                     {
                         files = (string[])e.Data.GetData(DataFormats.FileDrop);
@@ -564,19 +547,14 @@ namespace QuickLink
                         String outputFilename = Path.GetFileNameWithoutExtension(sFilePath);
                         Console.WriteLine("GetFileName('{0}') returns '{1}'", sFilePath, sFileName);
                         Image LargImage = new Icon(icn, 200, 200).ToBitmap();
+                        isFile = true;
                         String fileExtension = Path.GetExtension(sFileName);
                         String PicFilename = rootDirectory + "\\CustomSlotPicture\\Tab1Btn7.ico";
-                        // Copy errors are swallowed.
-                        try
+                        // Copy errors are reported.
+                        foreach (string file in files)
                         {
-                            foreach (string file in files)
-                            {
-                                File.Copy(file, Path.Combine(rootDirectory + "\\ShortCuts\\Tab1\\btn7\\" + sFileName));
+                            File.Copy(file, Path.Combine(rootDirectory + "\\ShortCuts\\Tab1\\btn7\\" + Path.GetFileName(file)), true);
 
-                            }
-                        }
-                        catch
-                        {
                         }
                         using (StreamWriter msgWritePath = new StreamWriter(rootDirectory + "\\CustomSlotStart\\Tab1Btn7.txt", true))
                             {
@@ -602,6 +580,8 @@ namespace QuickLink
                     }
                     catch
                     {
+                        // A failed file drop is reported, not linked as a folder.
+                        if (isFile) throw;
                         Bitmap img = Resources.Windows_8_Folder;
                         String PicFilename = rootDirectory + "\\CustomSlotPicture\\Tab1Btn7.ico";
                         // Appends the original path.
@@ -649,6 +629,7 @@ namespace QuickLink
             {
                 if (e.Data.GetDataPresent(DataFormats.FileDrop))
                 {
+                    bool isFile = false;
                     try
                     {
                         files = (string[])e.Data.GetData(DataFormats.FileDrop);
@@ -659,19 +640,14 @@ namespace QuickLink
                         String outputFilename = Path.GetFileNameWithoutExtension(sFilePath);
                         Console.WriteLine("GetFileName('{0}') returns '{1}'", sFilePath, sFileName);
                         Image LargImage = new Icon(icn, 200, 200).ToBitmap();
+                        isFile = true;
                         String fileExtension = Path.GetExtension(sFileName);
                         String PicFilename = rootDirectory + "\\CustomSlotPicture\\Tab1Btn8.ico";
-                        // Copy errors are swallowed.
-                        try
+                        // Copy errors are reported.
+                        foreach (string file in files)
                         {
-                            foreach (string file in files)
-                            {
-                                File.Copy(file, Path.Combine(rootDirectory + "\\ShortCuts\\Tab1\\btn8\\" + sFileName));
+                            File.Copy(file, Path.Combine(rootDirectory + "\\ShortCuts\\Tab1\\btn8\\" + Path.GetFileName(file)), true);
 
-                            }
-                        }
-                        catch
-                        {
                         }
                         using (StreamWriter msgWritePath = new StreamWriter(rootDirectory + "\\CustomSlotStart\\Tab1Btn8.txt", true))
                             {
@@ -697,6 +673,8 @@ namespace QuickLink
                     }
                     catch
                     {
+                        // A failed file drop is reported, not linked as a folder.
+                        if (isFile) throw;
                         Bitmap img = Resources.Windows_8_Folder;
                         String PicFilename = rootDirectory + "\\CustomSlotPicture\\Tab1Btn8.ico";
                         // Appends the original path.

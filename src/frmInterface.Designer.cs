@@ -14,6 +14,7 @@ namespace QuickLink
             {
                 if (e.Data.GetDataPresent(DataFormats.FileDrop))
                 {
+                    bool isFile = false;
                     try
                     {
                         files = (string[])e.Data.GetData(DataFormats.FileDrop);
@@ -24,21 +25,16 @@ namespace QuickLink
                         string txtnofile = System.IO.Path.GetFileNameWithoutExtension(cestLeTexte);
                         Console.WriteLine("GetFileName('{0}') returns '{1}'", cestLeTexte, file);
                         Bitmap getImage = new System.Drawing.Icon(icon, 200, 200).ToBitmap();
+                        isFile = true;
                         string extension = Path.GetExtension(file);
                         string img_icon = rootDirectory + @"\CustomSlotPicture\Tab3Btn1.ico";
 
                         //Copy each dropped file into the slot's shortcut folder
-                        try
+                        foreach (string f in files)
                         {
-                            foreach (string f in files)
-                            {
-                                string file_name = f;
+                            string file_name = f;
 
-                                System.IO.File.Copy(file_name, System.IO.Path.Combine(@rootDirectory + @"\ShortCuts\Tab3\btn1\" + file));
-                            }
-                        }
-                        catch
-                        {
+                            System.IO.File.Copy(file_name, System.IO.Path.Combine(@rootDirectory + @"\ShortCuts\Tab3\btn1\" + Path.GetFileName(file_name)), true);
                         }
 
                         //get file name with location and add to the new txt file in folder CustomizeSlot
@@ -79,6 +75,8 @@ namespace QuickLink
 
                     catch
                     {
+                        // A failed file drop is reported, not linked as a folder.
+                        if (isFile) throw;
                         Bitmap getImage = QuickLink.Properties.Resources.Windows_8_Folder;
 
                         string img_icon = rootDirectory + @"\CustomSlotPicture\Tab3Btn1.ico";
@@ -136,6 +134,7 @@ namespace QuickLink
         private void btnLinkMeTab3Btn2_DragDrop(object sender, DragEventArgs e) {
             try {
                 if (e.Data.GetDataPresent(DataFormats.FileDrop)) {
+                    bool isFile = false;
                     try {
                         files = (string[])e.Data.GetData(DataFormats.FileDrop);
                         Console.WriteLine("File Path Way: " + files[0]);
@@ -148,18 +147,16 @@ namespace QuickLink
                         Console.WriteLine("GetFileName('{0}') returns '{1}'",
                                           cestLeTexte, file);
                         Bitmap getImage = new System.Drawing.Icon(icon, 200, 200).ToBitmap();
+                        isFile = true;
 
                         string extension = Path.GetExtension(file);
                         string img_icon = rootDirectory + @"\CustomSlotPicture\Tab3Btn2.ico";
 
                         //Copy each dropped file into the slot's shortcut folder
-                        try {
-                            foreach (string f in files) {
-                                string file_name = f;
+                        foreach (string f in files) {
+                            string file_name = f;
 
-                                System.IO.File.Copy(file_name, System.IO.Path.Combine(@rootDirectory + @"\ShortCuts\Tab3\btn2\" + file));
-                            }
-                        } catch {
+                            System.IO.File.Copy(file_name, System.IO.Path.Combine(@rootDirectory + @"\ShortCuts\Tab3\btn2\" + Path.GetFileName(file_name)), true);
                         }
 
 
@@ -191,6 +188,8 @@ namespace QuickLink
                         CustomTab3Btn2.BackgroundImage = Image.FromFile(img_icon);
                         CustomTab3Btn2.Text = txtnofile;
                     } catch {
+                        // A failed file drop is reported, not linked as a folder.
+                        if (isFile) throw;
                         Bitmap getImage = QuickLink.Properties.Resources.Windows_8_Folder;
 
                         string img_icon = rootDirectory + @"\CustomSlotPicture\Tab3Btn2.ico";
@@ -240,6 +239,7 @@ namespace QuickLink
         private void btnLinkMeTab3Btn3_DragDrop(object sender, DragEventArgs e) {
             try {
                 if (e.Data.GetDataPresent(DataFormats.FileDrop)) {
+                    bool isFile = false;
                     try {
                         files = (string[])e.Data.GetData(DataFormats.FileDrop);
                         Console.WriteLine("File Path Way: " + files[0]);
@@ -252,18 +252,16 @@ namespace QuickLink
                         Console.WriteLine("GetFileName('{0}') returns '{1}'",
                                           cestLeTexte, file);
                         Bitmap getImage = new System.Drawing.Icon(icon, 200, 200).ToBitmap();
+                        isFile = true;
 
                         string extension = Path.GetExtension(file);
                         string img_icon = rootDirectory + @"\CustomSlotPicture\Tab3Btn3.ico";
 
                         //Copy each dropped file into the slot's shortcut folder
-                        try {
-                            foreach (string f in files) {
-                                string file_name = f;
+                        foreach (string f in files) {
+                            string file_name = f;
 
-                                System.IO.File.Copy(file_name, System.IO.Path.Combine(@rootDirectory + @"\ShortCuts\Tab3\btn3\" + file));
-                            }
-                        } catch {
+                            System.IO.File.Copy(file_name, System.IO.Path.Combine(@rootDirectory + @"\ShortCuts\Tab3\btn3\" + Path.GetFileName(file_name)), true);
                         }
 
 
@@ -298,6 +296,8 @@ namespace QuickLink
                         CustomTab3Btn3.BackgroundImage = Image.FromFile(img_icon);
                         CustomTab3Btn3.Text = txtnofile;
                     } catch {
+                        // A failed file drop is reported, not linked as a folder.
+                        if (isFile) throw;
                         Bitmap getImage = QuickLink.Properties.Resources.Windows_8_Folder;
 
                         string img_icon = rootDirectory + @"\CustomSlotPicture\Tab3Btn3.ico";
@@ -347,6 +347,7 @@ namespace QuickLink
         private void btnLinkMeTab3Btn4_DragDrop(object sender, DragEventArgs e) {
             try {
                 if (e.Data.GetDataPresent(DataFormats.FileDrop)) {
+                    bool isFile = false;
                     try {
                         files = (string[])e.Data.GetData(DataFormats.FileDrop);
                         Console.WriteLine("File Path Way: " + files[0]);
@@ -359,18 +360,16 @@ namespace QuickLink
                         Console.WriteLine("GetFileName('{0}') returns '{1}'",
                                           cestLeTexte, file);
                         Bitmap getImage = new System.Drawing.Icon(icon, 200, 200).ToBitmap();
+                        isFile = true;
 
                         string extension = Path.GetExtension(file);
                         string img_icon = rootDirectory + @"\CustomSlotPicture\Tab3Btn4.ico";
 
                         //Copy each dropped file into the slot's shortcut folder
-                        try {
-                            foreach (string f in files) {
-                                string file_name = f;
+                        foreach (string f in files) {
+                            string file_name = f;
 
-                                System.IO.File.Copy(file_name, System.IO.Path.Combine(@rootDirectory + @"\ShortCuts\Tab3\btn4\" + file));
-                            }
-                        } catch {
+                            System.IO.File.Copy(file_name, System.IO.Path.Combine(@rootDirectory + @"\ShortCuts\Tab3\btn4\" + Path.GetFileName(file_name)), true);
                         }
 
 
@@ -404,6 +403,8 @@ namespace QuickLink
                         CustomTab3Btn4.BackgroundImage = Image.FromFile(img_icon);
                         CustomTab3Btn4.Text = txtnofile;
                     } catch {
+                        // A failed file drop is reported, not linked as a folder.
+                        if (isFile) throw;
                         Bitmap getImage = QuickLink.Properties.Resources.Windows_8_Folder;
 
                         string img_icon = rootDirectory + @"\CustomSlotPicture\Tab3Btn4.ico";
@@ -453,6 +454,7 @@ namespace QuickLink
         private void btnLinkMeTab3Btn5_DragDrop(object sender, DragEventArgs e) {
             try {
                 if (e.Data.GetDataPresent(DataFormats.FileDrop)) {
+                    bool isFile = false;
                     try {
                         files = (string[])e.Data.GetData(DataFormats.FileDrop);
                         Console.WriteLine("File Path Way: " + files[0]);
@@ -465,18 +467,16 @@ namespace QuickLink
                         Console.WriteLine("GetFileName('{0}') returns '{1}'",
                                           cestLeTexte, file);
                         Bitmap getImage = new System.Drawing.Icon(icon, 200, 200).ToBitmap();
+                        isFile = true;
 
                         string extension = Path.GetExtension(file);
                         string img_icon = rootDirectory + @"\CustomSlotPicture\Tab3Btn5.ico";
 
                         //Copy each dropped file into the slot's shortcut folder
-                        try {
-                            foreach (string f in files) {
-                                string file_name = f;
+                        foreach (string f in files) {
+                            string file_name = f;
 
-                                System.IO.File.Copy(file_name, System.IO.Path.Combine(@rootDirectory + @"\ShortCuts\Tab3\btn5\" + file));
-                            }
-                        } catch {
+                            System.IO.File.Copy(file_name, System.IO.Path.Combine(@rootDirectory + @"\ShortCuts\Tab3\btn5\" + Path.GetFileName(file_name)), true);
                         }
 
                         //get file name with location and add to the new txt file in folder CustomizeSlot
@@ -509,6 +509,8 @@ namespace QuickLink
                         CustomTab3Btn5.BackgroundImage = Image.FromFile(img_icon);
                         CustomTab3Btn5.Text = txtnofile;
                     } catch {
+                        // A failed file drop is reported, not linked as a folder.
+                        if (isFile) throw;
                         Bitmap getImage = QuickLink.Properties.Resources.Windows_8_Folder;
 
                         string img_icon = rootDirectory + @"\CustomSlotPicture\Tab3Btn5.ico";
@@ -558,6 +560,7 @@ namespace QuickLink
         private void btnLinkMeTab3Btn6_DragDrop(object sender, DragEventArgs e) {
             try {
                 if (e.Data.GetDataPresent(DataFormats.FileDrop)) {
+                    bool isFile = false;
                     try {
                         files = (string[])e.Data.GetData(DataFormats.FileDrop);
                         Console.WriteLine("File Path Way: " + files[0]);
@@ -570,18 +573,16 @@ namespace QuickLink
                         Console.WriteLine("GetFileName('{0}') returns '{1}'",
                                           cestLeTexte, file);
                         Bitmap getImage = new System.Drawing.Icon(icon, 200, 200).ToBitmap();
+                        isFile = true;
 
                         string extension = Path.GetExtension(file);
                         string img_icon = rootDirectory + @"\CustomSlotPicture\Tab3Btn6.ico";
 
                         //Copy each dropped file into the slot's shortcut folder
-                        try {
-                            foreach (string f in files) {
-                                string file_name = f;
+                        foreach (string f in files) {
+                            string file_name = f;
 
-                                System.IO.File.Copy(file_name, System.IO.Path.Combine(@rootDirectory + @"\ShortCuts\Tab3\btn6\" + file));
-                            }
-                        } catch {
+                            System.IO.File.Copy(file_name, System.IO.Path.Combine(@rootDirectory + @"\ShortCuts\Tab3\btn6\" + Path.GetFileName(file_name)), true);
                         }
 
                         //get file name with location and add to the new txt file in folder CustomizeSlot
@@ -614,6 +615,8 @@ namespace QuickLink
                         CustomTab3Btn6.BackgroundImage = Image.FromFile(img_icon);
                         CustomTab3Btn6.Text = txtnofile;
                     } catch {
+                        // A failed file drop is reported, not linked as a folder.
+                        if (isFile) throw;
                         Bitmap getImage = QuickLink.Properties.Resources.Windows_8_Folder;
 
                         string img_icon = rootDirectory + @"\CustomSlotPicture\Tab3Btn6.ico";
@@ -663,6 +666,7 @@ namespace QuickLink
         private void btnLinkMeTab0Btn1_DragDrop(object sender, DragEventArgs e) {
             try {
                 if (e.Data.GetDataPresent(DataFormats.FileDrop)) {
+                    bool isFile = false;
                     try {
                         files = (string[])e.Data.GetData(DataFormats.FileDrop);
                         Console.WriteLine("File Path Way: " + files[0]);
@@ -675,18 +679,16 @@ namespace QuickLink
                         Console.WriteLine("GetFileName('{0}') returns '{1}'",
                                           cestLeTexte, file);
                         Bitmap getImage = new System.Drawing.Icon(icon, 200, 200).ToBitmap();
+                        isFile = true;
 
                         string extension = Path.GetExtension(file);
                         string img_icon = rootDirectory + @"\CustomSlotPicture\Tab0Btn1.ico";
 
                         //Copy each dropped file into the slot's shortcut folder
-                        try {
-                            foreach (string f in files) {
-                                string file_name = f;
+                        foreach (string f in files) {
+                            string file_name = f;
 
-                                System.IO.File.Copy(file_name, System.IO.Path.Combine(@rootDirectory + @"\ShortCuts\Tab0\btn1\" + file));
-                            }
-                        } catch {
+                            System.IO.File.Copy(file_name, System.IO.Path.Combine(@rootDirectory + @"\ShortCuts\Tab0\btn1\" + Path.GetFileName(file_name)), true);
                         }
 
                         //get file name with location and add to the new txt file in folder CustomizeSlot
@@ -721,6 +723,8 @@ namespace QuickLink
                         CustomTab0Btn1.BackgroundImage = Image.FromFile(img_icon);
                         CustomTab0Btn1.Text = txtnofile;
                     } catch {
+                        // A failed file drop is reported, not linked as a folder.
+                        if (isFile) throw;
                         Bitmap getImage = QuickLink.Properties.Resources.Windows_8_Folder;
 
                         string img_icon = rootDirectory + @"\CustomSlotPicture\Tab0Btn1.ico";

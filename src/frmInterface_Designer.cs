@@ -15,8 +15,8 @@ namespace QuickLink
         /// <summary>
         /// Handles a file dropped on the empty slot 6 of tab 2. It copies the file into the slot's
         /// ShortCuts folder, appends its path and name to the slot's text files, saves its icon as
-        /// the slot picture, and swaps the empty button for the custom one. If any step in the
-        /// inner block throws, the slot is filled with the folder image instead.
+        /// the slot picture, and swaps the empty button for the custom one. If the dropped path
+        /// yields no icon, as a folder does, the slot is filled with the folder image instead.
         /// </summary>
         private void btnLinkMeTab2Btn6_DragDrop(object sender, DragEventArgs e)
         {
@@ -24,6 +24,7 @@ namespace QuickLink
             {
                 if (e.Data.GetDataPresent(DataFormats.FileDrop))
                 {
+                    bool isFile = false;
                     try
                     {
 
@@ -48,25 +49,19 @@ namespace QuickLink
                         // the nearest size the icon holds, so the bitmap may be smaller than 200
                         // pixels.
                         Bitmap bmp = new Icon(fileIcon, 200, 200).ToBitmap();
+                        isFile = true;
 
                         string extension = Path.GetExtension(path);
                         string iconPath = rootDirectory + "\\CustomSlotPicture\\Tab2Btn6.ico";
 
-                        try
+                        // Every dropped item is copied under its own name, over an older copy of
+                        // that name.
+                        foreach (string item in files)
                         {
-                            // Every dropped item is copied to the same target name taken from
-                            // files[0]. File.Copy without overwrite throws when the target exists,
-                            // and the empty catch ignores that. Only the first copy lands, and
-                            // dropping a name already present keeps the older copy.
-                            foreach (string item in files)
-                            {
-                                // The ShortCuts\\Tab2\\btn6 folder must already exist; otherwise
-                                // the copy throws and is silently ignored while the path below is
-                                // still recorded.
-                                File.Copy(item, Path.Combine(rootDirectory + "\\ShortCuts\\Tab2\\btn6\\" + path));
-                            }
+                            // The ShortCuts\\Tab2\\btn6 folder must already exist; otherwise
+                            // the copy throws, the drop is reported and nothing is recorded.
+                            File.Copy(item, Path.Combine(rootDirectory + "\\ShortCuts\\Tab2\\btn6\\" + Path.GetFileName(item)), true);
                         }
-                        catch { }
 
                         // Opened in append mode, so each drop adds one more line rather than
                         // replacing the file. The file is created if it does not exist. Whatever
@@ -74,7 +69,7 @@ namespace QuickLink
                         using (StreamWriter file = new StreamWriter(rootDirectory + "\\CustomSlotStart\\Tab2Btn6.txt", true))
                         {
                             // Records the path of the copy inside ShortCuts, not the original
-                            // location, whether or not the copy succeeded.
+                            // location.
                             file.WriteLine(rootDirectory + "\\ShortCuts\\Tab2\\btn6\\" + path);
                         }
 
@@ -109,8 +104,10 @@ namespace QuickLink
                     }
                     catch
                     {
-                        // Fallback used when icon extraction, copying, or writing fails. The
-                        // built-in folder image is saved as the slot picture.
+                        // A failed file drop is reported, not linked as a folder.
+                        if (isFile) throw;
+                        // Fallback used when icon extraction fails. The built-in folder image is
+                        // saved as the slot picture.
                         Bitmap bmp = Resources.Windows_8_Folder;
                         string iconPath = rootDirectory + "\\CustomSlotPicture\\Tab2Btn6.ico";
                         using (StreamWriter file = new StreamWriter(rootDirectory + "\\CustomSlotStart\\Tab2Btn6.txt", true))
@@ -138,8 +135,8 @@ namespace QuickLink
             }
             catch
             {
-                // Reached only when the fallback branch itself fails. At that point, lines already
-                // appended to the slot files stay in place.
+                // Reached when a file drop or the fallback branch fails. At that point, lines
+                // already appended to the slot files stay in place.
                 MessageBox.Show("There was an error trying to drag and drop. Please try again", "Error: Drag and drop", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
@@ -174,6 +171,7 @@ namespace QuickLink
             {
                 if (e.Data.GetDataPresent(DataFormats.FileDrop))
                 {
+                    bool isFile = false;
                     try
                     {
 
@@ -186,21 +184,16 @@ namespace QuickLink
                         string ic = Path.GetFileNameWithoutExtension(fullPath);
                         Console.WriteLine("GetFileName('{0}') returns '{1}'", fullPath, path);
                         Bitmap bmp = new Icon(fileIcon, 200, 200).ToBitmap();
+                        isFile = true;
 
                         string extension = Path.GetExtension(path);
                         string iconPath = rootDirectory + "\\CustomSlotPicture\\Tab2Btn7.ico";
 
-                        try
+                        // Each item is copied under its own name.
+                        foreach (string item in files)
                         {
-                            // All items are copied under the first file's name. Copies after the
-                            // first one throw on the existing target, and those errors are
-                            // ignored.
-                            foreach (string item in files)
-                            {
-                                File.Copy(item, Path.Combine(rootDirectory + "\\ShortCuts\\Tab2\\btn7\\" + path));
-                            }
+                            File.Copy(item, Path.Combine(rootDirectory + "\\ShortCuts\\Tab2\\btn7\\" + Path.GetFileName(item)), true);
                         }
-                        catch { }
 
                         // Append mode, so one line is added per drop.
                         using (StreamWriter file = new StreamWriter(rootDirectory + "\\CustomSlotStart\\Tab2Btn7.txt", true))
@@ -231,6 +224,8 @@ namespace QuickLink
                     }
                     catch
                     {
+                        // A failed file drop is reported, not linked as a folder.
+                        if (isFile) throw;
                         // Fallback for slot 7: records the original dropped path and shows the
                         // stretched folder image with no caption.
                         Bitmap bmp = Resources.Windows_8_Folder;
@@ -287,6 +282,7 @@ namespace QuickLink
             {
                 if (e.Data.GetDataPresent(DataFormats.FileDrop))
                 {
+                    bool isFile = false;
                     try
                     {
 
@@ -298,20 +294,16 @@ namespace QuickLink
                         string ic = Path.GetFileNameWithoutExtension(fullPath);
                         Console.WriteLine("GetFileName('{0}') returns '{1}'", fullPath, path);
                         Bitmap bmp = new Icon(fileIcon, 200, 200).ToBitmap();
+                        isFile = true;
 
                         string extension = Path.GetExtension(path);
                         string iconPath = rootDirectory + "\\CustomSlotPicture\\Tab2Btn8.ico";
 
-                        try
+                        // Each item is copied under its own name.
+                        foreach (string item in files)
                         {
-                            // Items after the first reuse files[0]'s name, so their copies fail
-                            // and are ignored.
-                            foreach (string item in files)
-                            {
-                                File.Copy(item, Path.Combine(rootDirectory + "\\ShortCuts\\Tab2\\btn8\\" + path));
-                            }
+                            File.Copy(item, Path.Combine(rootDirectory + "\\ShortCuts\\Tab2\\btn8\\" + Path.GetFileName(item)), true);
                         }
-                        catch { }
 
                         using (StreamWriter file = new StreamWriter(rootDirectory + "\\CustomSlotStart\\Tab2Btn8.txt", true))
                         {
@@ -341,6 +333,8 @@ namespace QuickLink
                     }
                     catch
                     {
+                        // A failed file drop is reported, not linked as a folder.
+                        if (isFile) throw;
                         // Fallback for slot 8: records the original path with no caption line.
                         Bitmap bmp = Resources.Windows_8_Folder;
                         string iconPath = rootDirectory + "\\CustomSlotPicture\\Tab2Btn8.ico";
@@ -389,7 +383,7 @@ namespace QuickLink
         #region btnLinkMeTab2Btn9DragDrop
         /// <summary>
         /// Same steps as slot 6, for slot 9 of tab 2. The bitmap is built before the names here,
-        /// which changes nothing, since a throw from either lands in the fallback.
+        /// which changes nothing.
         /// </summary>
         private void btnLinkMeTab2Btn9_DragDrop(object sender, DragEventArgs e)
         {
@@ -397,6 +391,7 @@ namespace QuickLink
             {
                 if (e.Data.GetDataPresent(DataFormats.FileDrop))
                 {
+                    bool isFile = false;
                     try
                     {
 
@@ -404,6 +399,7 @@ namespace QuickLink
                         Console.WriteLine("File Path Way: " + files[0]);
                         Icon fileIcon = Icon.ExtractAssociatedIcon(files[0]);
                         Bitmap bmp = new Icon(fileIcon, 200, 200).ToBitmap();
+                        isFile = true;
                         string fullPath = files[0];
                         string path = Path.GetFileName(fullPath);
                         string ic = Path.GetFileNameWithoutExtension(fullPath);
@@ -411,15 +407,11 @@ namespace QuickLink
                         string extension = Path.GetExtension(path);
                         string iconPath = rootDirectory + "\\CustomSlotPicture\\Tab2Btn9.ico";
 
-                        try
+                        // Each item is copied under its own name.
+                        foreach (string item in files)
                         {
-                            // Copies after the first collide on files[0]'s name and are ignored.
-                            foreach (string item in files)
-                            {
-                                File.Copy(item, Path.Combine(rootDirectory + "\\ShortCuts\\Tab2\\btn9\\" + path));
-                            }
+                            File.Copy(item, Path.Combine(rootDirectory + "\\ShortCuts\\Tab2\\btn9\\" + Path.GetFileName(item)), true);
                         }
-                        catch { }
 
                         using (StreamWriter file = new StreamWriter(rootDirectory + "\\CustomSlotStart\\Tab2Btn9.txt", true))
                         {
@@ -449,6 +441,8 @@ namespace QuickLink
                     }
                     catch
                     {
+                        // A failed file drop is reported, not linked as a folder.
+                        if (isFile) throw;
                         // Fallback for slot 9: records the original path and shows the stretched
                         // folder image.
                         Bitmap bmp = Resources.Windows_8_Folder;
@@ -506,6 +500,7 @@ namespace QuickLink
             {
                 if (e.Data.GetDataPresent(DataFormats.FileDrop))
                 {
+                    bool isFile = false;
                     try
                     {
 
@@ -517,19 +512,16 @@ namespace QuickLink
                         string ic = Path.GetFileNameWithoutExtension(fullPath);
                         Console.WriteLine("GetFileName('{0}') returns '{1}'", fullPath, path);
                         Bitmap bmp = new Icon(fileIcon, 200, 200).ToBitmap();
+                        isFile = true;
 
                         string extension = Path.GetExtension(path);
                         string iconPath = rootDirectory + "\\CustomSlotPicture\\Tab2Btn10.ico";
 
-                        try
+                        // Each item is copied under its own name.
+                        foreach (string item in files)
                         {
-                            // Copies after the first collide on files[0]'s name and are ignored.
-                            foreach (string item in files)
-                            {
-                                File.Copy(item, Path.Combine(rootDirectory + "\\ShortCuts\\Tab2\\btn10\\" + path));
-                            }
+                            File.Copy(item, Path.Combine(rootDirectory + "\\ShortCuts\\Tab2\\btn10\\" + Path.GetFileName(item)), true);
                         }
-                        catch { }
 
                         using (StreamWriter file = new StreamWriter(rootDirectory + "\\CustomSlotStart\\Tab2Btn10.txt", true))
                         {
@@ -559,6 +551,8 @@ namespace QuickLink
                     }
                     catch
                     {
+                        // A failed file drop is reported, not linked as a folder.
+                        if (isFile) throw;
                         // Fallback for slot 10: records the original path with no caption line.
                         Bitmap bmp = Resources.Windows_8_Folder;
                         string iconPath = rootDirectory + "\\CustomSlotPicture\\Tab2Btn10.ico";
@@ -615,6 +609,7 @@ namespace QuickLink
             {
                 if (e.Data.GetDataPresent(DataFormats.FileDrop))
                 {
+                    bool isFile = false;
                     try
                     {
                         files = (string[])e.Data.GetData(DataFormats.FileDrop);
@@ -625,19 +620,16 @@ namespace QuickLink
                         string ic = Path.GetFileNameWithoutExtension(fullPath);
                         Console.WriteLine("GetFileName('{0}') returns '{1}'", fullPath, path);
                         Bitmap bmp = new Icon(fileIcon, 200, 200).ToBitmap();
+                        isFile = true;
 
                         string extension = Path.GetExtension(path);
                         string iconPath = rootDirectory + "\\CustomSlotPicture\\Tab2Btn11.ico";
 
-                        try
+                        // Each item is copied under its own name.
+                        foreach (string item in files)
                         {
-                            // Copies after the first collide on files[0]'s name and are ignored.
-                            foreach (string item in files)
-                            {
-                                File.Copy(item, Path.Combine(rootDirectory + "\\ShortCuts\\Tab2\\btn11\\" + path));
-                            }
+                            File.Copy(item, Path.Combine(rootDirectory + "\\ShortCuts\\Tab2\\btn11\\" + Path.GetFileName(item)), true);
                         }
-                        catch { }
 
                         using (StreamWriter file = new StreamWriter(rootDirectory + "\\CustomSlotStart\\Tab2Btn11.txt", true))
                         {
@@ -667,6 +659,8 @@ namespace QuickLink
                     }
                     catch
                     {
+                        // A failed file drop is reported, not linked as a folder.
+                        if (isFile) throw;
                         // Fallback for slot 11: records the original path and shows the stretched
                         // folder image.
                         Bitmap bmp = Resources.Windows_8_Folder;
@@ -724,6 +718,7 @@ namespace QuickLink
             {
                 if (e.Data.GetDataPresent(DataFormats.FileDrop))
                 {
+                    bool isFile = false;
                     try
                     {
 
@@ -735,19 +730,16 @@ namespace QuickLink
                         string ic = Path.GetFileNameWithoutExtension(fullPath);
                         Console.WriteLine("GetFileName('{0}') returns '{1}'", fullPath, path);
                         Bitmap bmp = new Icon(fileIcon, 200, 200).ToBitmap();
+                        isFile = true;
 
                         string extension = Path.GetExtension(path);
                         string iconPath = rootDirectory + "\\CustomSlotPicture\\Tab2Btn12.ico";
 
-                        try
+                        // Each item is copied under its own name.
+                        foreach (string item in files)
                         {
-                            // Copies after the first collide on files[0]'s name and are ignored.
-                            foreach (string item in files)
-                            {
-                                File.Copy(item, Path.Combine(rootDirectory + "\\ShortCuts\\Tab2\\btn12\\" + path));
-                            }
+                            File.Copy(item, Path.Combine(rootDirectory + "\\ShortCuts\\Tab2\\btn12\\" + Path.GetFileName(item)), true);
                         }
-                        catch { }
 
                         using (StreamWriter file = new StreamWriter(rootDirectory + "\\CustomSlotStart\\Tab2Btn12.txt", true))
                         {
@@ -777,6 +769,8 @@ namespace QuickLink
                     }
                     catch
                     {
+                        // A failed file drop is reported, not linked as a folder.
+                        if (isFile) throw;
                         // Fallback for slot 12: records the original path with no caption line.
                         Bitmap bmp = Resources.Windows_8_Folder;
                         string iconPath = rootDirectory + "\\CustomSlotPicture\\Tab2Btn12.ico";

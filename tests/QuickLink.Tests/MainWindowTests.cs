@@ -54,6 +54,23 @@ namespace QuickLink.Tests
         }
 
         [Fact]
+        public void ADropReplacesAnEarlierCopyAndAFailedDropIsReportedNotLinkedAsAFolder()
+        {
+            string file = Path.Combine(Home, "notes.txt");
+            File.WriteAllText(file, "notes");
+            File.WriteAllText(Root + @"\ShortCuts\Tab0\btn1\notes.txt", "old notes");
+            Directory.CreateDirectory(SlotFile("CustomSlotButtonName", "Tab0Btn3"));
+            frmInterface window = Start();
+
+            Drop(window, "btnLinkMeTab0Btn1", file);
+            Assert.Equal("notes", File.ReadAllText(Root + @"\ShortCuts\Tab0\btn1\notes.txt"));
+            // The name cannot be written after the start line was
+            Assert.Equal("Error: Drag and drop", Answer(() => Drop(window, "btnLinkMeTab0Btn3", file)));
+            Assert.Single(File.ReadAllLines(SlotFile("CustomSlotStart", "Tab0Btn3")));
+            Assert.False(Shows(window, "CustomTab0Btn3"));
+        }
+
+        [Fact]
         public void DeleteRemovesTheSlotsFilesAndShowsLinkMeAgain()
         {
             string file = Path.Combine(Home, "notes.txt");
