@@ -16,2999 +16,3472 @@ namespace QuickLink
         /// </summary>
         private void LoadCustomProfiles()
         {
-            // Everything sits in one try with an empty catch, so the first exception from any slot
-            // silently ends the whole load. Every slot after the failing one keeps the visibility
-            // and image it had before this call. For example, an unreadable Tab1Btn3.ico leaves
-            // Tab1Btn4 to Tab1Btn24 and all of Tab2, Tab3 and Tab0 unprocessed.
+            // Each slot sits in a try of its own, so an exception from one slot leaves only that
+            // slot as the designer set it. For example, an unreadable Tab1Btn3.ico still lets
+            // Tab1Btn4 to Tab1Btn24 and all of Tab2, Tab3 and Tab0 load.
             try
             {
-                if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab1Btn1.ico") == true)
+                try
                 {
-                    // Image.FromFile keeps the .ico file open for as long as the returned image
-                    // lives, so the file cannot be replaced or deleted while this button shows it.
-                    // It throws when the file exists but is not a readable image, and through the
-                    // outer catch that stops every remaining slot.
-                    CustomTab1Btn1.BackgroundImage = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab1Btn1.ico");
-
-                    // The caption file is looked at only after an icon was found. A caption file
-                    // with no matching icon is never read, and the slot stays empty.
-                    if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab1Btn1.txt") == true)
+                    if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab1Btn1.ico") == true)
                     {
-                        StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab1Btn1.txt");
+                        // Image.FromFile keeps the .ico file open for as long as the returned image
+                        // lives, so the file cannot be replaced or deleted while this button shows
+                        // it. It throws when the file exists but is not a readable image, and the
+                        // catch below then leaves this slot alone.
+                        CustomTab1Btn1.BackgroundImage = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab1Btn1.ico");
 
-                        // Only the first line becomes the caption; anything after it is ignored.
-                        // ReadLine returns null when the file is empty.
-                        string MyContent = MyReadFile.ReadLine();
-                        // The same string serves as both the button text and its tooltip, so the
-                        // two always match after loading.
-                        CustomTab1Btn1.Text = MyContent;
+                        // The caption file is looked at only after an icon was found. A caption
+                        // file with no matching icon is never read, and the slot stays empty.
+                        if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab1Btn1.txt") == true)
+                        {
+                            StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab1Btn1.txt");
 
-                        // A new ToolTip instance is made for every captioned slot; none is shared
-                        // between buttons.
-                        ToolTip MyButtonToolTip = new ToolTip();
-                        MyButtonToolTip.SetToolTip(CustomTab1Btn1, MyContent);
+                            // Only the first line becomes the caption; anything after it is
+                            // ignored. ReadLine returns null when the file is empty.
+                            string MyContent = MyReadFile.ReadLine();
+                            // The same string serves as both the button text and its tooltip, so
+                            // the two always match after loading.
+                            CustomTab1Btn1.Text = MyContent;
 
-                        // The caption is already held in MyContent, so closing the reader after
-                        // the UI calls does not change what the button shows.
-                        MyReadFile.Close();
+                            // A new ToolTip instance is made for every captioned slot; none is
+                            // shared between buttons.
+                            ToolTip MyButtonToolTip = new ToolTip();
+                            MyButtonToolTip.SetToolTip(CustomTab1Btn1, MyContent);
 
-                        // Icon with caption: the user's button and its edit button are shown and
-                        // the link button is hidden. In every branch the edit button's visibility
-                        // matches the custom button's, and the link button is the opposite of
-                        // both.
-                        CustomTab1Btn1.Show();
-                        btnLinkMeTab1Btn1.Hide();
-                        btnEditTab1Btn1.Show();
+                            // The caption is already held in MyContent, so closing the reader after
+                            // the UI calls does not change what the button shows.
+                            MyReadFile.Close();
+
+                            // Icon with caption: the user's button and its edit button are shown
+                            // and the link button is hidden. In every branch the edit button's
+                            // visibility matches the custom button's, and the link button is the
+                            // opposite of both.
+                            CustomTab1Btn1.Show();
+                            btnLinkMeTab1Btn1.Hide();
+                            btnEditTab1Btn1.Show();
+                        }
+                        else
+                        {
+                            // Stretch layout is set only in the icon-without-caption branch. A
+                            // captioned slot keeps whatever BackgroundImageLayout the button
+                            // already had.
+                            CustomTab1Btn1.BackgroundImageLayout = ImageLayout.Stretch;
+                            CustomTab1Btn1.Show();
+                            btnLinkMeTab1Btn1.Hide();
+                            btnEditTab1Btn1.Show();
+                        }
                     }
                     else
                     {
-                        // Stretch layout is set only in the icon-without-caption branch. A
-                        // captioned slot keeps whatever BackgroundImageLayout the button already
-                        // had.
-                        CustomTab1Btn1.BackgroundImageLayout = ImageLayout.Stretch;
-                        CustomTab1Btn1.Show();
-                        btnLinkMeTab1Btn1.Hide();
-                        btnEditTab1Btn1.Show();
+                        // No icon means the slot counts as empty whatever caption file exists, so
+                        // only the link button stays visible.
+                        CustomTab1Btn1.Hide();
+                        btnLinkMeTab1Btn1.Show();
+                        btnEditTab1Btn1.Hide();
                     }
                 }
-                else
+                catch
                 {
-                    // No icon means the slot counts as empty whatever caption file exists, so only
-                    // the link button stays visible.
-                    CustomTab1Btn1.Hide();
-                    btnLinkMeTab1Btn1.Show();
-                    btnEditTab1Btn1.Hide();
+                    // An unreadable picture or name leaves only this slot as the designer set it.
                 }
 
                 // Tab1Btn2 reads Tab1Btn2.ico and Tab1Btn2.txt with the same three outcomes as
-                // Tab1Btn1. A throw here leaves the 22 later Tab1 slots and all of Tab2, Tab3 and
-                // Tab0 untouched.
-                if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab1Btn2.ico") == true)
+                // Tab1Btn1.
+                try
                 {
-                    CustomTab1Btn2.BackgroundImage = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab1Btn2.ico");
-
-                    if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab1Btn2.txt") == true)
+                    if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab1Btn2.ico") == true)
                     {
-                        StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab1Btn2.txt");
+                        CustomTab1Btn2.BackgroundImage = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab1Btn2.ico");
 
-                        string MyContent = MyReadFile.ReadLine();
-                        CustomTab1Btn2.Text = MyContent;
+                        if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab1Btn2.txt") == true)
+                        {
+                            StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab1Btn2.txt");
 
-                        ToolTip MyButtonToolTip = new ToolTip();
-                        MyButtonToolTip.SetToolTip(CustomTab1Btn2, MyContent);
+                            string MyContent = MyReadFile.ReadLine();
+                            CustomTab1Btn2.Text = MyContent;
 
-                        MyReadFile.Close();
+                            ToolTip MyButtonToolTip = new ToolTip();
+                            MyButtonToolTip.SetToolTip(CustomTab1Btn2, MyContent);
 
-                        CustomTab1Btn2.Show();
-                        btnLinkMeTab1Btn2.Hide();
-                        btnEditTab1Btn2.Show();
+                            MyReadFile.Close();
+
+                            CustomTab1Btn2.Show();
+                            btnLinkMeTab1Btn2.Hide();
+                            btnEditTab1Btn2.Show();
+                        }
+                        else
+                        {
+                            CustomTab1Btn2.BackgroundImageLayout = ImageLayout.Stretch;
+                            CustomTab1Btn2.Show();
+                            btnLinkMeTab1Btn2.Hide();
+                            btnEditTab1Btn2.Show();
+                        }
                     }
                     else
                     {
-                        CustomTab1Btn2.BackgroundImageLayout = ImageLayout.Stretch;
-                        CustomTab1Btn2.Show();
-                        btnLinkMeTab1Btn2.Hide();
-                        btnEditTab1Btn2.Show();
+                        CustomTab1Btn2.Hide();
+                        btnLinkMeTab1Btn2.Show();
+                        btnEditTab1Btn2.Hide();
                     }
                 }
-                else
+                catch
                 {
-                    CustomTab1Btn2.Hide();
-                    btnLinkMeTab1Btn2.Show();
-                    btnEditTab1Btn2.Hide();
+                    // An unreadable picture or name leaves only this slot as the designer set it.
                 }
 
-                // Tab1Btn3 uses Tab1Btn3.ico and Tab1Btn3.txt. A throw here leaves the 21 later
-                // Tab1 slots and every slot of Tab2, Tab3 and Tab0 as they were.
-                if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab1Btn3.ico") == true)
+                // Tab1Btn3 uses Tab1Btn3.ico and Tab1Btn3.txt.
+                try
                 {
-                    CustomTab1Btn3.BackgroundImage = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab1Btn3.ico");
-
-                    if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab1Btn3.txt") == true)
+                    if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab1Btn3.ico") == true)
                     {
-                        StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab1Btn3.txt");
+                        CustomTab1Btn3.BackgroundImage = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab1Btn3.ico");
 
-                        string MyContent = MyReadFile.ReadLine();
-                        CustomTab1Btn3.Text = MyContent;
+                        if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab1Btn3.txt") == true)
+                        {
+                            StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab1Btn3.txt");
 
-                        ToolTip MyButtonToolTip = new ToolTip();
-                        MyButtonToolTip.SetToolTip(CustomTab1Btn3, MyContent);
+                            string MyContent = MyReadFile.ReadLine();
+                            CustomTab1Btn3.Text = MyContent;
 
-                        MyReadFile.Close();
+                            ToolTip MyButtonToolTip = new ToolTip();
+                            MyButtonToolTip.SetToolTip(CustomTab1Btn3, MyContent);
 
-                        CustomTab1Btn3.Show();
-                        btnLinkMeTab1Btn3.Hide();
-                        btnEditTab1Btn3.Show();
+                            MyReadFile.Close();
+
+                            CustomTab1Btn3.Show();
+                            btnLinkMeTab1Btn3.Hide();
+                            btnEditTab1Btn3.Show();
+                        }
+                        else
+                        {
+                            CustomTab1Btn3.BackgroundImageLayout = ImageLayout.Stretch;
+                            CustomTab1Btn3.Show();
+                            btnLinkMeTab1Btn3.Hide();
+                            btnEditTab1Btn3.Show();
+                        }
                     }
                     else
                     {
-                        CustomTab1Btn3.BackgroundImageLayout = ImageLayout.Stretch;
-                        CustomTab1Btn3.Show();
-                        btnLinkMeTab1Btn3.Hide();
-                        btnEditTab1Btn3.Show();
+                        CustomTab1Btn3.Hide();
+                        btnLinkMeTab1Btn3.Show();
+                        btnEditTab1Btn3.Hide();
                     }
                 }
-                else
+                catch
                 {
-                    CustomTab1Btn3.Hide();
-                    btnLinkMeTab1Btn3.Show();
-                    btnEditTab1Btn3.Hide();
+                    // An unreadable picture or name leaves only this slot as the designer set it.
                 }
 
-                // Tab1Btn4 uses Tab1Btn4.ico and Tab1Btn4.txt. A throw here skips the 20 later
-                // Tab1 slots and all later tabs.
-                if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab1Btn4.ico") == true)
+                // Tab1Btn4 uses Tab1Btn4.ico and Tab1Btn4.txt.
+                try
                 {
-                    CustomTab1Btn4.BackgroundImage = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab1Btn4.ico");
-
-                    if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab1Btn4.txt") == true)
+                    if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab1Btn4.ico") == true)
                     {
-                        StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab1Btn4.txt");
+                        CustomTab1Btn4.BackgroundImage = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab1Btn4.ico");
 
-                        string MyContent = MyReadFile.ReadLine();
-                        CustomTab1Btn4.Text = MyContent;
+                        if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab1Btn4.txt") == true)
+                        {
+                            StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab1Btn4.txt");
 
-                        ToolTip MyButtonToolTip = new ToolTip();
-                        MyButtonToolTip.SetToolTip(CustomTab1Btn4, MyContent);
+                            string MyContent = MyReadFile.ReadLine();
+                            CustomTab1Btn4.Text = MyContent;
 
-                        MyReadFile.Close();
+                            ToolTip MyButtonToolTip = new ToolTip();
+                            MyButtonToolTip.SetToolTip(CustomTab1Btn4, MyContent);
 
-                        CustomTab1Btn4.Show();
-                        btnLinkMeTab1Btn4.Hide();
-                        btnEditTab1Btn4.Show();
+                            MyReadFile.Close();
+
+                            CustomTab1Btn4.Show();
+                            btnLinkMeTab1Btn4.Hide();
+                            btnEditTab1Btn4.Show();
+                        }
+                        else
+                        {
+                            CustomTab1Btn4.BackgroundImageLayout = ImageLayout.Stretch;
+                            CustomTab1Btn4.Show();
+                            btnLinkMeTab1Btn4.Hide();
+                            btnEditTab1Btn4.Show();
+                        }
                     }
                     else
                     {
-                        CustomTab1Btn4.BackgroundImageLayout = ImageLayout.Stretch;
-                        CustomTab1Btn4.Show();
-                        btnLinkMeTab1Btn4.Hide();
-                        btnEditTab1Btn4.Show();
+                        CustomTab1Btn4.Hide();
+                        btnLinkMeTab1Btn4.Show();
+                        btnEditTab1Btn4.Hide();
                     }
                 }
-                else
+                catch
                 {
-                    CustomTab1Btn4.Hide();
-                    btnLinkMeTab1Btn4.Show();
-                    btnEditTab1Btn4.Hide();
+                    // An unreadable picture or name leaves only this slot as the designer set it.
                 }
 
-                // Tab1Btn5 uses Tab1Btn5.ico and Tab1Btn5.txt. A throw here skips the 19 later
-                // Tab1 slots and all later tabs.
-                if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab1Btn5.ico") == true)
+                // Tab1Btn5 uses Tab1Btn5.ico and Tab1Btn5.txt.
+                try
                 {
-                    CustomTab1Btn5.BackgroundImage = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab1Btn5.ico");
-
-                    if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab1Btn5.txt") == true)
+                    if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab1Btn5.ico") == true)
                     {
-                        StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab1Btn5.txt");
+                        CustomTab1Btn5.BackgroundImage = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab1Btn5.ico");
 
-                        string MyContent = MyReadFile.ReadLine();
-                        CustomTab1Btn5.Text = MyContent;
+                        if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab1Btn5.txt") == true)
+                        {
+                            StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab1Btn5.txt");
 
-                        ToolTip MyButtonToolTip = new ToolTip();
-                        MyButtonToolTip.SetToolTip(CustomTab1Btn5, MyContent);
+                            string MyContent = MyReadFile.ReadLine();
+                            CustomTab1Btn5.Text = MyContent;
 
-                        MyReadFile.Close();
+                            ToolTip MyButtonToolTip = new ToolTip();
+                            MyButtonToolTip.SetToolTip(CustomTab1Btn5, MyContent);
 
-                        CustomTab1Btn5.Show();
-                        btnLinkMeTab1Btn5.Hide();
-                        btnEditTab1Btn5.Show();
+                            MyReadFile.Close();
+
+                            CustomTab1Btn5.Show();
+                            btnLinkMeTab1Btn5.Hide();
+                            btnEditTab1Btn5.Show();
+                        }
+                        else
+                        {
+                            CustomTab1Btn5.BackgroundImageLayout = ImageLayout.Stretch;
+                            CustomTab1Btn5.Show();
+                            btnLinkMeTab1Btn5.Hide();
+                            btnEditTab1Btn5.Show();
+                        }
                     }
                     else
                     {
-                        CustomTab1Btn5.BackgroundImageLayout = ImageLayout.Stretch;
-                        CustomTab1Btn5.Show();
-                        btnLinkMeTab1Btn5.Hide();
-                        btnEditTab1Btn5.Show();
+                        CustomTab1Btn5.Hide();
+                        btnLinkMeTab1Btn5.Show();
+                        btnEditTab1Btn5.Hide();
                     }
                 }
-                else
+                catch
                 {
-                    CustomTab1Btn5.Hide();
-                    btnLinkMeTab1Btn5.Show();
-                    btnEditTab1Btn5.Hide();
+                    // An unreadable picture or name leaves only this slot as the designer set it.
                 }
 
-                // Tab1Btn6 uses Tab1Btn6.ico and Tab1Btn6.txt. A throw here skips the 18 later
-                // Tab1 slots and all later tabs.
-                if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab1Btn6.ico") == true)
+                // Tab1Btn6 uses Tab1Btn6.ico and Tab1Btn6.txt.
+                try
                 {
-                    CustomTab1Btn6.BackgroundImage = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab1Btn6.ico");
-
-                    if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab1Btn6.txt") == true)
+                    if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab1Btn6.ico") == true)
                     {
-                        StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab1Btn6.txt");
+                        CustomTab1Btn6.BackgroundImage = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab1Btn6.ico");
 
-                        string MyContent = MyReadFile.ReadLine();
-                        CustomTab1Btn6.Text = MyContent;
+                        if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab1Btn6.txt") == true)
+                        {
+                            StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab1Btn6.txt");
 
-                        ToolTip MyButtonToolTip = new ToolTip();
-                        MyButtonToolTip.SetToolTip(CustomTab1Btn6, MyContent);
+                            string MyContent = MyReadFile.ReadLine();
+                            CustomTab1Btn6.Text = MyContent;
 
-                        MyReadFile.Close();
+                            ToolTip MyButtonToolTip = new ToolTip();
+                            MyButtonToolTip.SetToolTip(CustomTab1Btn6, MyContent);
 
-                        CustomTab1Btn6.Show();
-                        btnLinkMeTab1Btn6.Hide();
-                        btnEditTab1Btn6.Show();
+                            MyReadFile.Close();
+
+                            CustomTab1Btn6.Show();
+                            btnLinkMeTab1Btn6.Hide();
+                            btnEditTab1Btn6.Show();
+                        }
+                        else
+                        {
+                            CustomTab1Btn6.BackgroundImageLayout = ImageLayout.Stretch;
+                            CustomTab1Btn6.Show();
+                            btnLinkMeTab1Btn6.Hide();
+                            btnEditTab1Btn6.Show();
+                        }
                     }
                     else
                     {
-                        CustomTab1Btn6.BackgroundImageLayout = ImageLayout.Stretch;
-                        CustomTab1Btn6.Show();
-                        btnLinkMeTab1Btn6.Hide();
-                        btnEditTab1Btn6.Show();
+                        // The order of these three calls does not matter, because each one sets
+                        // only its own control's visibility.
+                        CustomTab1Btn6.Hide();
+                        btnEditTab1Btn6.Hide();
+                        btnLinkMeTab1Btn6.Show();
                     }
                 }
-                else
+                catch
                 {
-                    // The order of these three calls does not matter, because each one sets only
-                    // its own control's visibility.
-                    CustomTab1Btn6.Hide();
-                    btnEditTab1Btn6.Hide();
-                    btnLinkMeTab1Btn6.Show();
+                    // An unreadable picture or name leaves only this slot as the designer set it.
                 }
 
-                // Tab1Btn7 uses Tab1Btn7.ico and Tab1Btn7.txt. A throw here skips the 17 later
-                // Tab1 slots and all later tabs.
-                if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab1Btn7.ico") == true)
+                // Tab1Btn7 uses Tab1Btn7.ico and Tab1Btn7.txt.
+                try
                 {
-                    CustomTab1Btn7.BackgroundImage = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab1Btn7.ico");
-
-                    if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab1Btn7.txt") == true)
+                    if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab1Btn7.ico") == true)
                     {
-                        StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab1Btn7.txt");
+                        CustomTab1Btn7.BackgroundImage = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab1Btn7.ico");
 
-                        string MyContent = MyReadFile.ReadLine();
-                        CustomTab1Btn7.Text = MyContent;
+                        if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab1Btn7.txt") == true)
+                        {
+                            StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab1Btn7.txt");
 
-                        ToolTip MyButtonToolTip = new ToolTip();
-                        MyButtonToolTip.SetToolTip(CustomTab1Btn7, MyContent);
+                            string MyContent = MyReadFile.ReadLine();
+                            CustomTab1Btn7.Text = MyContent;
 
-                        MyReadFile.Close();
+                            ToolTip MyButtonToolTip = new ToolTip();
+                            MyButtonToolTip.SetToolTip(CustomTab1Btn7, MyContent);
 
-                        CustomTab1Btn7.Show();
-                        btnLinkMeTab1Btn7.Hide();
-                        btnEditTab1Btn7.Show();
+                            MyReadFile.Close();
+
+                            CustomTab1Btn7.Show();
+                            btnLinkMeTab1Btn7.Hide();
+                            btnEditTab1Btn7.Show();
+                        }
+                        else
+                        {
+                            CustomTab1Btn7.BackgroundImageLayout = ImageLayout.Stretch;
+                            CustomTab1Btn7.Show();
+                            btnLinkMeTab1Btn7.Hide();
+                            btnEditTab1Btn7.Show();
+                        }
                     }
                     else
                     {
-                        CustomTab1Btn7.BackgroundImageLayout = ImageLayout.Stretch;
-                        CustomTab1Btn7.Show();
-                        btnLinkMeTab1Btn7.Hide();
-                        btnEditTab1Btn7.Show();
+                        CustomTab1Btn7.Hide();
+                        btnLinkMeTab1Btn7.Show();
+                        btnEditTab1Btn7.Hide();
                     }
                 }
-                else
+                catch
                 {
-                    CustomTab1Btn7.Hide();
-                    btnLinkMeTab1Btn7.Show();
-                    btnEditTab1Btn7.Hide();
+                    // An unreadable picture or name leaves only this slot as the designer set it.
                 }
 
-                // Tab1Btn8 uses Tab1Btn8.ico and Tab1Btn8.txt. A throw here skips the 16 later
-                // Tab1 slots and all later tabs.
-                if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab1Btn8.ico") == true)
+                // Tab1Btn8 uses Tab1Btn8.ico and Tab1Btn8.txt.
+                try
                 {
-                    CustomTab1Btn8.BackgroundImage = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab1Btn8.ico");
-
-                    if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab1Btn8.txt") == true)
+                    if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab1Btn8.ico") == true)
                     {
-                        StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab1Btn8.txt");
+                        CustomTab1Btn8.BackgroundImage = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab1Btn8.ico");
 
-                        string MyContent = MyReadFile.ReadLine();
-                        CustomTab1Btn8.Text = MyContent;
+                        if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab1Btn8.txt") == true)
+                        {
+                            StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab1Btn8.txt");
 
-                        ToolTip MyButtonToolTip = new ToolTip();
-                        MyButtonToolTip.SetToolTip(CustomTab1Btn8, MyContent);
+                            string MyContent = MyReadFile.ReadLine();
+                            CustomTab1Btn8.Text = MyContent;
 
-                        MyReadFile.Close();
+                            ToolTip MyButtonToolTip = new ToolTip();
+                            MyButtonToolTip.SetToolTip(CustomTab1Btn8, MyContent);
 
-                        CustomTab1Btn8.Show();
-                        btnLinkMeTab1Btn8.Hide();
-                        btnEditTab1Btn8.Show();
+                            MyReadFile.Close();
+
+                            CustomTab1Btn8.Show();
+                            btnLinkMeTab1Btn8.Hide();
+                            btnEditTab1Btn8.Show();
+                        }
+                        else
+                        {
+                            CustomTab1Btn8.BackgroundImageLayout = ImageLayout.Stretch;
+                            CustomTab1Btn8.Show();
+                            btnLinkMeTab1Btn8.Hide();
+                            btnEditTab1Btn8.Show();
+                        }
                     }
                     else
                     {
-                        CustomTab1Btn8.BackgroundImageLayout = ImageLayout.Stretch;
-                        CustomTab1Btn8.Show();
-                        btnLinkMeTab1Btn8.Hide();
-                        btnEditTab1Btn8.Show();
+                        CustomTab1Btn8.Hide();
+                        btnLinkMeTab1Btn8.Show();
+                        btnEditTab1Btn8.Hide();
                     }
                 }
-                else
+                catch
                 {
-                    CustomTab1Btn8.Hide();
-                    btnLinkMeTab1Btn8.Show();
-                    btnEditTab1Btn8.Hide();
+                    // An unreadable picture or name leaves only this slot as the designer set it.
                 }
 
-                // Tab1Btn9 uses Tab1Btn9.ico and Tab1Btn9.txt. A throw here skips the 15 later
-                // Tab1 slots and all later tabs.
-                if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab1Btn9.ico") == true)
+                // Tab1Btn9 uses Tab1Btn9.ico and Tab1Btn9.txt.
+                try
                 {
-                    CustomTab1Btn9.BackgroundImage = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab1Btn9.ico");
-
-                    if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab1Btn9.txt") == true)
+                    if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab1Btn9.ico") == true)
                     {
-                        StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab1Btn9.txt");
+                        CustomTab1Btn9.BackgroundImage = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab1Btn9.ico");
 
-                        string MyContent = MyReadFile.ReadLine();
-                        CustomTab1Btn9.Text = MyContent;
+                        if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab1Btn9.txt") == true)
+                        {
+                            StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab1Btn9.txt");
 
-                        ToolTip MyButtonToolTip = new ToolTip();
-                        MyButtonToolTip.SetToolTip(CustomTab1Btn9, MyContent);
+                            string MyContent = MyReadFile.ReadLine();
+                            CustomTab1Btn9.Text = MyContent;
 
-                        MyReadFile.Close();
+                            ToolTip MyButtonToolTip = new ToolTip();
+                            MyButtonToolTip.SetToolTip(CustomTab1Btn9, MyContent);
 
-                        CustomTab1Btn9.Show();
-                        btnLinkMeTab1Btn9.Hide();
-                        btnEditTab1Btn9.Show();
+                            MyReadFile.Close();
+
+                            CustomTab1Btn9.Show();
+                            btnLinkMeTab1Btn9.Hide();
+                            btnEditTab1Btn9.Show();
+                        }
+                        else
+                        {
+                            CustomTab1Btn9.BackgroundImageLayout = ImageLayout.Stretch;
+                            CustomTab1Btn9.Show();
+                            btnLinkMeTab1Btn9.Hide();
+                            btnEditTab1Btn9.Show();
+                        }
                     }
                     else
                     {
-                        CustomTab1Btn9.BackgroundImageLayout = ImageLayout.Stretch;
-                        CustomTab1Btn9.Show();
-                        btnLinkMeTab1Btn9.Hide();
-                        btnEditTab1Btn9.Show();
+                        CustomTab1Btn9.Hide();
+                        btnLinkMeTab1Btn9.Show();
+                        btnEditTab1Btn9.Hide();
                     }
                 }
-                else
+                catch
                 {
-                    CustomTab1Btn9.Hide();
-                    btnLinkMeTab1Btn9.Show();
-                    btnEditTab1Btn9.Hide();
+                    // An unreadable picture or name leaves only this slot as the designer set it.
                 }
 
-                // Tab1Btn10 uses Tab1Btn10.ico and Tab1Btn10.txt. A throw here skips the 14 later
-                // Tab1 slots and all later tabs.
-                if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab1Btn10.ico") == true)
+                // Tab1Btn10 uses Tab1Btn10.ico and Tab1Btn10.txt.
+                try
                 {
-                    CustomTab1Btn10.BackgroundImage = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab1Btn10.ico");
-
-                    if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab1Btn10.txt") == true)
+                    if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab1Btn10.ico") == true)
                     {
-                        StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab1Btn10.txt");
+                        CustomTab1Btn10.BackgroundImage = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab1Btn10.ico");
 
-                        string MyContent = MyReadFile.ReadLine();
-                        CustomTab1Btn10.Text = MyContent;
+                        if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab1Btn10.txt") == true)
+                        {
+                            StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab1Btn10.txt");
 
-                        ToolTip MyButtonToolTip = new ToolTip();
-                        MyButtonToolTip.SetToolTip(CustomTab1Btn10, MyContent);
+                            string MyContent = MyReadFile.ReadLine();
+                            CustomTab1Btn10.Text = MyContent;
 
-                        MyReadFile.Close();
+                            ToolTip MyButtonToolTip = new ToolTip();
+                            MyButtonToolTip.SetToolTip(CustomTab1Btn10, MyContent);
 
-                        CustomTab1Btn10.Show();
-                        btnLinkMeTab1Btn10.Hide();
-                        btnEditTab1Btn10.Show();
+                            MyReadFile.Close();
+
+                            CustomTab1Btn10.Show();
+                            btnLinkMeTab1Btn10.Hide();
+                            btnEditTab1Btn10.Show();
+                        }
+                        else
+                        {
+                            CustomTab1Btn10.BackgroundImageLayout = ImageLayout.Stretch;
+                            CustomTab1Btn10.Show();
+                            btnLinkMeTab1Btn10.Hide();
+                            btnEditTab1Btn10.Show();
+                        }
                     }
                     else
                     {
-                        CustomTab1Btn10.BackgroundImageLayout = ImageLayout.Stretch;
-                        CustomTab1Btn10.Show();
-                        btnLinkMeTab1Btn10.Hide();
-                        btnEditTab1Btn10.Show();
+                        CustomTab1Btn10.Hide();
+                        btnLinkMeTab1Btn10.Show();
+                        btnEditTab1Btn10.Hide();
                     }
                 }
-                else
+                catch
                 {
-                    CustomTab1Btn10.Hide();
-                    btnLinkMeTab1Btn10.Show();
-                    btnEditTab1Btn10.Hide();
+                    // An unreadable picture or name leaves only this slot as the designer set it.
                 }
 
-                // Tab1Btn11 uses Tab1Btn11.ico and Tab1Btn11.txt. A throw here skips the 13 later
-                // Tab1 slots and all later tabs.
-                if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab1Btn11.ico") == true)
+                // Tab1Btn11 uses Tab1Btn11.ico and Tab1Btn11.txt.
+                try
                 {
-                    CustomTab1Btn11.BackgroundImage = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab1Btn11.ico");
-
-                    if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab1Btn11.txt") == true)
+                    if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab1Btn11.ico") == true)
                     {
-                        StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab1Btn11.txt");
+                        CustomTab1Btn11.BackgroundImage = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab1Btn11.ico");
 
-                        string MyContent = MyReadFile.ReadLine();
-                        CustomTab1Btn11.Text = MyContent;
+                        if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab1Btn11.txt") == true)
+                        {
+                            StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab1Btn11.txt");
 
-                        ToolTip MyButtonToolTip = new ToolTip();
-                        MyButtonToolTip.SetToolTip(CustomTab1Btn11, MyContent);
+                            string MyContent = MyReadFile.ReadLine();
+                            CustomTab1Btn11.Text = MyContent;
 
-                        MyReadFile.Close();
+                            ToolTip MyButtonToolTip = new ToolTip();
+                            MyButtonToolTip.SetToolTip(CustomTab1Btn11, MyContent);
 
-                        CustomTab1Btn11.Show();
-                        btnLinkMeTab1Btn11.Hide();
-                        btnEditTab1Btn11.Show();
+                            MyReadFile.Close();
+
+                            CustomTab1Btn11.Show();
+                            btnLinkMeTab1Btn11.Hide();
+                            btnEditTab1Btn11.Show();
+                        }
+                        else
+                        {
+                            CustomTab1Btn11.BackgroundImageLayout = ImageLayout.Stretch;
+                            CustomTab1Btn11.Show();
+                            btnLinkMeTab1Btn11.Hide();
+                            btnEditTab1Btn11.Show();
+                        }
                     }
                     else
                     {
-                        CustomTab1Btn11.BackgroundImageLayout = ImageLayout.Stretch;
-                        CustomTab1Btn11.Show();
-                        btnLinkMeTab1Btn11.Hide();
-                        btnEditTab1Btn11.Show();
+                        CustomTab1Btn11.Hide();
+                        btnLinkMeTab1Btn11.Show();
+                        btnEditTab1Btn11.Hide();
                     }
                 }
-                else
+                catch
                 {
-                    CustomTab1Btn11.Hide();
-                    btnLinkMeTab1Btn11.Show();
-                    btnEditTab1Btn11.Hide();
+                    // An unreadable picture or name leaves only this slot as the designer set it.
                 }
 
-                // Tab1Btn12 uses Tab1Btn12.ico and Tab1Btn12.txt. A throw here skips the 12 later
-                // Tab1 slots and all later tabs.
-                if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab1Btn12.ico") == true)
+                // Tab1Btn12 uses Tab1Btn12.ico and Tab1Btn12.txt.
+                try
                 {
-                    CustomTab1Btn12.BackgroundImage = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab1Btn12.ico");
-
-                    if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab1Btn12.txt") == true)
+                    if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab1Btn12.ico") == true)
                     {
-                        StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab1Btn12.txt");
+                        CustomTab1Btn12.BackgroundImage = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab1Btn12.ico");
 
-                        string MyContent = MyReadFile.ReadLine();
-                        CustomTab1Btn12.Text = MyContent;
+                        if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab1Btn12.txt") == true)
+                        {
+                            StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab1Btn12.txt");
 
-                        ToolTip MyButtonToolTip = new ToolTip();
-                        MyButtonToolTip.SetToolTip(CustomTab1Btn12, MyContent);
+                            string MyContent = MyReadFile.ReadLine();
+                            CustomTab1Btn12.Text = MyContent;
 
-                        MyReadFile.Close();
+                            ToolTip MyButtonToolTip = new ToolTip();
+                            MyButtonToolTip.SetToolTip(CustomTab1Btn12, MyContent);
 
-                        CustomTab1Btn12.Show();
-                        btnLinkMeTab1Btn12.Hide();
-                        btnEditTab1Btn12.Show();
+                            MyReadFile.Close();
+
+                            CustomTab1Btn12.Show();
+                            btnLinkMeTab1Btn12.Hide();
+                            btnEditTab1Btn12.Show();
+                        }
+                        else
+                        {
+                            CustomTab1Btn12.BackgroundImageLayout = ImageLayout.Stretch;
+                            CustomTab1Btn12.Show();
+                            btnLinkMeTab1Btn12.Hide();
+                            btnEditTab1Btn12.Show();
+                        }
                     }
                     else
                     {
-                        CustomTab1Btn12.BackgroundImageLayout = ImageLayout.Stretch;
-                        CustomTab1Btn12.Show();
-                        btnLinkMeTab1Btn12.Hide();
-                        btnEditTab1Btn12.Show();
+                        CustomTab1Btn12.Hide();
+                        btnLinkMeTab1Btn12.Show();
+                        btnEditTab1Btn12.Hide();
                     }
                 }
-                else
+                catch
                 {
-                    CustomTab1Btn12.Hide();
-                    btnLinkMeTab1Btn12.Show();
-                    btnEditTab1Btn12.Hide();
+                    // An unreadable picture or name leaves only this slot as the designer set it.
                 }
 
-                // Tab1Btn13 uses Tab1Btn13.ico and Tab1Btn13.txt. A throw here skips the 11 later
-                // Tab1 slots and all later tabs.
-                if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab1Btn13.ico") == true)
+                // Tab1Btn13 uses Tab1Btn13.ico and Tab1Btn13.txt.
+                try
                 {
-                    CustomTab1Btn13.BackgroundImage = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab1Btn13.ico");
-
-                    if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab1Btn13.txt") == true)
+                    if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab1Btn13.ico") == true)
                     {
-                        StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab1Btn13.txt");
+                        CustomTab1Btn13.BackgroundImage = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab1Btn13.ico");
 
-                        string MyContent = MyReadFile.ReadLine();
-                        CustomTab1Btn13.Text = MyContent;
+                        if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab1Btn13.txt") == true)
+                        {
+                            StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab1Btn13.txt");
 
-                        ToolTip MyButtonToolTip = new ToolTip();
-                        MyButtonToolTip.SetToolTip(CustomTab1Btn13, MyContent);
+                            string MyContent = MyReadFile.ReadLine();
+                            CustomTab1Btn13.Text = MyContent;
 
-                        MyReadFile.Close();
+                            ToolTip MyButtonToolTip = new ToolTip();
+                            MyButtonToolTip.SetToolTip(CustomTab1Btn13, MyContent);
 
-                        CustomTab1Btn13.Show();
-                        btnLinkMeTab1Btn13.Hide();
-                        btnEditTab1Btn13.Show();
+                            MyReadFile.Close();
+
+                            CustomTab1Btn13.Show();
+                            btnLinkMeTab1Btn13.Hide();
+                            btnEditTab1Btn13.Show();
+                        }
+                        else
+                        {
+                            CustomTab1Btn13.BackgroundImageLayout = ImageLayout.Stretch;
+                            CustomTab1Btn13.Show();
+                            btnLinkMeTab1Btn13.Hide();
+                            btnEditTab1Btn13.Show();
+                        }
                     }
                     else
                     {
-                        CustomTab1Btn13.BackgroundImageLayout = ImageLayout.Stretch;
-                        CustomTab1Btn13.Show();
-                        btnLinkMeTab1Btn13.Hide();
-                        btnEditTab1Btn13.Show();
+                        CustomTab1Btn13.Hide();
+                        btnLinkMeTab1Btn13.Show();
+                        btnEditTab1Btn13.Hide();
                     }
                 }
-                else
+                catch
                 {
-                    CustomTab1Btn13.Hide();
-                    btnLinkMeTab1Btn13.Show();
-                    btnEditTab1Btn13.Hide();
+                    // An unreadable picture or name leaves only this slot as the designer set it.
                 }
 
-                // Tab1Btn14 uses Tab1Btn14.ico and Tab1Btn14.txt. A throw here skips the 10 later
-                // Tab1 slots and all later tabs.
-                if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab1Btn14.ico") == true)
+                // Tab1Btn14 uses Tab1Btn14.ico and Tab1Btn14.txt.
+                try
                 {
-                    CustomTab1Btn14.BackgroundImage = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab1Btn14.ico");
-
-                    if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab1Btn14.txt") == true)
+                    if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab1Btn14.ico") == true)
                     {
-                        StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab1Btn14.txt");
+                        CustomTab1Btn14.BackgroundImage = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab1Btn14.ico");
 
-                        string MyContent = MyReadFile.ReadLine();
-                        CustomTab1Btn14.Text = MyContent;
+                        if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab1Btn14.txt") == true)
+                        {
+                            StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab1Btn14.txt");
 
-                        ToolTip MyButtonToolTip = new ToolTip();
-                        MyButtonToolTip.SetToolTip(CustomTab1Btn14, MyContent);
+                            string MyContent = MyReadFile.ReadLine();
+                            CustomTab1Btn14.Text = MyContent;
 
-                        MyReadFile.Close();
+                            ToolTip MyButtonToolTip = new ToolTip();
+                            MyButtonToolTip.SetToolTip(CustomTab1Btn14, MyContent);
 
-                        CustomTab1Btn14.Show();
-                        btnLinkMeTab1Btn14.Hide();
-                        btnEditTab1Btn14.Show();
+                            MyReadFile.Close();
+
+                            CustomTab1Btn14.Show();
+                            btnLinkMeTab1Btn14.Hide();
+                            btnEditTab1Btn14.Show();
+                        }
+                        else
+                        {
+                            CustomTab1Btn14.BackgroundImageLayout = ImageLayout.Stretch;
+                            CustomTab1Btn14.Show();
+                            btnLinkMeTab1Btn14.Hide();
+                            btnEditTab1Btn14.Show();
+                        }
                     }
                     else
                     {
-                        CustomTab1Btn14.BackgroundImageLayout = ImageLayout.Stretch;
-                        CustomTab1Btn14.Show();
-                        btnLinkMeTab1Btn14.Hide();
-                        btnEditTab1Btn14.Show();
+                        CustomTab1Btn14.Hide();
+                        btnLinkMeTab1Btn14.Show();
+                        btnEditTab1Btn14.Hide();
                     }
                 }
-                else
+                catch
                 {
-                    CustomTab1Btn14.Hide();
-                    btnLinkMeTab1Btn14.Show();
-                    btnEditTab1Btn14.Hide();
+                    // An unreadable picture or name leaves only this slot as the designer set it.
                 }
 
-                // Tab1Btn15 uses Tab1Btn15.ico and Tab1Btn15.txt. A throw here skips the 9 later
-                // Tab1 slots and all later tabs.
-                if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab1Btn15.ico") == true)
+                // Tab1Btn15 uses Tab1Btn15.ico and Tab1Btn15.txt.
+                try
                 {
-                    CustomTab1Btn15.BackgroundImage = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab1Btn15.ico");
-
-                    if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab1Btn15.txt") == true)
+                    if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab1Btn15.ico") == true)
                     {
-                        StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab1Btn15.txt");
+                        CustomTab1Btn15.BackgroundImage = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab1Btn15.ico");
 
-                        string MyContent = MyReadFile.ReadLine();
-                        CustomTab1Btn15.Text = MyContent;
+                        if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab1Btn15.txt") == true)
+                        {
+                            StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab1Btn15.txt");
 
-                        ToolTip MyButtonToolTip = new ToolTip();
-                        MyButtonToolTip.SetToolTip(CustomTab1Btn15, MyContent);
+                            string MyContent = MyReadFile.ReadLine();
+                            CustomTab1Btn15.Text = MyContent;
 
-                        MyReadFile.Close();
+                            ToolTip MyButtonToolTip = new ToolTip();
+                            MyButtonToolTip.SetToolTip(CustomTab1Btn15, MyContent);
 
-                        CustomTab1Btn15.Show();
-                        btnLinkMeTab1Btn15.Hide();
-                        btnEditTab1Btn15.Show();
+                            MyReadFile.Close();
+
+                            CustomTab1Btn15.Show();
+                            btnLinkMeTab1Btn15.Hide();
+                            btnEditTab1Btn15.Show();
+                        }
+                        else
+                        {
+                            CustomTab1Btn15.BackgroundImageLayout = ImageLayout.Stretch;
+                            CustomTab1Btn15.Show();
+                            btnLinkMeTab1Btn15.Hide();
+                            btnEditTab1Btn15.Show();
+                        }
                     }
                     else
                     {
-                        CustomTab1Btn15.BackgroundImageLayout = ImageLayout.Stretch;
-                        CustomTab1Btn15.Show();
-                        btnLinkMeTab1Btn15.Hide();
-                        btnEditTab1Btn15.Show();
+                        CustomTab1Btn15.Hide();
+                        btnLinkMeTab1Btn15.Show();
+                        btnEditTab1Btn15.Hide();
                     }
                 }
-                else
+                catch
                 {
-                    CustomTab1Btn15.Hide();
-                    btnLinkMeTab1Btn15.Show();
-                    btnEditTab1Btn15.Hide();
+                    // An unreadable picture or name leaves only this slot as the designer set it.
                 }
 
-                // Tab1Btn16 uses Tab1Btn16.ico and Tab1Btn16.txt. A throw here skips the 8 later
-                // Tab1 slots and all later tabs.
-                if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab1Btn16.ico") == true)
+                // Tab1Btn16 uses Tab1Btn16.ico and Tab1Btn16.txt.
+                try
                 {
-                    CustomTab1Btn16.BackgroundImage = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab1Btn16.ico");
-
-                    if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab1Btn16.txt") == true)
+                    if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab1Btn16.ico") == true)
                     {
-                        StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab1Btn16.txt");
+                        CustomTab1Btn16.BackgroundImage = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab1Btn16.ico");
 
-                        string MyContent = MyReadFile.ReadLine();
-                        CustomTab1Btn16.Text = MyContent;
+                        if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab1Btn16.txt") == true)
+                        {
+                            StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab1Btn16.txt");
 
-                        ToolTip MyButtonToolTip = new ToolTip();
-                        MyButtonToolTip.SetToolTip(CustomTab1Btn16, MyContent);
+                            string MyContent = MyReadFile.ReadLine();
+                            CustomTab1Btn16.Text = MyContent;
 
-                        MyReadFile.Close();
+                            ToolTip MyButtonToolTip = new ToolTip();
+                            MyButtonToolTip.SetToolTip(CustomTab1Btn16, MyContent);
 
-                        CustomTab1Btn16.Show();
-                        btnLinkMeTab1Btn16.Hide();
-                        btnEditTab1Btn16.Show();
+                            MyReadFile.Close();
+
+                            CustomTab1Btn16.Show();
+                            btnLinkMeTab1Btn16.Hide();
+                            btnEditTab1Btn16.Show();
+                        }
+                        else
+                        {
+                            CustomTab1Btn16.BackgroundImageLayout = ImageLayout.Stretch;
+                            CustomTab1Btn16.Show();
+                            btnLinkMeTab1Btn16.Hide();
+                            btnEditTab1Btn16.Show();
+                        }
                     }
                     else
                     {
-                        CustomTab1Btn16.BackgroundImageLayout = ImageLayout.Stretch;
-                        CustomTab1Btn16.Show();
-                        btnLinkMeTab1Btn16.Hide();
-                        btnEditTab1Btn16.Show();
+                        CustomTab1Btn16.Hide();
+                        btnLinkMeTab1Btn16.Show();
+                        btnEditTab1Btn16.Hide();
                     }
                 }
-                else
+                catch
                 {
-                    CustomTab1Btn16.Hide();
-                    btnLinkMeTab1Btn16.Show();
-                    btnEditTab1Btn16.Hide();
+                    // An unreadable picture or name leaves only this slot as the designer set it.
                 }
 
-                // Tab1Btn17 uses Tab1Btn17.ico and Tab1Btn17.txt. A throw here skips the 7 later
-                // Tab1 slots and all later tabs.
-                if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab1Btn17.ico") == true)
+                // Tab1Btn17 uses Tab1Btn17.ico and Tab1Btn17.txt.
+                try
                 {
-                    CustomTab1Btn17.BackgroundImage = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab1Btn17.ico");
-
-                    if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab1Btn17.txt") == true)
+                    if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab1Btn17.ico") == true)
                     {
-                        StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab1Btn17.txt");
+                        CustomTab1Btn17.BackgroundImage = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab1Btn17.ico");
 
-                        string MyContent = MyReadFile.ReadLine();
-                        CustomTab1Btn17.Text = MyContent;
+                        if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab1Btn17.txt") == true)
+                        {
+                            StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab1Btn17.txt");
 
-                        ToolTip MyButtonToolTip = new ToolTip();
-                        MyButtonToolTip.SetToolTip(CustomTab1Btn17, MyContent);
+                            string MyContent = MyReadFile.ReadLine();
+                            CustomTab1Btn17.Text = MyContent;
 
-                        MyReadFile.Close();
+                            ToolTip MyButtonToolTip = new ToolTip();
+                            MyButtonToolTip.SetToolTip(CustomTab1Btn17, MyContent);
 
-                        CustomTab1Btn17.Show();
-                        btnLinkMeTab1Btn17.Hide();
-                        btnEditTab1Btn17.Show();
+                            MyReadFile.Close();
+
+                            CustomTab1Btn17.Show();
+                            btnLinkMeTab1Btn17.Hide();
+                            btnEditTab1Btn17.Show();
+                        }
+                        else
+                        {
+                            CustomTab1Btn17.BackgroundImageLayout = ImageLayout.Stretch;
+                            CustomTab1Btn17.Show();
+                            btnLinkMeTab1Btn17.Hide();
+                            btnEditTab1Btn17.Show();
+                        }
                     }
                     else
                     {
-                        CustomTab1Btn17.BackgroundImageLayout = ImageLayout.Stretch;
-                        CustomTab1Btn17.Show();
-                        btnLinkMeTab1Btn17.Hide();
-                        btnEditTab1Btn17.Show();
+                        CustomTab1Btn17.Hide();
+                        btnLinkMeTab1Btn17.Show();
+                        btnEditTab1Btn17.Hide();
                     }
                 }
-                else
+                catch
                 {
-                    CustomTab1Btn17.Hide();
-                    btnLinkMeTab1Btn17.Show();
-                    btnEditTab1Btn17.Hide();
+                    // An unreadable picture or name leaves only this slot as the designer set it.
                 }
 
-                // Tab1Btn18 uses Tab1Btn18.ico and Tab1Btn18.txt. A throw here skips the 6 later
-                // Tab1 slots and all later tabs.
-                if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab1Btn18.ico") == true)
+                // Tab1Btn18 uses Tab1Btn18.ico and Tab1Btn18.txt.
+                try
                 {
-                    CustomTab1Btn18.BackgroundImage = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab1Btn18.ico");
-
-                    if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab1Btn18.txt") == true)
+                    if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab1Btn18.ico") == true)
                     {
-                        StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab1Btn18.txt");
+                        CustomTab1Btn18.BackgroundImage = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab1Btn18.ico");
 
-                        string MyContent = MyReadFile.ReadLine();
-                        CustomTab1Btn18.Text = MyContent;
+                        if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab1Btn18.txt") == true)
+                        {
+                            StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab1Btn18.txt");
 
-                        ToolTip MyButtonToolTip = new ToolTip();
-                        MyButtonToolTip.SetToolTip(CustomTab1Btn18, MyContent);
+                            string MyContent = MyReadFile.ReadLine();
+                            CustomTab1Btn18.Text = MyContent;
 
-                        MyReadFile.Close();
+                            ToolTip MyButtonToolTip = new ToolTip();
+                            MyButtonToolTip.SetToolTip(CustomTab1Btn18, MyContent);
 
-                        CustomTab1Btn18.Show();
-                        btnLinkMeTab1Btn18.Hide();
-                        btnEditTab1Btn18.Show();
+                            MyReadFile.Close();
+
+                            CustomTab1Btn18.Show();
+                            btnLinkMeTab1Btn18.Hide();
+                            btnEditTab1Btn18.Show();
+                        }
+                        else
+                        {
+                            CustomTab1Btn18.BackgroundImageLayout = ImageLayout.Stretch;
+                            CustomTab1Btn18.Show();
+                            btnLinkMeTab1Btn18.Hide();
+                            btnEditTab1Btn18.Show();
+                        }
                     }
                     else
                     {
-                        CustomTab1Btn18.BackgroundImageLayout = ImageLayout.Stretch;
-                        CustomTab1Btn18.Show();
-                        btnLinkMeTab1Btn18.Hide();
-                        btnEditTab1Btn18.Show();
+                        CustomTab1Btn18.Hide();
+                        btnLinkMeTab1Btn18.Show();
+                        btnEditTab1Btn18.Hide();
                     }
                 }
-                else
+                catch
                 {
-                    CustomTab1Btn18.Hide();
-                    btnLinkMeTab1Btn18.Show();
-                    btnEditTab1Btn18.Hide();
+                    // An unreadable picture or name leaves only this slot as the designer set it.
                 }
 
-                // Tab1Btn19 uses Tab1Btn19.ico and Tab1Btn19.txt. A throw here skips the 5 later
-                // Tab1 slots and all later tabs.
-                if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab1Btn19.ico") == true)
+                // Tab1Btn19 uses Tab1Btn19.ico and Tab1Btn19.txt.
+                try
                 {
-                    CustomTab1Btn19.BackgroundImage = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab1Btn19.ico");
-
-                    if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab1Btn19.txt") == true)
+                    if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab1Btn19.ico") == true)
                     {
-                        StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab1Btn19.txt");
+                        CustomTab1Btn19.BackgroundImage = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab1Btn19.ico");
 
-                        string MyContent = MyReadFile.ReadLine();
-                        CustomTab1Btn19.Text = MyContent;
+                        if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab1Btn19.txt") == true)
+                        {
+                            StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab1Btn19.txt");
 
-                        ToolTip MyButtonToolTip = new ToolTip();
-                        MyButtonToolTip.SetToolTip(CustomTab1Btn19, MyContent);
+                            string MyContent = MyReadFile.ReadLine();
+                            CustomTab1Btn19.Text = MyContent;
 
-                        MyReadFile.Close();
+                            ToolTip MyButtonToolTip = new ToolTip();
+                            MyButtonToolTip.SetToolTip(CustomTab1Btn19, MyContent);
 
-                        CustomTab1Btn19.Show();
-                        btnLinkMeTab1Btn19.Hide();
-                        btnEditTab1Btn19.Show();
+                            MyReadFile.Close();
+
+                            CustomTab1Btn19.Show();
+                            btnLinkMeTab1Btn19.Hide();
+                            btnEditTab1Btn19.Show();
+                        }
+                        else
+                        {
+                            CustomTab1Btn19.BackgroundImageLayout = ImageLayout.Stretch;
+                            CustomTab1Btn19.Show();
+                            btnLinkMeTab1Btn19.Hide();
+                            btnEditTab1Btn19.Show();
+                        }
                     }
                     else
                     {
-                        CustomTab1Btn19.BackgroundImageLayout = ImageLayout.Stretch;
-                        CustomTab1Btn19.Show();
-                        btnLinkMeTab1Btn19.Hide();
-                        btnEditTab1Btn19.Show();
+                        CustomTab1Btn19.Hide();
+                        btnLinkMeTab1Btn19.Show();
+                        btnEditTab1Btn19.Hide();
                     }
                 }
-                else
+                catch
                 {
-                    CustomTab1Btn19.Hide();
-                    btnLinkMeTab1Btn19.Show();
-                    btnEditTab1Btn19.Hide();
+                    // An unreadable picture or name leaves only this slot as the designer set it.
                 }
 
-                // Tab1Btn20 uses Tab1Btn20.ico and Tab1Btn20.txt. A throw here skips the 4 later
-                // Tab1 slots and all later tabs.
-                if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab1Btn20.ico") == true)
+                // Tab1Btn20 uses Tab1Btn20.ico and Tab1Btn20.txt.
+                try
                 {
-                    CustomTab1Btn20.BackgroundImage = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab1Btn20.ico");
-
-                    if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab1Btn20.txt") == true)
+                    if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab1Btn20.ico") == true)
                     {
-                        StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab1Btn20.txt");
+                        CustomTab1Btn20.BackgroundImage = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab1Btn20.ico");
 
-                        string MyContent = MyReadFile.ReadLine();
-                        CustomTab1Btn20.Text = MyContent;
+                        if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab1Btn20.txt") == true)
+                        {
+                            StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab1Btn20.txt");
 
-                        ToolTip MyButtonToolTip = new ToolTip();
-                        MyButtonToolTip.SetToolTip(CustomTab1Btn20, MyContent);
+                            string MyContent = MyReadFile.ReadLine();
+                            CustomTab1Btn20.Text = MyContent;
 
-                        MyReadFile.Close();
+                            ToolTip MyButtonToolTip = new ToolTip();
+                            MyButtonToolTip.SetToolTip(CustomTab1Btn20, MyContent);
 
-                        CustomTab1Btn20.Show();
-                        btnLinkMeTab1Btn20.Hide();
-                        btnEditTab1Btn20.Show();
+                            MyReadFile.Close();
+
+                            CustomTab1Btn20.Show();
+                            btnLinkMeTab1Btn20.Hide();
+                            btnEditTab1Btn20.Show();
+                        }
+                        else
+                        {
+                            CustomTab1Btn20.BackgroundImageLayout = ImageLayout.Stretch;
+                            CustomTab1Btn20.Show();
+                            btnLinkMeTab1Btn20.Hide();
+                            btnEditTab1Btn20.Show();
+                        }
                     }
                     else
                     {
-                        CustomTab1Btn20.BackgroundImageLayout = ImageLayout.Stretch;
-                        CustomTab1Btn20.Show();
-                        btnLinkMeTab1Btn20.Hide();
-                        btnEditTab1Btn20.Show();
+                        CustomTab1Btn20.Hide();
+                        btnLinkMeTab1Btn20.Show();
+                        btnEditTab1Btn20.Hide();
                     }
                 }
-                else
+                catch
                 {
-                    CustomTab1Btn20.Hide();
-                    btnLinkMeTab1Btn20.Show();
-                    btnEditTab1Btn20.Hide();
+                    // An unreadable picture or name leaves only this slot as the designer set it.
                 }
 
-                // Tab1Btn21 uses Tab1Btn21.ico and Tab1Btn21.txt. A throw here skips the 3 later
-                // Tab1 slots and all later tabs.
-                if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab1Btn21.ico") == true)
+                // Tab1Btn21 uses Tab1Btn21.ico and Tab1Btn21.txt.
+                try
                 {
-                    CustomTab1Btn21.BackgroundImage = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab1Btn21.ico");
-
-                    if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab1Btn21.txt") == true)
+                    if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab1Btn21.ico") == true)
                     {
-                        StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab1Btn21.txt");
+                        CustomTab1Btn21.BackgroundImage = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab1Btn21.ico");
 
-                        string MyContent = MyReadFile.ReadLine();
-                        CustomTab1Btn21.Text = MyContent;
+                        if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab1Btn21.txt") == true)
+                        {
+                            StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab1Btn21.txt");
 
-                        ToolTip MyButtonToolTip = new ToolTip();
-                        MyButtonToolTip.SetToolTip(CustomTab1Btn21, MyContent);
+                            string MyContent = MyReadFile.ReadLine();
+                            CustomTab1Btn21.Text = MyContent;
 
-                        MyReadFile.Close();
+                            ToolTip MyButtonToolTip = new ToolTip();
+                            MyButtonToolTip.SetToolTip(CustomTab1Btn21, MyContent);
 
-                        CustomTab1Btn21.Show();
-                        btnLinkMeTab1Btn21.Hide();
-                        btnEditTab1Btn21.Show();
+                            MyReadFile.Close();
+
+                            CustomTab1Btn21.Show();
+                            btnLinkMeTab1Btn21.Hide();
+                            btnEditTab1Btn21.Show();
+                        }
+                        else
+                        {
+                            CustomTab1Btn21.BackgroundImageLayout = ImageLayout.Stretch;
+                            CustomTab1Btn21.Show();
+                            btnLinkMeTab1Btn21.Hide();
+                            btnEditTab1Btn21.Show();
+                        }
                     }
                     else
                     {
-                        CustomTab1Btn21.BackgroundImageLayout = ImageLayout.Stretch;
-                        CustomTab1Btn21.Show();
-                        btnLinkMeTab1Btn21.Hide();
-                        btnEditTab1Btn21.Show();
+                        CustomTab1Btn21.Hide();
+                        btnLinkMeTab1Btn21.Show();
+                        btnEditTab1Btn21.Hide();
                     }
                 }
-                else
+                catch
                 {
-                    CustomTab1Btn21.Hide();
-                    btnLinkMeTab1Btn21.Show();
-                    btnEditTab1Btn21.Hide();
+                    // An unreadable picture or name leaves only this slot as the designer set it.
                 }
 
-                // Tab1Btn22 uses Tab1Btn22.ico and Tab1Btn22.txt. A throw here skips the 2 later
-                // Tab1 slots and all later tabs.
-                if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab1Btn22.ico") == true)
+                // Tab1Btn22 uses Tab1Btn22.ico and Tab1Btn22.txt.
+                try
                 {
-                    CustomTab1Btn22.BackgroundImage = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab1Btn22.ico");
-
-                    if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab1Btn22.txt") == true)
+                    if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab1Btn22.ico") == true)
                     {
-                        StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab1Btn22.txt");
+                        CustomTab1Btn22.BackgroundImage = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab1Btn22.ico");
 
-                        string MyContent = MyReadFile.ReadLine();
-                        CustomTab1Btn22.Text = MyContent;
+                        if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab1Btn22.txt") == true)
+                        {
+                            StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab1Btn22.txt");
 
-                        ToolTip MyButtonToolTip = new ToolTip();
-                        MyButtonToolTip.SetToolTip(CustomTab1Btn22, MyContent);
+                            string MyContent = MyReadFile.ReadLine();
+                            CustomTab1Btn22.Text = MyContent;
 
-                        MyReadFile.Close();
+                            ToolTip MyButtonToolTip = new ToolTip();
+                            MyButtonToolTip.SetToolTip(CustomTab1Btn22, MyContent);
 
-                        CustomTab1Btn22.Show();
-                        btnLinkMeTab1Btn22.Hide();
-                        btnEditTab1Btn22.Show();
+                            MyReadFile.Close();
+
+                            CustomTab1Btn22.Show();
+                            btnLinkMeTab1Btn22.Hide();
+                            btnEditTab1Btn22.Show();
+                        }
+                        else
+                        {
+                            CustomTab1Btn22.BackgroundImageLayout = ImageLayout.Stretch;
+                            CustomTab1Btn22.Show();
+                            btnLinkMeTab1Btn22.Hide();
+                            btnEditTab1Btn22.Show();
+                        }
                     }
                     else
                     {
-                        CustomTab1Btn22.BackgroundImageLayout = ImageLayout.Stretch;
-                        CustomTab1Btn22.Show();
-                        btnLinkMeTab1Btn22.Hide();
-                        btnEditTab1Btn22.Show();
+                        CustomTab1Btn22.Hide();
+                        btnLinkMeTab1Btn22.Show();
+                        btnEditTab1Btn22.Hide();
                     }
                 }
-                else
+                catch
                 {
-                    CustomTab1Btn22.Hide();
-                    btnLinkMeTab1Btn22.Show();
-                    btnEditTab1Btn22.Hide();
+                    // An unreadable picture or name leaves only this slot as the designer set it.
                 }
 
-                // Tab1Btn23 uses Tab1Btn23.ico and Tab1Btn23.txt. A throw here skips Tab1Btn24 and
-                // all later tabs.
-                if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab1Btn23.ico") == true)
+                // Tab1Btn23 uses Tab1Btn23.ico and Tab1Btn23.txt.
+                try
                 {
-                    CustomTab1Btn23.BackgroundImage = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab1Btn23.ico");
-
-                    if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab1Btn23.txt") == true)
+                    if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab1Btn23.ico") == true)
                     {
-                        StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab1Btn23.txt");
+                        CustomTab1Btn23.BackgroundImage = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab1Btn23.ico");
 
-                        string MyContent = MyReadFile.ReadLine();
-                        CustomTab1Btn23.Text = MyContent;
+                        if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab1Btn23.txt") == true)
+                        {
+                            StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab1Btn23.txt");
 
-                        ToolTip MyButtonToolTip = new ToolTip();
-                        MyButtonToolTip.SetToolTip(CustomTab1Btn23, MyContent);
+                            string MyContent = MyReadFile.ReadLine();
+                            CustomTab1Btn23.Text = MyContent;
 
-                        MyReadFile.Close();
+                            ToolTip MyButtonToolTip = new ToolTip();
+                            MyButtonToolTip.SetToolTip(CustomTab1Btn23, MyContent);
 
-                        CustomTab1Btn23.Show();
-                        btnLinkMeTab1Btn23.Hide();
-                        btnEditTab1Btn23.Show();
+                            MyReadFile.Close();
+
+                            CustomTab1Btn23.Show();
+                            btnLinkMeTab1Btn23.Hide();
+                            btnEditTab1Btn23.Show();
+                        }
+                        else
+                        {
+                            CustomTab1Btn23.BackgroundImageLayout = ImageLayout.Stretch;
+                            CustomTab1Btn23.Show();
+                            btnLinkMeTab1Btn23.Hide();
+                            btnEditTab1Btn23.Show();
+                        }
                     }
                     else
                     {
-                        CustomTab1Btn23.BackgroundImageLayout = ImageLayout.Stretch;
-                        CustomTab1Btn23.Show();
-                        btnLinkMeTab1Btn23.Hide();
-                        btnEditTab1Btn23.Show();
+                        CustomTab1Btn23.Hide();
+                        btnLinkMeTab1Btn23.Show();
+                        btnEditTab1Btn23.Hide();
                     }
                 }
-                else
+                catch
                 {
-                    CustomTab1Btn23.Hide();
-                    btnLinkMeTab1Btn23.Show();
-                    btnEditTab1Btn23.Hide();
+                    // An unreadable picture or name leaves only this slot as the designer set it.
                 }
 
-                // Tab1Btn24 is the last Tab1 slot. A throw here skips all of Tab2, Tab3 and Tab0.
-                if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab1Btn24.ico") == true)
+                // Tab1Btn24 is the last Tab1 slot.
+                try
                 {
-                    CustomTab1Btn24.BackgroundImage = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab1Btn24.ico");
-
-                    if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab1Btn24.txt") == true)
+                    if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab1Btn24.ico") == true)
                     {
-                        StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab1Btn24.txt");
+                        CustomTab1Btn24.BackgroundImage = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab1Btn24.ico");
 
-                        string MyContent = MyReadFile.ReadLine();
-                        CustomTab1Btn24.Text = MyContent;
+                        if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab1Btn24.txt") == true)
+                        {
+                            StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab1Btn24.txt");
 
-                        ToolTip MyButtonToolTip = new ToolTip();
-                        MyButtonToolTip.SetToolTip(CustomTab1Btn24, MyContent);
+                            string MyContent = MyReadFile.ReadLine();
+                            CustomTab1Btn24.Text = MyContent;
 
-                        MyReadFile.Close();
+                            ToolTip MyButtonToolTip = new ToolTip();
+                            MyButtonToolTip.SetToolTip(CustomTab1Btn24, MyContent);
 
-                        CustomTab1Btn24.Show();
-                        btnLinkMeTab1Btn24.Hide();
-                        btnEditTab1Btn24.Show();
+                            MyReadFile.Close();
+
+                            CustomTab1Btn24.Show();
+                            btnLinkMeTab1Btn24.Hide();
+                            btnEditTab1Btn24.Show();
+                        }
+                        else
+                        {
+                            CustomTab1Btn24.BackgroundImageLayout = ImageLayout.Stretch;
+                            CustomTab1Btn24.Show();
+                            btnLinkMeTab1Btn24.Hide();
+                            btnEditTab1Btn24.Show();
+                        }
                     }
                     else
                     {
-                        CustomTab1Btn24.BackgroundImageLayout = ImageLayout.Stretch;
-                        CustomTab1Btn24.Show();
-                        btnLinkMeTab1Btn24.Hide();
-                        btnEditTab1Btn24.Show();
+                        CustomTab1Btn24.Hide();
+                        btnLinkMeTab1Btn24.Show();
+                        btnEditTab1Btn24.Hide();
                     }
                 }
-                else
+                catch
                 {
-                    CustomTab1Btn24.Hide();
-                    btnLinkMeTab1Btn24.Show();
-                    btnEditTab1Btn24.Hide();
+                    // An unreadable picture or name leaves only this slot as the designer set it.
                 }
 
                 //Tab2 Btn1-12
 
-                if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab2Btn1.ico") == true)
+                try
                 {
-                    // Tab2 holds 12 slots, Tab2Btn1 to Tab2Btn12, each with the same three
-                    // outcomes as Tab1Btn1. A throw in this slot skips the 11 later Tab2 slots,
-                    // Tab3's 18 and Tab0's 24.
-                    CustomTab2Btn1.BackgroundImage = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab2Btn1.ico");
-
-                    if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab2Btn1.txt") == true)
+                    if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab2Btn1.ico") == true)
                     {
-                        StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab2Btn1.txt");
+                        // Tab2 holds 12 slots, Tab2Btn1 to Tab2Btn12, each with the same three
+                        // outcomes as Tab1Btn1.
+                        CustomTab2Btn1.BackgroundImage = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab2Btn1.ico");
 
-                        string MyContent = MyReadFile.ReadLine();
-                        CustomTab2Btn1.Text = MyContent;
+                        if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab2Btn1.txt") == true)
+                        {
+                            StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab2Btn1.txt");
 
-                        ToolTip MyButtonToolTip = new ToolTip();
-                        MyButtonToolTip.SetToolTip(CustomTab2Btn1, MyContent);
+                            string MyContent = MyReadFile.ReadLine();
+                            CustomTab2Btn1.Text = MyContent;
 
-                        MyReadFile.Close();
+                            ToolTip MyButtonToolTip = new ToolTip();
+                            MyButtonToolTip.SetToolTip(CustomTab2Btn1, MyContent);
 
-                        CustomTab2Btn1.Show();
-                        btnLinkMeTab2Btn1.Hide();
-                        btnEditTab2Btn1.Show();
+                            MyReadFile.Close();
+
+                            CustomTab2Btn1.Show();
+                            btnLinkMeTab2Btn1.Hide();
+                            btnEditTab2Btn1.Show();
+                        }
+                        else
+                        {
+                            CustomTab2Btn1.BackgroundImageLayout = ImageLayout.Stretch;
+                            CustomTab2Btn1.Show();
+                            btnLinkMeTab2Btn1.Hide();
+                            btnEditTab2Btn1.Show();
+                        }
                     }
                     else
                     {
-                        CustomTab2Btn1.BackgroundImageLayout = ImageLayout.Stretch;
-                        CustomTab2Btn1.Show();
-                        btnLinkMeTab2Btn1.Hide();
-                        btnEditTab2Btn1.Show();
+                        CustomTab2Btn1.Hide();
+                        btnLinkMeTab2Btn1.Show();
+                        btnEditTab2Btn1.Hide();
                     }
                 }
-                else
+                catch
                 {
-                    CustomTab2Btn1.Hide();
-                    btnLinkMeTab2Btn1.Show();
-                    btnEditTab2Btn1.Hide();
+                    // An unreadable picture or name leaves only this slot as the designer set it.
                 }
 
-                // Tab2Btn2 uses Tab2Btn2.ico and Tab2Btn2.txt. A throw here skips the 10 later
-                // Tab2 slots, then Tab3 and Tab0.
-                if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab2Btn2.ico") == true)
+                // Tab2Btn2 uses Tab2Btn2.ico and Tab2Btn2.txt.
+                try
                 {
-                    CustomTab2Btn2.BackgroundImage = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab2Btn2.ico");
-
-                    if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab2Btn2.txt") == true)
+                    if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab2Btn2.ico") == true)
                     {
-                        StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab2Btn2.txt");
+                        CustomTab2Btn2.BackgroundImage = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab2Btn2.ico");
 
-                        string MyContent = MyReadFile.ReadLine();
-                        CustomTab2Btn2.Text = MyContent;
+                        if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab2Btn2.txt") == true)
+                        {
+                            StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab2Btn2.txt");
 
-                        ToolTip MyButtonToolTip = new ToolTip();
-                        MyButtonToolTip.SetToolTip(CustomTab2Btn2, MyContent);
+                            string MyContent = MyReadFile.ReadLine();
+                            CustomTab2Btn2.Text = MyContent;
 
-                        MyReadFile.Close();
+                            ToolTip MyButtonToolTip = new ToolTip();
+                            MyButtonToolTip.SetToolTip(CustomTab2Btn2, MyContent);
 
-                        CustomTab2Btn2.Show();
-                        btnLinkMeTab2Btn2.Hide();
-                        btnEditTab2Btn2.Show();
+                            MyReadFile.Close();
+
+                            CustomTab2Btn2.Show();
+                            btnLinkMeTab2Btn2.Hide();
+                            btnEditTab2Btn2.Show();
+                        }
+                        else
+                        {
+                            CustomTab2Btn2.BackgroundImageLayout = ImageLayout.Stretch;
+                            CustomTab2Btn2.Show();
+                            btnLinkMeTab2Btn2.Hide();
+                            btnEditTab2Btn2.Show();
+                        }
                     }
                     else
                     {
-                        CustomTab2Btn2.BackgroundImageLayout = ImageLayout.Stretch;
-                        CustomTab2Btn2.Show();
-                        btnLinkMeTab2Btn2.Hide();
-                        btnEditTab2Btn2.Show();
+                        CustomTab2Btn2.Hide();
+                        btnLinkMeTab2Btn2.Show();
+                        btnEditTab2Btn2.Hide();
                     }
                 }
-                else
+                catch
                 {
-                    CustomTab2Btn2.Hide();
-                    btnLinkMeTab2Btn2.Show();
-                    btnEditTab2Btn2.Hide();
+                    // An unreadable picture or name leaves only this slot as the designer set it.
                 }
 
-                // Tab2Btn3 uses Tab2Btn3.ico and Tab2Btn3.txt. A throw here skips the 9 later Tab2
-                // slots, then Tab3 and Tab0.
-                if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab2Btn3.ico") == true)
+                // Tab2Btn3 uses Tab2Btn3.ico and Tab2Btn3.txt.
+                try
                 {
-                    CustomTab2Btn3.BackgroundImage = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab2Btn3.ico");
-
-                    if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab2Btn3.txt") == true)
+                    if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab2Btn3.ico") == true)
                     {
-                        StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab2Btn3.txt");
+                        CustomTab2Btn3.BackgroundImage = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab2Btn3.ico");
 
-                        string MyContent = MyReadFile.ReadLine();
-                        CustomTab2Btn3.Text = MyContent;
+                        if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab2Btn3.txt") == true)
+                        {
+                            StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab2Btn3.txt");
 
-                        ToolTip MyButtonToolTip = new ToolTip();
-                        MyButtonToolTip.SetToolTip(CustomTab2Btn3, MyContent);
+                            string MyContent = MyReadFile.ReadLine();
+                            CustomTab2Btn3.Text = MyContent;
 
-                        MyReadFile.Close();
+                            ToolTip MyButtonToolTip = new ToolTip();
+                            MyButtonToolTip.SetToolTip(CustomTab2Btn3, MyContent);
 
-                        CustomTab2Btn3.Show();
-                        btnLinkMeTab2Btn3.Hide();
-                        btnEditTab2Btn3.Show();
+                            MyReadFile.Close();
+
+                            CustomTab2Btn3.Show();
+                            btnLinkMeTab2Btn3.Hide();
+                            btnEditTab2Btn3.Show();
+                        }
+                        else
+                        {
+                            CustomTab2Btn3.BackgroundImageLayout = ImageLayout.Stretch;
+                            CustomTab2Btn3.Show();
+                            btnLinkMeTab2Btn3.Hide();
+                            btnEditTab2Btn3.Show();
+                        }
                     }
                     else
                     {
-                        CustomTab2Btn3.BackgroundImageLayout = ImageLayout.Stretch;
-                        CustomTab2Btn3.Show();
-                        btnLinkMeTab2Btn3.Hide();
-                        btnEditTab2Btn3.Show();
+                        CustomTab2Btn3.Hide();
+                        btnLinkMeTab2Btn3.Show();
+                        btnEditTab2Btn3.Hide();
                     }
                 }
-                else
+                catch
                 {
-                    CustomTab2Btn3.Hide();
-                    btnLinkMeTab2Btn3.Show();
-                    btnEditTab2Btn3.Hide();
+                    // An unreadable picture or name leaves only this slot as the designer set it.
                 }
 
-                // Tab2Btn4 uses Tab2Btn4.ico and Tab2Btn4.txt. A throw here skips the 8 later Tab2
-                // slots, then Tab3 and Tab0.
-                if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab2Btn4.ico") == true)
+                // Tab2Btn4 uses Tab2Btn4.ico and Tab2Btn4.txt.
+                try
                 {
-                    CustomTab2Btn4.BackgroundImage = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab2Btn4.ico");
-
-                    if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab2Btn4.txt") == true)
+                    if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab2Btn4.ico") == true)
                     {
-                        StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab2Btn4.txt");
+                        CustomTab2Btn4.BackgroundImage = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab2Btn4.ico");
 
-                        string MyContent = MyReadFile.ReadLine();
-                        CustomTab2Btn4.Text = MyContent;
+                        if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab2Btn4.txt") == true)
+                        {
+                            StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab2Btn4.txt");
 
-                        ToolTip MyButtonToolTip = new ToolTip();
-                        MyButtonToolTip.SetToolTip(CustomTab2Btn4, MyContent);
+                            string MyContent = MyReadFile.ReadLine();
+                            CustomTab2Btn4.Text = MyContent;
 
-                        MyReadFile.Close();
+                            ToolTip MyButtonToolTip = new ToolTip();
+                            MyButtonToolTip.SetToolTip(CustomTab2Btn4, MyContent);
 
-                        CustomTab2Btn4.Show();
-                        btnLinkMeTab2Btn4.Hide();
-                        btnEditTab2Btn4.Show();
+                            MyReadFile.Close();
+
+                            CustomTab2Btn4.Show();
+                            btnLinkMeTab2Btn4.Hide();
+                            btnEditTab2Btn4.Show();
+                        }
+                        else
+                        {
+                            CustomTab2Btn4.BackgroundImageLayout = ImageLayout.Stretch;
+                            CustomTab2Btn4.Show();
+                            btnLinkMeTab2Btn4.Hide();
+                            btnEditTab2Btn4.Show();
+                        }
                     }
                     else
                     {
-                        CustomTab2Btn4.BackgroundImageLayout = ImageLayout.Stretch;
-                        CustomTab2Btn4.Show();
-                        btnLinkMeTab2Btn4.Hide();
-                        btnEditTab2Btn4.Show();
+                        CustomTab2Btn4.Hide();
+                        btnLinkMeTab2Btn4.Show();
+                        btnEditTab2Btn4.Hide();
                     }
                 }
-                else
+                catch
                 {
-                    CustomTab2Btn4.Hide();
-                    btnLinkMeTab2Btn4.Show();
-                    btnEditTab2Btn4.Hide();
+                    // An unreadable picture or name leaves only this slot as the designer set it.
                 }
 
-                // Tab2Btn5 uses Tab2Btn5.ico and Tab2Btn5.txt. A throw here skips the 7 later Tab2
-                // slots, then Tab3 and Tab0.
-                if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab2Btn5.ico") == true)
+                // Tab2Btn5 uses Tab2Btn5.ico and Tab2Btn5.txt.
+                try
                 {
-                    CustomTab2Btn5.BackgroundImage = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab2Btn5.ico");
-
-                    if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab2Btn5.txt") == true)
+                    if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab2Btn5.ico") == true)
                     {
-                        StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab2Btn5.txt");
+                        CustomTab2Btn5.BackgroundImage = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab2Btn5.ico");
 
-                        string MyContent = MyReadFile.ReadLine();
-                        CustomTab2Btn5.Text = MyContent;
+                        if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab2Btn5.txt") == true)
+                        {
+                            StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab2Btn5.txt");
 
-                        ToolTip MyButtonToolTip = new ToolTip();
-                        MyButtonToolTip.SetToolTip(CustomTab2Btn5, MyContent);
+                            string MyContent = MyReadFile.ReadLine();
+                            CustomTab2Btn5.Text = MyContent;
 
-                        MyReadFile.Close();
+                            ToolTip MyButtonToolTip = new ToolTip();
+                            MyButtonToolTip.SetToolTip(CustomTab2Btn5, MyContent);
 
-                        CustomTab2Btn5.Show();
-                        btnLinkMeTab2Btn5.Hide();
-                        btnEditTab2Btn5.Show();
+                            MyReadFile.Close();
+
+                            CustomTab2Btn5.Show();
+                            btnLinkMeTab2Btn5.Hide();
+                            btnEditTab2Btn5.Show();
+                        }
+                        else
+                        {
+                            CustomTab2Btn5.BackgroundImageLayout = ImageLayout.Stretch;
+                            CustomTab2Btn5.Show();
+                            btnLinkMeTab2Btn5.Hide();
+                            btnEditTab2Btn5.Show();
+                        }
                     }
                     else
                     {
-                        CustomTab2Btn5.BackgroundImageLayout = ImageLayout.Stretch;
-                        CustomTab2Btn5.Show();
-                        btnLinkMeTab2Btn5.Hide();
-                        btnEditTab2Btn5.Show();
+                        CustomTab2Btn5.Hide();
+                        btnLinkMeTab2Btn5.Show();
+                        btnEditTab2Btn5.Hide();
                     }
                 }
-                else
+                catch
                 {
-                    CustomTab2Btn5.Hide();
-                    btnLinkMeTab2Btn5.Show();
-                    btnEditTab2Btn5.Hide();
+                    // An unreadable picture or name leaves only this slot as the designer set it.
                 }
 
-                // Tab2Btn6 uses Tab2Btn6.ico and Tab2Btn6.txt. A throw here skips the 6 later Tab2
-                // slots, then Tab3 and Tab0.
-                if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab2Btn6.ico") == true)
+                // Tab2Btn6 uses Tab2Btn6.ico and Tab2Btn6.txt.
+                try
                 {
-                    CustomTab2Btn6.BackgroundImage = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab2Btn6.ico");
-
-                    if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab2Btn6.txt") == true)
+                    if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab2Btn6.ico") == true)
                     {
-                        StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab2Btn6.txt");
+                        CustomTab2Btn6.BackgroundImage = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab2Btn6.ico");
 
-                        string MyContent = MyReadFile.ReadLine();
-                        CustomTab2Btn6.Text = MyContent;
+                        if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab2Btn6.txt") == true)
+                        {
+                            StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab2Btn6.txt");
 
-                        ToolTip MyButtonToolTip = new ToolTip();
-                        MyButtonToolTip.SetToolTip(CustomTab2Btn6, MyContent);
+                            string MyContent = MyReadFile.ReadLine();
+                            CustomTab2Btn6.Text = MyContent;
 
-                        MyReadFile.Close();
+                            ToolTip MyButtonToolTip = new ToolTip();
+                            MyButtonToolTip.SetToolTip(CustomTab2Btn6, MyContent);
 
-                        CustomTab2Btn6.Show();
-                        btnLinkMeTab2Btn6.Hide();
-                        btnEditTab2Btn6.Show();
+                            MyReadFile.Close();
+
+                            CustomTab2Btn6.Show();
+                            btnLinkMeTab2Btn6.Hide();
+                            btnEditTab2Btn6.Show();
+                        }
+                        else
+                        {
+                            CustomTab2Btn6.BackgroundImageLayout = ImageLayout.Stretch;
+                            CustomTab2Btn6.Show();
+                            btnLinkMeTab2Btn6.Hide();
+                            btnEditTab2Btn6.Show();
+                        }
                     }
                     else
                     {
-                        CustomTab2Btn6.BackgroundImageLayout = ImageLayout.Stretch;
-                        CustomTab2Btn6.Show();
-                        btnLinkMeTab2Btn6.Hide();
-                        btnEditTab2Btn6.Show();
+                        CustomTab2Btn6.Hide();
+                        btnLinkMeTab2Btn6.Show();
+                        btnEditTab2Btn6.Hide();
                     }
                 }
-                else
+                catch
                 {
-                    CustomTab2Btn6.Hide();
-                    btnLinkMeTab2Btn6.Show();
-                    btnEditTab2Btn6.Hide();
+                    // An unreadable picture or name leaves only this slot as the designer set it.
                 }
 
-                // Tab2Btn7 uses Tab2Btn7.ico and Tab2Btn7.txt. A throw here skips the 5 later Tab2
-                // slots, then Tab3 and Tab0.
-                if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab2Btn7.ico") == true)
+                // Tab2Btn7 uses Tab2Btn7.ico and Tab2Btn7.txt.
+                try
                 {
-                    CustomTab2Btn7.BackgroundImage = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab2Btn7.ico");
-
-                    if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab2Btn7.txt") == true)
+                    if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab2Btn7.ico") == true)
                     {
-                        StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab2Btn7.txt");
+                        CustomTab2Btn7.BackgroundImage = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab2Btn7.ico");
 
-                        string MyContent = MyReadFile.ReadLine();
-                        CustomTab2Btn7.Text = MyContent;
+                        if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab2Btn7.txt") == true)
+                        {
+                            StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab2Btn7.txt");
 
-                        ToolTip MyButtonToolTip = new ToolTip();
-                        MyButtonToolTip.SetToolTip(CustomTab2Btn7, MyContent);
+                            string MyContent = MyReadFile.ReadLine();
+                            CustomTab2Btn7.Text = MyContent;
 
-                        MyReadFile.Close();
+                            ToolTip MyButtonToolTip = new ToolTip();
+                            MyButtonToolTip.SetToolTip(CustomTab2Btn7, MyContent);
 
-                        CustomTab2Btn7.Show();
-                        btnLinkMeTab2Btn7.Hide();
-                        btnEditTab2Btn7.Show();
+                            MyReadFile.Close();
+
+                            CustomTab2Btn7.Show();
+                            btnLinkMeTab2Btn7.Hide();
+                            btnEditTab2Btn7.Show();
+                        }
+                        else
+                        {
+                            CustomTab2Btn7.BackgroundImageLayout = ImageLayout.Stretch;
+                            CustomTab2Btn7.Show();
+                            btnLinkMeTab2Btn7.Hide();
+                            btnEditTab2Btn7.Show();
+                        }
                     }
                     else
                     {
-                        CustomTab2Btn7.BackgroundImageLayout = ImageLayout.Stretch;
-                        CustomTab2Btn7.Show();
-                        btnLinkMeTab2Btn7.Hide();
-                        btnEditTab2Btn7.Show();
+                        CustomTab2Btn7.Hide();
+                        btnLinkMeTab2Btn7.Show();
+                        btnEditTab2Btn7.Hide();
                     }
                 }
-                else
+                catch
                 {
-                    CustomTab2Btn7.Hide();
-                    btnLinkMeTab2Btn7.Show();
-                    btnEditTab2Btn7.Hide();
+                    // An unreadable picture or name leaves only this slot as the designer set it.
                 }
 
-                // Tab2Btn8 uses Tab2Btn8.ico and Tab2Btn8.txt. A throw here skips the 4 later Tab2
-                // slots, then Tab3 and Tab0.
-                if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab2Btn8.ico") == true)
+                // Tab2Btn8 uses Tab2Btn8.ico and Tab2Btn8.txt.
+                try
                 {
-                    CustomTab2Btn8.BackgroundImage = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab2Btn8.ico");
-
-                    if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab2Btn8.txt") == true)
+                    if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab2Btn8.ico") == true)
                     {
-                        StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab2Btn8.txt");
+                        CustomTab2Btn8.BackgroundImage = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab2Btn8.ico");
 
-                        string MyContent = MyReadFile.ReadLine();
-                        CustomTab2Btn8.Text = MyContent;
+                        if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab2Btn8.txt") == true)
+                        {
+                            StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab2Btn8.txt");
 
-                        ToolTip MyButtonToolTip = new ToolTip();
-                        MyButtonToolTip.SetToolTip(CustomTab2Btn8, MyContent);
+                            string MyContent = MyReadFile.ReadLine();
+                            CustomTab2Btn8.Text = MyContent;
 
-                        MyReadFile.Close();
+                            ToolTip MyButtonToolTip = new ToolTip();
+                            MyButtonToolTip.SetToolTip(CustomTab2Btn8, MyContent);
 
-                        CustomTab2Btn8.Show();
-                        btnLinkMeTab2Btn8.Hide();
-                        btnEditTab2Btn8.Show();
+                            MyReadFile.Close();
+
+                            CustomTab2Btn8.Show();
+                            btnLinkMeTab2Btn8.Hide();
+                            btnEditTab2Btn8.Show();
+                        }
+                        else
+                        {
+                            CustomTab2Btn8.BackgroundImageLayout = ImageLayout.Stretch;
+                            CustomTab2Btn8.Show();
+                            btnLinkMeTab2Btn8.Hide();
+                            btnEditTab2Btn8.Show();
+                        }
                     }
                     else
                     {
-                        CustomTab2Btn8.BackgroundImageLayout = ImageLayout.Stretch;
-                        CustomTab2Btn8.Show();
-                        btnLinkMeTab2Btn8.Hide();
-                        btnEditTab2Btn8.Show();
+                        CustomTab2Btn8.Hide();
+                        btnLinkMeTab2Btn8.Show();
+                        btnEditTab2Btn8.Hide();
                     }
                 }
-                else
+                catch
                 {
-                    CustomTab2Btn8.Hide();
-                    btnLinkMeTab2Btn8.Show();
-                    btnEditTab2Btn8.Hide();
+                    // An unreadable picture or name leaves only this slot as the designer set it.
                 }
 
-                // Tab2Btn9 uses Tab2Btn9.ico and Tab2Btn9.txt. A throw here skips the 3 later Tab2
-                // slots, then Tab3 and Tab0.
-                if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab2Btn9.ico") == true)
+                // Tab2Btn9 uses Tab2Btn9.ico and Tab2Btn9.txt.
+                try
                 {
-                    CustomTab2Btn9.BackgroundImage = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab2Btn9.ico");
-
-                    if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab2Btn9.txt") == true)
+                    if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab2Btn9.ico") == true)
                     {
-                        StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab2Btn9.txt");
+                        CustomTab2Btn9.BackgroundImage = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab2Btn9.ico");
 
-                        string MyContent = MyReadFile.ReadLine();
-                        CustomTab2Btn9.Text = MyContent;
+                        if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab2Btn9.txt") == true)
+                        {
+                            StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab2Btn9.txt");
 
-                        ToolTip MyButtonToolTip = new ToolTip();
-                        MyButtonToolTip.SetToolTip(CustomTab2Btn9, MyContent);
+                            string MyContent = MyReadFile.ReadLine();
+                            CustomTab2Btn9.Text = MyContent;
 
-                        MyReadFile.Close();
+                            ToolTip MyButtonToolTip = new ToolTip();
+                            MyButtonToolTip.SetToolTip(CustomTab2Btn9, MyContent);
 
-                        CustomTab2Btn9.Show();
-                        btnLinkMeTab2Btn9.Hide();
-                        btnEditTab2Btn9.Show();
+                            MyReadFile.Close();
+
+                            CustomTab2Btn9.Show();
+                            btnLinkMeTab2Btn9.Hide();
+                            btnEditTab2Btn9.Show();
+                        }
+                        else
+                        {
+                            CustomTab2Btn9.BackgroundImageLayout = ImageLayout.Stretch;
+                            CustomTab2Btn9.Show();
+                            btnLinkMeTab2Btn9.Hide();
+                            btnEditTab2Btn9.Show();
+                        }
                     }
                     else
                     {
-                        CustomTab2Btn9.BackgroundImageLayout = ImageLayout.Stretch;
-                        CustomTab2Btn9.Show();
-                        btnLinkMeTab2Btn9.Hide();
-                        btnEditTab2Btn9.Show();
+                        CustomTab2Btn9.Hide();
+                        btnLinkMeTab2Btn9.Show();
+                        btnEditTab2Btn9.Hide();
                     }
                 }
-                else
+                catch
                 {
-                    CustomTab2Btn9.Hide();
-                    btnLinkMeTab2Btn9.Show();
-                    btnEditTab2Btn9.Hide();
+                    // An unreadable picture or name leaves only this slot as the designer set it.
                 }
 
-                // Tab2Btn10 uses Tab2Btn10.ico and Tab2Btn10.txt. A throw here skips the 2 later
-                // Tab2 slots, then Tab3 and Tab0.
-                if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab2Btn10.ico") == true)
+                // Tab2Btn10 uses Tab2Btn10.ico and Tab2Btn10.txt.
+                try
                 {
-                    CustomTab2Btn10.BackgroundImage = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab2Btn10.ico");
-
-                    if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab2Btn10.txt") == true)
+                    if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab2Btn10.ico") == true)
                     {
-                        StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab2Btn10.txt");
+                        CustomTab2Btn10.BackgroundImage = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab2Btn10.ico");
 
-                        string MyContent = MyReadFile.ReadLine();
-                        CustomTab2Btn10.Text = MyContent;
+                        if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab2Btn10.txt") == true)
+                        {
+                            StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab2Btn10.txt");
 
-                        ToolTip MyButtonToolTip = new ToolTip();
-                        MyButtonToolTip.SetToolTip(CustomTab2Btn10, MyContent);
+                            string MyContent = MyReadFile.ReadLine();
+                            CustomTab2Btn10.Text = MyContent;
 
-                        MyReadFile.Close();
+                            ToolTip MyButtonToolTip = new ToolTip();
+                            MyButtonToolTip.SetToolTip(CustomTab2Btn10, MyContent);
 
-                        CustomTab2Btn10.Show();
-                        btnLinkMeTab2Btn10.Hide();
-                        btnEditTab2Btn10.Show();
+                            MyReadFile.Close();
+
+                            CustomTab2Btn10.Show();
+                            btnLinkMeTab2Btn10.Hide();
+                            btnEditTab2Btn10.Show();
+                        }
+                        else
+                        {
+                            CustomTab2Btn10.BackgroundImageLayout = ImageLayout.Stretch;
+                            CustomTab2Btn10.Show();
+                            btnLinkMeTab2Btn10.Hide();
+                            btnEditTab2Btn10.Show();
+                        }
                     }
                     else
                     {
-                        CustomTab2Btn10.BackgroundImageLayout = ImageLayout.Stretch;
-                        CustomTab2Btn10.Show();
-                        btnLinkMeTab2Btn10.Hide();
-                        btnEditTab2Btn10.Show();
+                        CustomTab2Btn10.Hide();
+                        btnLinkMeTab2Btn10.Show();
+                        btnEditTab2Btn10.Hide();
                     }
                 }
-                else
+                catch
                 {
-                    CustomTab2Btn10.Hide();
-                    btnLinkMeTab2Btn10.Show();
-                    btnEditTab2Btn10.Hide();
+                    // An unreadable picture or name leaves only this slot as the designer set it.
                 }
 
-                // Tab2Btn11 uses Tab2Btn11.ico and Tab2Btn11.txt. A throw here skips Tab2Btn12,
-                // then Tab3 and Tab0.
-                if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab2Btn11.ico") == true)
+                // Tab2Btn11 uses Tab2Btn11.ico and Tab2Btn11.txt.
+                try
                 {
-                    CustomTab2Btn11.BackgroundImage = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab2Btn11.ico");
-
-                    if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab2Btn11.txt") == true)
+                    if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab2Btn11.ico") == true)
                     {
-                        StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab2Btn11.txt");
+                        CustomTab2Btn11.BackgroundImage = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab2Btn11.ico");
 
-                        string MyContent = MyReadFile.ReadLine();
-                        CustomTab2Btn11.Text = MyContent;
+                        if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab2Btn11.txt") == true)
+                        {
+                            StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab2Btn11.txt");
 
-                        ToolTip MyButtonToolTip = new ToolTip();
-                        MyButtonToolTip.SetToolTip(CustomTab2Btn11, MyContent);
+                            string MyContent = MyReadFile.ReadLine();
+                            CustomTab2Btn11.Text = MyContent;
 
-                        MyReadFile.Close();
+                            ToolTip MyButtonToolTip = new ToolTip();
+                            MyButtonToolTip.SetToolTip(CustomTab2Btn11, MyContent);
 
-                        CustomTab2Btn11.Show();
-                        btnLinkMeTab2Btn11.Hide();
-                        btnEditTab2Btn11.Show();
+                            MyReadFile.Close();
+
+                            CustomTab2Btn11.Show();
+                            btnLinkMeTab2Btn11.Hide();
+                            btnEditTab2Btn11.Show();
+                        }
+                        else
+                        {
+                            CustomTab2Btn11.BackgroundImageLayout = ImageLayout.Stretch;
+                            CustomTab2Btn11.Show();
+                            btnLinkMeTab2Btn11.Hide();
+                            btnEditTab2Btn11.Show();
+                        }
                     }
                     else
                     {
-                        CustomTab2Btn11.BackgroundImageLayout = ImageLayout.Stretch;
-                        CustomTab2Btn11.Show();
-                        btnLinkMeTab2Btn11.Hide();
-                        btnEditTab2Btn11.Show();
+                        CustomTab2Btn11.Hide();
+                        btnLinkMeTab2Btn11.Show();
+                        btnEditTab2Btn11.Hide();
                     }
                 }
-                else
+                catch
                 {
-                    CustomTab2Btn11.Hide();
-                    btnLinkMeTab2Btn11.Show();
-                    btnEditTab2Btn11.Hide();
+                    // An unreadable picture or name leaves only this slot as the designer set it.
                 }
 
-                // Tab2Btn12 is the last Tab2 slot. A throw here skips all 18 Tab3 slots and all 24
-                // Tab0 slots.
-                if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab2Btn12.ico") == true)
+                // Tab2Btn12 is the last Tab2 slot.
+                try
                 {
-                    CustomTab2Btn12.BackgroundImage = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab2Btn12.ico");
-
-                    if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab2Btn12.txt") == true)
+                    if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab2Btn12.ico") == true)
                     {
-                        StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab2Btn12.txt");
+                        CustomTab2Btn12.BackgroundImage = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab2Btn12.ico");
 
-                        string MyContent = MyReadFile.ReadLine();
-                        CustomTab2Btn12.Text = MyContent;
+                        if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab2Btn12.txt") == true)
+                        {
+                            StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab2Btn12.txt");
 
-                        ToolTip MyButtonToolTip = new ToolTip();
-                        MyButtonToolTip.SetToolTip(CustomTab2Btn12, MyContent);
+                            string MyContent = MyReadFile.ReadLine();
+                            CustomTab2Btn12.Text = MyContent;
 
-                        MyReadFile.Close();
+                            ToolTip MyButtonToolTip = new ToolTip();
+                            MyButtonToolTip.SetToolTip(CustomTab2Btn12, MyContent);
 
-                        CustomTab2Btn12.Show();
-                        btnLinkMeTab2Btn12.Hide();
-                        btnEditTab2Btn12.Show();
+                            MyReadFile.Close();
+
+                            CustomTab2Btn12.Show();
+                            btnLinkMeTab2Btn12.Hide();
+                            btnEditTab2Btn12.Show();
+                        }
+                        else
+                        {
+                            CustomTab2Btn12.BackgroundImageLayout = ImageLayout.Stretch;
+                            CustomTab2Btn12.Show();
+                            btnLinkMeTab2Btn12.Hide();
+                            btnEditTab2Btn12.Show();
+                        }
                     }
                     else
                     {
-                        CustomTab2Btn12.BackgroundImageLayout = ImageLayout.Stretch;
-                        CustomTab2Btn12.Show();
-                        btnLinkMeTab2Btn12.Hide();
-                        btnEditTab2Btn12.Show();
+                        CustomTab2Btn12.Hide();
+                        btnLinkMeTab2Btn12.Show();
+                        btnEditTab2Btn12.Hide();
                     }
                 }
-                else
+                catch
                 {
-                    CustomTab2Btn12.Hide();
-                    btnLinkMeTab2Btn12.Show();
-                    btnEditTab2Btn12.Hide();
+                    // An unreadable picture or name leaves only this slot as the designer set it.
                 }
 
                 //Tab3 Load
 
-                if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab3Btn1.ico") == true)
+                try
                 {
-                    // Tab3 starts with 6 plain slots that follow the Tab1Btn1 rules, followed by
-                    // 12 RunTime slots. A throw here skips the 5 later plain slots, the RunTime
-                    // slots and Tab0.
-                    CustomTab3Btn1.BackgroundImage = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab3Btn1.ico");
-
-                    if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab3Btn1.txt") == true)
+                    if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab3Btn1.ico") == true)
                     {
-                        StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab3Btn1.txt");
+                        // Tab3 starts with 6 plain slots that follow the Tab1Btn1 rules, followed
+                        // by 12 RunTime slots.
+                        CustomTab3Btn1.BackgroundImage = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab3Btn1.ico");
 
-                        string MyContent = MyReadFile.ReadLine();
-                        CustomTab3Btn1.Text = MyContent;
+                        if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab3Btn1.txt") == true)
+                        {
+                            StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab3Btn1.txt");
 
-                        ToolTip MyButtonToolTip = new ToolTip();
-                        MyButtonToolTip.SetToolTip(CustomTab3Btn1, MyContent);
+                            string MyContent = MyReadFile.ReadLine();
+                            CustomTab3Btn1.Text = MyContent;
 
-                        MyReadFile.Close();
+                            ToolTip MyButtonToolTip = new ToolTip();
+                            MyButtonToolTip.SetToolTip(CustomTab3Btn1, MyContent);
 
-                        CustomTab3Btn1.Show();
-                        btnLinkMeTab3Btn1.Hide();
-                        btnEditTab3Btn1.Show();
+                            MyReadFile.Close();
+
+                            CustomTab3Btn1.Show();
+                            btnLinkMeTab3Btn1.Hide();
+                            btnEditTab3Btn1.Show();
+                        }
+                        else
+                        {
+                            CustomTab3Btn1.BackgroundImageLayout = ImageLayout.Stretch;
+                            CustomTab3Btn1.Show();
+                            btnLinkMeTab3Btn1.Hide();
+                            btnEditTab3Btn1.Show();
+                        }
                     }
                     else
                     {
-                        CustomTab3Btn1.BackgroundImageLayout = ImageLayout.Stretch;
-                        CustomTab3Btn1.Show();
-                        btnLinkMeTab3Btn1.Hide();
-                        btnEditTab3Btn1.Show();
+                        CustomTab3Btn1.Hide();
+                        btnLinkMeTab3Btn1.Show();
+                        btnEditTab3Btn1.Hide();
                     }
                 }
-                else
+                catch
                 {
-                    CustomTab3Btn1.Hide();
-                    btnLinkMeTab3Btn1.Show();
-                    btnEditTab3Btn1.Hide();
+                    // An unreadable picture or name leaves only this slot as the designer set it.
                 }
 
-                // Tab3Btn2 uses Tab3Btn2.ico and Tab3Btn2.txt. A throw here skips the 4 later
-                // plain Tab3 slots, the 12 RunTime slots and Tab0.
-                if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab3Btn2.ico") == true)
+                // Tab3Btn2 uses Tab3Btn2.ico and Tab3Btn2.txt.
+                try
                 {
-                    CustomTab3Btn2.BackgroundImage = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab3Btn2.ico");
-
-                    if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab3Btn2.txt") == true)
+                    if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab3Btn2.ico") == true)
                     {
-                        StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab3Btn2.txt");
+                        CustomTab3Btn2.BackgroundImage = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab3Btn2.ico");
 
-                        string MyContent = MyReadFile.ReadLine();
-                        CustomTab3Btn2.Text = MyContent;
+                        if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab3Btn2.txt") == true)
+                        {
+                            StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab3Btn2.txt");
 
-                        ToolTip MyButtonToolTip = new ToolTip();
-                        MyButtonToolTip.SetToolTip(CustomTab3Btn2, MyContent);
+                            string MyContent = MyReadFile.ReadLine();
+                            CustomTab3Btn2.Text = MyContent;
 
-                        MyReadFile.Close();
+                            ToolTip MyButtonToolTip = new ToolTip();
+                            MyButtonToolTip.SetToolTip(CustomTab3Btn2, MyContent);
 
-                        CustomTab3Btn2.Show();
-                        btnLinkMeTab3Btn2.Hide();
-                        btnEditTab3Btn2.Show();
+                            MyReadFile.Close();
+
+                            CustomTab3Btn2.Show();
+                            btnLinkMeTab3Btn2.Hide();
+                            btnEditTab3Btn2.Show();
+                        }
+                        else
+                        {
+                            CustomTab3Btn2.BackgroundImageLayout = ImageLayout.Stretch;
+                            CustomTab3Btn2.Show();
+                            btnLinkMeTab3Btn2.Hide();
+                            btnEditTab3Btn2.Show();
+                        }
                     }
                     else
                     {
-                        CustomTab3Btn2.BackgroundImageLayout = ImageLayout.Stretch;
-                        CustomTab3Btn2.Show();
-                        btnLinkMeTab3Btn2.Hide();
-                        btnEditTab3Btn2.Show();
+                        CustomTab3Btn2.Hide();
+                        btnLinkMeTab3Btn2.Show();
+                        btnEditTab3Btn2.Hide();
                     }
                 }
-                else
+                catch
                 {
-                    CustomTab3Btn2.Hide();
-                    btnLinkMeTab3Btn2.Show();
-                    btnEditTab3Btn2.Hide();
+                    // An unreadable picture or name leaves only this slot as the designer set it.
                 }
 
-                // Tab3Btn3 uses Tab3Btn3.ico and Tab3Btn3.txt. A throw here skips the 3 later
-                // plain Tab3 slots, the RunTime slots and Tab0.
-                if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab3Btn3.ico") == true)
+                // Tab3Btn3 uses Tab3Btn3.ico and Tab3Btn3.txt.
+                try
                 {
-                    CustomTab3Btn3.BackgroundImage = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab3Btn3.ico");
-
-                    if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab3Btn3.txt") == true)
+                    if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab3Btn3.ico") == true)
                     {
-                        StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab3Btn3.txt");
+                        CustomTab3Btn3.BackgroundImage = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab3Btn3.ico");
 
-                        string MyContent = MyReadFile.ReadLine();
-                        CustomTab3Btn3.Text = MyContent;
+                        if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab3Btn3.txt") == true)
+                        {
+                            StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab3Btn3.txt");
 
-                        ToolTip MyButtonToolTip = new ToolTip();
-                        MyButtonToolTip.SetToolTip(CustomTab3Btn3, MyContent);
+                            string MyContent = MyReadFile.ReadLine();
+                            CustomTab3Btn3.Text = MyContent;
 
-                        MyReadFile.Close();
+                            ToolTip MyButtonToolTip = new ToolTip();
+                            MyButtonToolTip.SetToolTip(CustomTab3Btn3, MyContent);
 
-                        CustomTab3Btn3.Show();
-                        btnLinkMeTab3Btn3.Hide();
-                        btnEditTab3Btn3.Show();
+                            MyReadFile.Close();
+
+                            CustomTab3Btn3.Show();
+                            btnLinkMeTab3Btn3.Hide();
+                            btnEditTab3Btn3.Show();
+                        }
+                        else
+                        {
+                            CustomTab3Btn3.BackgroundImageLayout = ImageLayout.Stretch;
+                            CustomTab3Btn3.Show();
+                            btnLinkMeTab3Btn3.Hide();
+                            btnEditTab3Btn3.Show();
+                        }
                     }
                     else
                     {
-                        CustomTab3Btn3.BackgroundImageLayout = ImageLayout.Stretch;
-                        CustomTab3Btn3.Show();
-                        btnLinkMeTab3Btn3.Hide();
-                        btnEditTab3Btn3.Show();
+                        CustomTab3Btn3.Hide();
+                        btnLinkMeTab3Btn3.Show();
+                        btnEditTab3Btn3.Hide();
                     }
                 }
-                else
+                catch
                 {
-                    CustomTab3Btn3.Hide();
-                    btnLinkMeTab3Btn3.Show();
-                    btnEditTab3Btn3.Hide();
+                    // An unreadable picture or name leaves only this slot as the designer set it.
                 }
 
-                // Tab3Btn4 uses Tab3Btn4.ico and Tab3Btn4.txt. A throw here skips the 2 later
-                // plain Tab3 slots, the RunTime slots and Tab0.
-                if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab3Btn4.ico") == true)
+                // Tab3Btn4 uses Tab3Btn4.ico and Tab3Btn4.txt.
+                try
                 {
-                    CustomTab3Btn4.BackgroundImage = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab3Btn4.ico");
-
-                    if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab3Btn4.txt") == true)
+                    if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab3Btn4.ico") == true)
                     {
-                        StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab3Btn4.txt");
+                        CustomTab3Btn4.BackgroundImage = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab3Btn4.ico");
 
-                        string MyContent = MyReadFile.ReadLine();
-                        CustomTab3Btn4.Text = MyContent;
+                        if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab3Btn4.txt") == true)
+                        {
+                            StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab3Btn4.txt");
 
-                        ToolTip MyButtonToolTip = new ToolTip();
-                        MyButtonToolTip.SetToolTip(CustomTab3Btn4, MyContent);
+                            string MyContent = MyReadFile.ReadLine();
+                            CustomTab3Btn4.Text = MyContent;
 
-                        MyReadFile.Close();
+                            ToolTip MyButtonToolTip = new ToolTip();
+                            MyButtonToolTip.SetToolTip(CustomTab3Btn4, MyContent);
 
-                        CustomTab3Btn4.Show();
-                        btnLinkMeTab3Btn4.Hide();
-                        btnEditTab3Btn4.Show();
+                            MyReadFile.Close();
+
+                            CustomTab3Btn4.Show();
+                            btnLinkMeTab3Btn4.Hide();
+                            btnEditTab3Btn4.Show();
+                        }
+                        else
+                        {
+                            CustomTab3Btn4.BackgroundImageLayout = ImageLayout.Stretch;
+                            CustomTab3Btn4.Show();
+                            btnLinkMeTab3Btn4.Hide();
+                            btnEditTab3Btn4.Show();
+                        }
                     }
                     else
                     {
-                        CustomTab3Btn4.BackgroundImageLayout = ImageLayout.Stretch;
-                        CustomTab3Btn4.Show();
-                        btnLinkMeTab3Btn4.Hide();
-                        btnEditTab3Btn4.Show();
+                        CustomTab3Btn4.Hide();
+                        btnLinkMeTab3Btn4.Show();
+                        btnEditTab3Btn4.Hide();
                     }
                 }
-                else
+                catch
                 {
-                    CustomTab3Btn4.Hide();
-                    btnLinkMeTab3Btn4.Show();
-                    btnEditTab3Btn4.Hide();
+                    // An unreadable picture or name leaves only this slot as the designer set it.
                 }
 
-                // Tab3Btn5 uses Tab3Btn5.ico and Tab3Btn5.txt. A throw here skips Tab3Btn6, the
-                // RunTime slots and Tab0.
-                if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab3Btn5.ico") == true)
+                // Tab3Btn5 uses Tab3Btn5.ico and Tab3Btn5.txt.
+                try
                 {
-                    CustomTab3Btn5.BackgroundImage = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab3Btn5.ico");
-
-                    if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab3Btn5.txt") == true)
+                    if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab3Btn5.ico") == true)
                     {
-                        StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab3Btn5.txt");
+                        CustomTab3Btn5.BackgroundImage = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab3Btn5.ico");
 
-                        string MyContent = MyReadFile.ReadLine();
-                        CustomTab3Btn5.Text = MyContent;
+                        if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab3Btn5.txt") == true)
+                        {
+                            StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab3Btn5.txt");
 
-                        ToolTip MyButtonToolTip = new ToolTip();
-                        MyButtonToolTip.SetToolTip(CustomTab3Btn5, MyContent);
+                            string MyContent = MyReadFile.ReadLine();
+                            CustomTab3Btn5.Text = MyContent;
 
-                        MyReadFile.Close();
+                            ToolTip MyButtonToolTip = new ToolTip();
+                            MyButtonToolTip.SetToolTip(CustomTab3Btn5, MyContent);
 
-                        CustomTab3Btn5.Show();
-                        btnLinkMeTab3Btn5.Hide();
-                        btnEditTab3Btn5.Show();
+                            MyReadFile.Close();
+
+                            CustomTab3Btn5.Show();
+                            btnLinkMeTab3Btn5.Hide();
+                            btnEditTab3Btn5.Show();
+                        }
+                        else
+                        {
+                            CustomTab3Btn5.BackgroundImageLayout = ImageLayout.Stretch;
+                            CustomTab3Btn5.Show();
+                            btnLinkMeTab3Btn5.Hide();
+                            btnEditTab3Btn5.Show();
+                        }
                     }
                     else
                     {
-                        CustomTab3Btn5.BackgroundImageLayout = ImageLayout.Stretch;
-                        CustomTab3Btn5.Show();
-                        btnLinkMeTab3Btn5.Hide();
-                        btnEditTab3Btn5.Show();
+                        CustomTab3Btn5.Hide();
+                        btnLinkMeTab3Btn5.Show();
+                        btnEditTab3Btn5.Hide();
                     }
                 }
-                else
+                catch
                 {
-                    CustomTab3Btn5.Hide();
-                    btnLinkMeTab3Btn5.Show();
-                    btnEditTab3Btn5.Hide();
+                    // An unreadable picture or name leaves only this slot as the designer set it.
                 }
 
-                // Tab3Btn6 is the last plain Tab3 slot. A throw here skips the 12 RunTime slots
-                // and Tab0.
-                if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab3Btn6.ico") == true)
+                // Tab3Btn6 is the last plain Tab3 slot.
+                try
                 {
-                    CustomTab3Btn6.BackgroundImage = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab3Btn6.ico");
-
-                    if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab3Btn6.txt") == true)
+                    if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab3Btn6.ico") == true)
                     {
-                        StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab3Btn6.txt");
+                        CustomTab3Btn6.BackgroundImage = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab3Btn6.ico");
 
-                        string MyContent = MyReadFile.ReadLine();
-                        CustomTab3Btn6.Text = MyContent;
+                        if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab3Btn6.txt") == true)
+                        {
+                            StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab3Btn6.txt");
 
-                        ToolTip MyButtonToolTip = new ToolTip();
-                        MyButtonToolTip.SetToolTip(CustomTab3Btn6, MyContent);
+                            string MyContent = MyReadFile.ReadLine();
+                            CustomTab3Btn6.Text = MyContent;
 
-                        MyReadFile.Close();
+                            ToolTip MyButtonToolTip = new ToolTip();
+                            MyButtonToolTip.SetToolTip(CustomTab3Btn6, MyContent);
 
-                        CustomTab3Btn6.Show();
-                        btnLinkMeTab3Btn6.Hide();
-                        btnEditTab3Btn6.Show();
+                            MyReadFile.Close();
+
+                            CustomTab3Btn6.Show();
+                            btnLinkMeTab3Btn6.Hide();
+                            btnEditTab3Btn6.Show();
+                        }
+                        else
+                        {
+                            CustomTab3Btn6.BackgroundImageLayout = ImageLayout.Stretch;
+                            CustomTab3Btn6.Show();
+                            btnLinkMeTab3Btn6.Hide();
+                            btnEditTab3Btn6.Show();
+                        }
                     }
                     else
                     {
-                        CustomTab3Btn6.BackgroundImageLayout = ImageLayout.Stretch;
-                        CustomTab3Btn6.Show();
-                        btnLinkMeTab3Btn6.Hide();
-                        btnEditTab3Btn6.Show();
+                        CustomTab3Btn6.Hide();
+                        btnLinkMeTab3Btn6.Show();
+                        btnEditTab3Btn6.Hide();
                     }
                 }
-                else
+                catch
                 {
-                    CustomTab3Btn6.Hide();
-                    btnLinkMeTab3Btn6.Show();
-                    btnEditTab3Btn6.Hide();
+                    // An unreadable picture or name leaves only this slot as the designer set it.
                 }
 
                 // The twelve RunTime slots pair each custom button with a built-in btnRunTimeN.
                 // Once an icon exists, the custom button takes the built-in one's place. Without
                 // an icon, the built-in one comes back together with the link button.
-                if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab3BtnRunTime1.ico") == true)
+                try
                 {
-                    CustomTab3BtnRunTime1.Image = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab3BtnRunTime1.ico");
-
-                    if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab3BtnRunTime1.txt") == true)
+                    if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab3BtnRunTime1.ico") == true)
                     {
-                        StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab3BtnRunTime1.txt");
+                        CustomTab3BtnRunTime1.Image = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab3BtnRunTime1.ico");
 
-                        string MyContent = MyReadFile.ReadLine();
-                        CustomTab3BtnRunTime1.Text = MyContent;
+                        if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab3BtnRunTime1.txt") == true)
+                        {
+                            StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab3BtnRunTime1.txt");
 
-                        ToolTip MyButtonToolTip = new ToolTip();
-                        MyButtonToolTip.SetToolTip(CustomTab3BtnRunTime1, MyContent);
+                            string MyContent = MyReadFile.ReadLine();
+                            CustomTab3BtnRunTime1.Text = MyContent;
 
-                        MyReadFile.Close();
+                            ToolTip MyButtonToolTip = new ToolTip();
+                            MyButtonToolTip.SetToolTip(CustomTab3BtnRunTime1, MyContent);
 
-                        customRunTime1 = true;
-                        btnLinkMeTab3BtnRunTime1.Hide();
-                        btnEditTab3BtnRunTime1.Show();
-                        CustomTab3BtnRunTime1.Show();
-                        // btnRunTime1 is hidden whenever an icon exists, with or without a
-                        // caption, so only one of the two buttons occupies the slot.
-                        btnRunTime1.Hide();
+                            MyReadFile.Close();
+
+                            customRunTime1 = true;
+                            btnLinkMeTab3BtnRunTime1.Hide();
+                            btnEditTab3BtnRunTime1.Show();
+                            CustomTab3BtnRunTime1.Show();
+                            // btnRunTime1 is hidden whenever an icon exists, with or without a
+                            // caption, so only one of the two buttons occupies the slot.
+                            btnRunTime1.Hide();
+                        }
+                        else
+                        {
+                            CustomTab3BtnRunTime1.BackgroundImageLayout = ImageLayout.Stretch;
+
+                            btnLinkMeTab3BtnRunTime1.Hide();
+                            btnEditTab3BtnRunTime1.Show();
+                            CustomTab3BtnRunTime1.Show();
+                            btnRunTime1.Hide();
+                        }
                     }
                     else
                     {
-                        CustomTab3BtnRunTime1.BackgroundImageLayout = ImageLayout.Stretch;
-
-                        btnLinkMeTab3BtnRunTime1.Hide();
-                        btnEditTab3BtnRunTime1.Show();
-                        CustomTab3BtnRunTime1.Show();
-                        btnRunTime1.Hide();
+                        // No icon: the built-in btnRunTime1 and the link button return, and the
+                        // custom and edit buttons go.
+                        btnRunTime1.Show();
+                        btnLinkMeTab3BtnRunTime1.Show();
+                        btnEditTab3BtnRunTime1.Hide();
+                        CustomTab3BtnRunTime1.Hide();
                     }
                 }
-                else
+                catch
                 {
-                    // No icon: the built-in btnRunTime1 and the link button return, and the custom
-                    // and edit buttons go.
-                    btnRunTime1.Show();
-                    btnLinkMeTab3BtnRunTime1.Show();
-                    btnEditTab3BtnRunTime1.Hide();
-                    CustomTab3BtnRunTime1.Hide();
+                    // An unreadable picture or name leaves only this slot as the designer set it.
                 }
 
                 // Tab3BtnRunTime2 uses Tab3BtnRunTime2.ico and .txt and swaps with btnRunTime2 as
-                // slot 1 does. A throw here skips the 10 later RunTime slots and Tab0.
-                if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab3BtnRunTime2.ico") == true)
+                // slot 1 does.
+                try
                 {
-                    CustomTab3BtnRunTime2.Image = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab3BtnRunTime2.ico");
-
-                    if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab3BtnRunTime2.txt") == true)
+                    if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab3BtnRunTime2.ico") == true)
                     {
-                        StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab3BtnRunTime2.txt");
+                        CustomTab3BtnRunTime2.Image = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab3BtnRunTime2.ico");
 
-                        string MyContent = MyReadFile.ReadLine();
-                        CustomTab3BtnRunTime2.Text = MyContent;
+                        if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab3BtnRunTime2.txt") == true)
+                        {
+                            StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab3BtnRunTime2.txt");
 
-                        ToolTip MyButtonToolTip = new ToolTip();
-                        MyButtonToolTip.SetToolTip(CustomTab3BtnRunTime2, MyContent);
+                            string MyContent = MyReadFile.ReadLine();
+                            CustomTab3BtnRunTime2.Text = MyContent;
 
-                        MyReadFile.Close();
+                            ToolTip MyButtonToolTip = new ToolTip();
+                            MyButtonToolTip.SetToolTip(CustomTab3BtnRunTime2, MyContent);
 
-                        customRunTime2 = true;
-                        // The built-in button is hidden in both icon branches, so it never shows
-                        // alongside CustomTab3BtnRunTime2.
-                        btnRunTime2.Hide();
-                        btnLinkMeTab3BtnRunTime2.Hide();
-                        btnEditTab3BtnRunTime2.Show();
-                        CustomTab3BtnRunTime2.Show();
+                            MyReadFile.Close();
+
+                            customRunTime2 = true;
+                            // The built-in button is hidden in both icon branches, so it never
+                            // shows alongside CustomTab3BtnRunTime2.
+                            btnRunTime2.Hide();
+                            btnLinkMeTab3BtnRunTime2.Hide();
+                            btnEditTab3BtnRunTime2.Show();
+                            CustomTab3BtnRunTime2.Show();
+                        }
+                        else
+                        {
+                            CustomTab3BtnRunTime2.BackgroundImageLayout = ImageLayout.Stretch;
+
+                            btnRunTime2.Hide();
+                            btnLinkMeTab3BtnRunTime2.Hide();
+                            btnEditTab3BtnRunTime2.Show();
+                            CustomTab3BtnRunTime2.Show();
+                        }
                     }
                     else
                     {
-                        CustomTab3BtnRunTime2.BackgroundImageLayout = ImageLayout.Stretch;
-
-                        btnRunTime2.Hide();
-                        btnLinkMeTab3BtnRunTime2.Hide();
-                        btnEditTab3BtnRunTime2.Show();
-                        CustomTab3BtnRunTime2.Show();
+                        // No icon: btnRunTime2 and the link button return, and the custom and edit
+                        // buttons go.
+                        btnRunTime2.Show();
+                        btnLinkMeTab3BtnRunTime2.Show();
+                        btnEditTab3BtnRunTime2.Hide();
+                        CustomTab3BtnRunTime2.Hide();
                     }
                 }
-                else
+                catch
                 {
-                    // No icon: btnRunTime2 and the link button return, and the custom and edit
-                    // buttons go.
-                    btnRunTime2.Show();
-                    btnLinkMeTab3BtnRunTime2.Show();
-                    btnEditTab3BtnRunTime2.Hide();
-                    CustomTab3BtnRunTime2.Hide();
+                    // An unreadable picture or name leaves only this slot as the designer set it.
                 }
 
-                // Tab3BtnRunTime3 uses Tab3BtnRunTime3.ico and .txt and swaps with btnRunTime3. A
-                // throw here skips the 9 later RunTime slots and Tab0.
-                if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab3BtnRunTime3.ico") == true)
+                // Tab3BtnRunTime3 uses Tab3BtnRunTime3.ico and .txt and swaps with btnRunTime3.
+                try
                 {
-                    CustomTab3BtnRunTime3.Image = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab3BtnRunTime3.ico");
-
-                    if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab3BtnRunTime3.txt") == true)
+                    if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab3BtnRunTime3.ico") == true)
                     {
-                        StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab3BtnRunTime3.txt");
+                        CustomTab3BtnRunTime3.Image = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab3BtnRunTime3.ico");
 
-                        string MyContent = MyReadFile.ReadLine();
-                        CustomTab3BtnRunTime3.Text = MyContent;
+                        if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab3BtnRunTime3.txt") == true)
+                        {
+                            StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab3BtnRunTime3.txt");
 
-                        ToolTip MyButtonToolTip = new ToolTip();
-                        MyButtonToolTip.SetToolTip(CustomTab3BtnRunTime3, MyContent);
+                            string MyContent = MyReadFile.ReadLine();
+                            CustomTab3BtnRunTime3.Text = MyContent;
 
-                        MyReadFile.Close();
+                            ToolTip MyButtonToolTip = new ToolTip();
+                            MyButtonToolTip.SetToolTip(CustomTab3BtnRunTime3, MyContent);
 
-                        customRunTime3 = true;
-                        btnRunTime3.Hide();
-                        btnLinkMeTab3BtnRunTime3.Hide();
-                        btnEditTab3BtnRunTime3.Show();
-                        CustomTab3BtnRunTime3.Show();
+                            MyReadFile.Close();
+
+                            customRunTime3 = true;
+                            btnRunTime3.Hide();
+                            btnLinkMeTab3BtnRunTime3.Hide();
+                            btnEditTab3BtnRunTime3.Show();
+                            CustomTab3BtnRunTime3.Show();
+                        }
+                        else
+                        {
+                            CustomTab3BtnRunTime3.BackgroundImageLayout = ImageLayout.Stretch;
+
+                            btnRunTime3.Hide();
+                            btnLinkMeTab3BtnRunTime3.Hide();
+                            btnEditTab3BtnRunTime3.Show();
+                            CustomTab3BtnRunTime3.Show();
+                        }
                     }
                     else
                     {
-                        CustomTab3BtnRunTime3.BackgroundImageLayout = ImageLayout.Stretch;
-
-                        btnRunTime3.Hide();
-                        btnLinkMeTab3BtnRunTime3.Hide();
-                        btnEditTab3BtnRunTime3.Show();
-                        CustomTab3BtnRunTime3.Show();
+                        btnRunTime3.Show();
+                        btnLinkMeTab3BtnRunTime3.Show();
+                        btnEditTab3BtnRunTime3.Hide();
+                        CustomTab3BtnRunTime3.Hide();
                     }
                 }
-                else
+                catch
                 {
-                    btnRunTime3.Show();
-                    btnLinkMeTab3BtnRunTime3.Show();
-                    btnEditTab3BtnRunTime3.Hide();
-                    CustomTab3BtnRunTime3.Hide();
+                    // An unreadable picture or name leaves only this slot as the designer set it.
                 }
 
-                // Tab3BtnRunTime4 uses Tab3BtnRunTime4.ico and .txt and swaps with btnRunTime4. A
-                // throw here skips the 8 later RunTime slots and Tab0.
-                if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab3BtnRunTime4.ico") == true)
+                // Tab3BtnRunTime4 uses Tab3BtnRunTime4.ico and .txt and swaps with btnRunTime4.
+                try
                 {
-                    CustomTab3BtnRunTime4.Image = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab3BtnRunTime4.ico");
-
-                    if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab3BtnRunTime4.txt") == true)
+                    if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab3BtnRunTime4.ico") == true)
                     {
-                        StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab3BtnRunTime4.txt");
+                        CustomTab3BtnRunTime4.Image = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab3BtnRunTime4.ico");
 
-                        string MyContent = MyReadFile.ReadLine();
-                        CustomTab3BtnRunTime4.Text = MyContent;
+                        if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab3BtnRunTime4.txt") == true)
+                        {
+                            StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab3BtnRunTime4.txt");
 
-                        ToolTip MyButtonToolTip = new ToolTip();
-                        MyButtonToolTip.SetToolTip(CustomTab3BtnRunTime4, MyContent);
+                            string MyContent = MyReadFile.ReadLine();
+                            CustomTab3BtnRunTime4.Text = MyContent;
 
-                        MyReadFile.Close();
+                            ToolTip MyButtonToolTip = new ToolTip();
+                            MyButtonToolTip.SetToolTip(CustomTab3BtnRunTime4, MyContent);
 
-                        customRunTime4 = true;
-                        btnRunTime4.Hide();
-                        btnLinkMeTab3BtnRunTime4.Hide();
-                        btnEditTab3BtnRunTime4.Show();
-                        CustomTab3BtnRunTime4.Show();
+                            MyReadFile.Close();
+
+                            customRunTime4 = true;
+                            btnRunTime4.Hide();
+                            btnLinkMeTab3BtnRunTime4.Hide();
+                            btnEditTab3BtnRunTime4.Show();
+                            CustomTab3BtnRunTime4.Show();
+                        }
+                        else
+                        {
+                            CustomTab3BtnRunTime4.BackgroundImageLayout = ImageLayout.Stretch;
+
+                            btnRunTime4.Hide();
+                            btnLinkMeTab3BtnRunTime4.Hide();
+                            btnEditTab3BtnRunTime4.Show();
+                            CustomTab3BtnRunTime4.Show();
+                        }
                     }
                     else
                     {
-                        CustomTab3BtnRunTime4.BackgroundImageLayout = ImageLayout.Stretch;
-
-                        btnRunTime4.Hide();
-                        btnLinkMeTab3BtnRunTime4.Hide();
-                        btnEditTab3BtnRunTime4.Show();
-                        CustomTab3BtnRunTime4.Show();
+                        btnRunTime4.Show();
+                        btnLinkMeTab3BtnRunTime4.Show();
+                        btnEditTab3BtnRunTime4.Hide();
+                        CustomTab3BtnRunTime4.Hide();
                     }
                 }
-                else
+                catch
                 {
-                    btnRunTime4.Show();
-                    btnLinkMeTab3BtnRunTime4.Show();
-                    btnEditTab3BtnRunTime4.Hide();
-                    CustomTab3BtnRunTime4.Hide();
+                    // An unreadable picture or name leaves only this slot as the designer set it.
                 }
 
-                // Tab3BtnRunTime5 uses Tab3BtnRunTime5.ico and .txt and swaps with btnRunTime5. A
-                // throw here skips the 7 later RunTime slots and Tab0.
-                if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab3BtnRunTime5.ico") == true)
+                // Tab3BtnRunTime5 uses Tab3BtnRunTime5.ico and .txt and swaps with btnRunTime5.
+                try
                 {
-                    CustomTab3BtnRunTime5.Image = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab3BtnRunTime5.ico");
-
-                    if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab3BtnRunTime5.txt") == true)
+                    if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab3BtnRunTime5.ico") == true)
                     {
-                        StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab3BtnRunTime5.txt");
+                        CustomTab3BtnRunTime5.Image = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab3BtnRunTime5.ico");
 
-                        string MyContent = MyReadFile.ReadLine();
-                        CustomTab3BtnRunTime5.Text = MyContent;
+                        if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab3BtnRunTime5.txt") == true)
+                        {
+                            StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab3BtnRunTime5.txt");
 
-                        ToolTip MyButtonToolTip = new ToolTip();
-                        MyButtonToolTip.SetToolTip(CustomTab3BtnRunTime5, MyContent);
+                            string MyContent = MyReadFile.ReadLine();
+                            CustomTab3BtnRunTime5.Text = MyContent;
 
-                        MyReadFile.Close();
+                            ToolTip MyButtonToolTip = new ToolTip();
+                            MyButtonToolTip.SetToolTip(CustomTab3BtnRunTime5, MyContent);
 
-                        customRunTime5 = true;
-                        btnRunTime5.Hide();
-                        btnLinkMeTab3BtnRunTime5.Hide();
-                        btnEditTab3BtnRunTime5.Show();
-                        CustomTab3BtnRunTime5.Show();
+                            MyReadFile.Close();
+
+                            customRunTime5 = true;
+                            btnRunTime5.Hide();
+                            btnLinkMeTab3BtnRunTime5.Hide();
+                            btnEditTab3BtnRunTime5.Show();
+                            CustomTab3BtnRunTime5.Show();
+                        }
+                        else
+                        {
+                            CustomTab3BtnRunTime5.BackgroundImageLayout = ImageLayout.Stretch;
+
+                            btnRunTime5.Hide();
+                            btnLinkMeTab3BtnRunTime5.Hide();
+                            btnEditTab3BtnRunTime5.Show();
+                            CustomTab3BtnRunTime5.Show();
+                        }
                     }
                     else
                     {
-                        CustomTab3BtnRunTime5.BackgroundImageLayout = ImageLayout.Stretch;
-
-                        btnRunTime5.Hide();
-                        btnLinkMeTab3BtnRunTime5.Hide();
-                        btnEditTab3BtnRunTime5.Show();
-                        CustomTab3BtnRunTime5.Show();
+                        btnRunTime5.Show();
+                        btnLinkMeTab3BtnRunTime5.Show();
+                        btnEditTab3BtnRunTime5.Hide();
+                        CustomTab3BtnRunTime5.Hide();
                     }
                 }
-                else
+                catch
                 {
-                    btnRunTime5.Show();
-                    btnLinkMeTab3BtnRunTime5.Show();
-                    btnEditTab3BtnRunTime5.Hide();
-                    CustomTab3BtnRunTime5.Hide();
+                    // An unreadable picture or name leaves only this slot as the designer set it.
                 }
 
-                // Tab3BtnRunTime6 uses Tab3BtnRunTime6.ico and .txt and swaps with btnRunTime6. A
-                // throw here skips the 6 later RunTime slots and Tab0.
-                if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab3BtnRunTime6.ico") == true)
+                // Tab3BtnRunTime6 uses Tab3BtnRunTime6.ico and .txt and swaps with btnRunTime6.
+                try
                 {
-                    CustomTab3BtnRunTime6.Image = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab3BtnRunTime6.ico");
-
-                    if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab3BtnRunTime6.txt") == true)
+                    if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab3BtnRunTime6.ico") == true)
                     {
-                        StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab3BtnRunTime6.txt");
+                        CustomTab3BtnRunTime6.Image = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab3BtnRunTime6.ico");
 
-                        string MyContent = MyReadFile.ReadLine();
-                        CustomTab3BtnRunTime6.Text = MyContent;
+                        if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab3BtnRunTime6.txt") == true)
+                        {
+                            StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab3BtnRunTime6.txt");
 
-                        ToolTip MyButtonToolTip = new ToolTip();
-                        MyButtonToolTip.SetToolTip(CustomTab3BtnRunTime6, MyContent);
+                            string MyContent = MyReadFile.ReadLine();
+                            CustomTab3BtnRunTime6.Text = MyContent;
 
-                        MyReadFile.Close();
+                            ToolTip MyButtonToolTip = new ToolTip();
+                            MyButtonToolTip.SetToolTip(CustomTab3BtnRunTime6, MyContent);
 
-                        customRunTime6 = true;
-                        btnRunTime6.Hide();
-                        btnLinkMeTab3BtnRunTime6.Hide();
-                        btnEditTab3BtnRunTime6.Show();
-                        CustomTab3BtnRunTime6.Show();
+                            MyReadFile.Close();
+
+                            customRunTime6 = true;
+                            btnRunTime6.Hide();
+                            btnLinkMeTab3BtnRunTime6.Hide();
+                            btnEditTab3BtnRunTime6.Show();
+                            CustomTab3BtnRunTime6.Show();
+                        }
+                        else
+                        {
+                            CustomTab3BtnRunTime6.BackgroundImageLayout = ImageLayout.Stretch;
+
+                            btnRunTime6.Hide();
+                            btnLinkMeTab3BtnRunTime6.Hide();
+                            btnEditTab3BtnRunTime6.Show();
+                            CustomTab3BtnRunTime6.Show();
+                        }
                     }
                     else
                     {
-                        CustomTab3BtnRunTime6.BackgroundImageLayout = ImageLayout.Stretch;
-
-                        btnRunTime6.Hide();
-                        btnLinkMeTab3BtnRunTime6.Hide();
-                        btnEditTab3BtnRunTime6.Show();
-                        CustomTab3BtnRunTime6.Show();
+                        btnRunTime6.Show();
+                        btnLinkMeTab3BtnRunTime6.Show();
+                        btnEditTab3BtnRunTime6.Hide();
+                        CustomTab3BtnRunTime6.Hide();
                     }
                 }
-                else
+                catch
                 {
-                    btnRunTime6.Show();
-                    btnLinkMeTab3BtnRunTime6.Show();
-                    btnEditTab3BtnRunTime6.Hide();
-                    CustomTab3BtnRunTime6.Hide();
+                    // An unreadable picture or name leaves only this slot as the designer set it.
                 }
 
-                // Tab3BtnRunTime7 uses Tab3BtnRunTime7.ico and .txt and swaps with btnRunTime7. A
-                // throw here skips the 5 later RunTime slots and Tab0.
-                if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab3BtnRunTime7.ico") == true)
+                // Tab3BtnRunTime7 uses Tab3BtnRunTime7.ico and .txt and swaps with btnRunTime7.
+                try
                 {
-                    CustomTab3BtnRunTime7.Image = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab3BtnRunTime7.ico");
-
-                    if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab3BtnRunTime7.txt") == true)
+                    if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab3BtnRunTime7.ico") == true)
                     {
-                        StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab3BtnRunTime7.txt");
+                        CustomTab3BtnRunTime7.Image = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab3BtnRunTime7.ico");
 
-                        string MyContent = MyReadFile.ReadLine();
-                        CustomTab3BtnRunTime7.Text = MyContent;
+                        if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab3BtnRunTime7.txt") == true)
+                        {
+                            StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab3BtnRunTime7.txt");
 
-                        ToolTip MyButtonToolTip = new ToolTip();
-                        MyButtonToolTip.SetToolTip(CustomTab3BtnRunTime7, MyContent);
+                            string MyContent = MyReadFile.ReadLine();
+                            CustomTab3BtnRunTime7.Text = MyContent;
 
-                        MyReadFile.Close();
+                            ToolTip MyButtonToolTip = new ToolTip();
+                            MyButtonToolTip.SetToolTip(CustomTab3BtnRunTime7, MyContent);
 
-                        customRunTime7 = true;
-                        btnRunTime7.Hide();
-                        btnLinkMeTab3BtnRunTime7.Hide();
-                        btnEditTab3BtnRunTime7.Show();
-                        CustomTab3BtnRunTime7.Show();
+                            MyReadFile.Close();
+
+                            customRunTime7 = true;
+                            btnRunTime7.Hide();
+                            btnLinkMeTab3BtnRunTime7.Hide();
+                            btnEditTab3BtnRunTime7.Show();
+                            CustomTab3BtnRunTime7.Show();
+                        }
+                        else
+                        {
+                            CustomTab3BtnRunTime7.BackgroundImageLayout = ImageLayout.Stretch;
+
+                            btnRunTime7.Hide();
+                            btnLinkMeTab3BtnRunTime7.Hide();
+                            btnEditTab3BtnRunTime7.Show();
+                            CustomTab3BtnRunTime7.Show();
+                        }
                     }
                     else
                     {
-                        CustomTab3BtnRunTime7.BackgroundImageLayout = ImageLayout.Stretch;
-
-                        btnRunTime7.Hide();
-                        btnLinkMeTab3BtnRunTime7.Hide();
-                        btnEditTab3BtnRunTime7.Show();
-                        CustomTab3BtnRunTime7.Show();
+                        btnRunTime7.Show();
+                        btnLinkMeTab3BtnRunTime7.Show();
+                        btnEditTab3BtnRunTime7.Hide();
+                        CustomTab3BtnRunTime7.Hide();
                     }
                 }
-                else
+                catch
                 {
-                    btnRunTime7.Show();
-                    btnLinkMeTab3BtnRunTime7.Show();
-                    btnEditTab3BtnRunTime7.Hide();
-                    CustomTab3BtnRunTime7.Hide();
+                    // An unreadable picture or name leaves only this slot as the designer set it.
                 }
 
-                // Tab3BtnRunTime8 uses Tab3BtnRunTime8.ico and .txt and swaps with btnRunTime8. A
-                // throw here skips the 4 later RunTime slots and Tab0.
-                if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab3BtnRunTime8.ico") == true)
+                // Tab3BtnRunTime8 uses Tab3BtnRunTime8.ico and .txt and swaps with btnRunTime8.
+                try
                 {
-                    CustomTab3BtnRunTime8.Image = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab3BtnRunTime8.ico");
-
-                    if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab3BtnRunTime8.txt") == true)
+                    if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab3BtnRunTime8.ico") == true)
                     {
-                        StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab3BtnRunTime8.txt");
+                        CustomTab3BtnRunTime8.Image = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab3BtnRunTime8.ico");
 
-                        string MyContent = MyReadFile.ReadLine();
-                        CustomTab3BtnRunTime8.Text = MyContent;
+                        if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab3BtnRunTime8.txt") == true)
+                        {
+                            StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab3BtnRunTime8.txt");
 
-                        ToolTip MyButtonToolTip = new ToolTip();
-                        MyButtonToolTip.SetToolTip(CustomTab3BtnRunTime8, MyContent);
+                            string MyContent = MyReadFile.ReadLine();
+                            CustomTab3BtnRunTime8.Text = MyContent;
 
-                        MyReadFile.Close();
+                            ToolTip MyButtonToolTip = new ToolTip();
+                            MyButtonToolTip.SetToolTip(CustomTab3BtnRunTime8, MyContent);
 
-                        customRunTime8 = true;
-                        btnRunTime8.Hide();
-                        btnLinkMeTab3BtnRunTime8.Hide();
-                        btnEditTab3BtnRunTime8.Show();
-                        CustomTab3BtnRunTime8.Show();
+                            MyReadFile.Close();
+
+                            customRunTime8 = true;
+                            btnRunTime8.Hide();
+                            btnLinkMeTab3BtnRunTime8.Hide();
+                            btnEditTab3BtnRunTime8.Show();
+                            CustomTab3BtnRunTime8.Show();
+                        }
+                        else
+                        {
+                            CustomTab3BtnRunTime8.BackgroundImageLayout = ImageLayout.Stretch;
+
+                            btnRunTime8.Hide();
+                            btnLinkMeTab3BtnRunTime8.Hide();
+                            btnEditTab3BtnRunTime8.Show();
+                            CustomTab3BtnRunTime8.Show();
+                        }
                     }
                     else
                     {
-                        CustomTab3BtnRunTime8.BackgroundImageLayout = ImageLayout.Stretch;
-
-                        btnRunTime8.Hide();
-                        btnLinkMeTab3BtnRunTime8.Hide();
-                        btnEditTab3BtnRunTime8.Show();
-                        CustomTab3BtnRunTime8.Show();
+                        btnRunTime8.Show();
+                        btnLinkMeTab3BtnRunTime8.Show();
+                        btnEditTab3BtnRunTime8.Hide();
+                        CustomTab3BtnRunTime8.Hide();
                     }
                 }
-                else
+                catch
                 {
-                    btnRunTime8.Show();
-                    btnLinkMeTab3BtnRunTime8.Show();
-                    btnEditTab3BtnRunTime8.Hide();
-                    CustomTab3BtnRunTime8.Hide();
+                    // An unreadable picture or name leaves only this slot as the designer set it.
                 }
 
-                // Tab3BtnRunTime9 uses Tab3BtnRunTime9.ico and .txt and swaps with btnRunTime9. A
-                // throw here skips the 3 later RunTime slots and Tab0.
-                if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab3BtnRunTime9.ico") == true)
+                // Tab3BtnRunTime9 uses Tab3BtnRunTime9.ico and .txt and swaps with btnRunTime9.
+                try
                 {
-                    CustomTab3BtnRunTime9.BackgroundImage = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab3BtnRunTime9.ico");
-
-                    if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab3BtnRunTime9.txt") == true)
+                    if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab3BtnRunTime9.ico") == true)
                     {
-                        StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab3BtnRunTime9.txt");
+                        CustomTab3BtnRunTime9.BackgroundImage = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab3BtnRunTime9.ico");
 
-                        string MyContent = MyReadFile.ReadLine();
-                        CustomTab3BtnRunTime9.Text = MyContent;
+                        if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab3BtnRunTime9.txt") == true)
+                        {
+                            StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab3BtnRunTime9.txt");
 
-                        ToolTip MyButtonToolTip = new ToolTip();
-                        MyButtonToolTip.SetToolTip(CustomTab3BtnRunTime9, MyContent);
+                            string MyContent = MyReadFile.ReadLine();
+                            CustomTab3BtnRunTime9.Text = MyContent;
 
-                        MyReadFile.Close();
+                            ToolTip MyButtonToolTip = new ToolTip();
+                            MyButtonToolTip.SetToolTip(CustomTab3BtnRunTime9, MyContent);
 
-                        customRunTime9 = true;
-                        btnRunTime9.Hide();
-                        btnLinkMeTab3BtnRunTime9.Hide();
-                        btnEditTab3BtnRunTime9.Show();
-                        CustomTab3BtnRunTime9.Show();
+                            MyReadFile.Close();
+
+                            customRunTime9 = true;
+                            btnRunTime9.Hide();
+                            btnLinkMeTab3BtnRunTime9.Hide();
+                            btnEditTab3BtnRunTime9.Show();
+                            CustomTab3BtnRunTime9.Show();
+                        }
+                        else
+                        {
+                            CustomTab3BtnRunTime9.BackgroundImageLayout = ImageLayout.Stretch;
+
+                            btnRunTime9.Hide();
+                            btnLinkMeTab3BtnRunTime9.Hide();
+                            btnEditTab3BtnRunTime9.Show();
+                            CustomTab3BtnRunTime9.Show();
+                        }
                     }
                     else
                     {
-                        CustomTab3BtnRunTime9.BackgroundImageLayout = ImageLayout.Stretch;
-
-                        btnRunTime9.Hide();
-                        btnLinkMeTab3BtnRunTime9.Hide();
-                        btnEditTab3BtnRunTime9.Show();
-                        CustomTab3BtnRunTime9.Show();
+                        btnRunTime9.Show();
+                        btnLinkMeTab3BtnRunTime9.Show();
+                        btnEditTab3BtnRunTime9.Hide();
+                        CustomTab3BtnRunTime9.Hide();
                     }
                 }
-                else
+                catch
                 {
-                    btnRunTime9.Show();
-                    btnLinkMeTab3BtnRunTime9.Show();
-                    btnEditTab3BtnRunTime9.Hide();
-                    CustomTab3BtnRunTime9.Hide();
+                    // An unreadable picture or name leaves only this slot as the designer set it.
                 }
 
                 // Tab3BtnRunTime10 uses Tab3BtnRunTime10.ico and .txt and swaps with btnRunTime10.
-                // A throw here skips the 2 later RunTime slots and Tab0.
-                if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab3BtnRunTime10.ico") == true)
+                try
                 {
-                    CustomTab3BtnRunTime10.Image = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab3BtnRunTime10.ico");
-
-                    if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab3BtnRunTime10.txt") == true)
+                    if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab3BtnRunTime10.ico") == true)
                     {
-                        StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab3BtnRunTime10.txt");
+                        CustomTab3BtnRunTime10.Image = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab3BtnRunTime10.ico");
 
-                        string MyContent = MyReadFile.ReadLine();
-                        CustomTab3BtnRunTime10.Text = MyContent;
+                        if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab3BtnRunTime10.txt") == true)
+                        {
+                            StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab3BtnRunTime10.txt");
 
-                        ToolTip MyButtonToolTip = new ToolTip();
-                        MyButtonToolTip.SetToolTip(CustomTab3BtnRunTime10, MyContent);
+                            string MyContent = MyReadFile.ReadLine();
+                            CustomTab3BtnRunTime10.Text = MyContent;
 
-                        MyReadFile.Close();
+                            ToolTip MyButtonToolTip = new ToolTip();
+                            MyButtonToolTip.SetToolTip(CustomTab3BtnRunTime10, MyContent);
 
-                        customRunTime10 = true;
-                        btnRunTime10.Hide();
-                        btnLinkMeTab3BtnRunTime10.Hide();
-                        btnEditTab3BtnRunTime10.Show();
-                        CustomTab3BtnRunTime10.Show();
+                            MyReadFile.Close();
+
+                            customRunTime10 = true;
+                            btnRunTime10.Hide();
+                            btnLinkMeTab3BtnRunTime10.Hide();
+                            btnEditTab3BtnRunTime10.Show();
+                            CustomTab3BtnRunTime10.Show();
+                        }
+                        else
+                        {
+                            CustomTab3BtnRunTime10.BackgroundImageLayout = ImageLayout.Stretch;
+
+                            btnRunTime10.Hide();
+                            btnLinkMeTab3BtnRunTime10.Hide();
+                            btnEditTab3BtnRunTime10.Show();
+                            CustomTab3BtnRunTime10.Show();
+                        }
                     }
                     else
                     {
-                        CustomTab3BtnRunTime10.BackgroundImageLayout = ImageLayout.Stretch;
-
-                        btnRunTime10.Hide();
-                        btnLinkMeTab3BtnRunTime10.Hide();
-                        btnEditTab3BtnRunTime10.Show();
-                        CustomTab3BtnRunTime10.Show();
+                        btnRunTime10.Show();
+                        btnLinkMeTab3BtnRunTime10.Show();
+                        btnEditTab3BtnRunTime10.Hide();
+                        CustomTab3BtnRunTime10.Hide();
                     }
                 }
-                else
+                catch
                 {
-                    btnRunTime10.Show();
-                    btnLinkMeTab3BtnRunTime10.Show();
-                    btnEditTab3BtnRunTime10.Hide();
-                    CustomTab3BtnRunTime10.Hide();
+                    // An unreadable picture or name leaves only this slot as the designer set it.
                 }
 
                 // Tab3BtnRunTime11 uses Tab3BtnRunTime11.ico and .txt and swaps with btnRunTime11.
-                // A throw here skips Tab3BtnRunTime12 and Tab0.
-                if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab3BtnRunTime11.ico") == true)
+                try
                 {
-                    CustomTab3BtnRunTime11.Image = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab3BtnRunTime11.ico");
-
-                    if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab3BtnRunTime11.txt") == true)
+                    if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab3BtnRunTime11.ico") == true)
                     {
-                        StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab3BtnRunTime11.txt");
+                        CustomTab3BtnRunTime11.Image = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab3BtnRunTime11.ico");
 
-                        string MyContent = MyReadFile.ReadLine();
-                        CustomTab3BtnRunTime11.Text = MyContent;
+                        if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab3BtnRunTime11.txt") == true)
+                        {
+                            StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab3BtnRunTime11.txt");
 
-                        ToolTip MyButtonToolTip = new ToolTip();
-                        MyButtonToolTip.SetToolTip(CustomTab3BtnRunTime11, MyContent);
+                            string MyContent = MyReadFile.ReadLine();
+                            CustomTab3BtnRunTime11.Text = MyContent;
 
-                        MyReadFile.Close();
+                            ToolTip MyButtonToolTip = new ToolTip();
+                            MyButtonToolTip.SetToolTip(CustomTab3BtnRunTime11, MyContent);
 
-                        customRunTime11 = true;
-                        btnRunTime11.Hide();
-                        btnLinkMeTab3BtnRunTime11.Hide();
-                        btnEditTab3BtnRunTime11.Show();
-                        CustomTab3BtnRunTime11.Show();
+                            MyReadFile.Close();
+
+                            customRunTime11 = true;
+                            btnRunTime11.Hide();
+                            btnLinkMeTab3BtnRunTime11.Hide();
+                            btnEditTab3BtnRunTime11.Show();
+                            CustomTab3BtnRunTime11.Show();
+                        }
+                        else
+                        {
+                            CustomTab3BtnRunTime11.BackgroundImageLayout = ImageLayout.Stretch;
+
+                            btnRunTime11.Hide();
+                            btnLinkMeTab3BtnRunTime11.Hide();
+                            btnEditTab3BtnRunTime11.Show();
+                            CustomTab3BtnRunTime11.Show();
+                        }
                     }
                     else
                     {
-                        CustomTab3BtnRunTime11.BackgroundImageLayout = ImageLayout.Stretch;
-
-                        btnRunTime11.Hide();
-                        btnLinkMeTab3BtnRunTime11.Hide();
-                        btnEditTab3BtnRunTime11.Show();
-                        CustomTab3BtnRunTime11.Show();
+                        btnRunTime11.Show();
+                        btnLinkMeTab3BtnRunTime11.Show();
+                        btnEditTab3BtnRunTime11.Hide();
+                        CustomTab3BtnRunTime11.Hide();
                     }
                 }
-                else
+                catch
                 {
-                    btnRunTime11.Show();
-                    btnLinkMeTab3BtnRunTime11.Show();
-                    btnEditTab3BtnRunTime11.Hide();
-                    CustomTab3BtnRunTime11.Hide();
+                    // An unreadable picture or name leaves only this slot as the designer set it.
                 }
 
-                // Tab3BtnRunTime12 is the last Tab3 slot and swaps with btnRunTime12. A throw here
-                // skips all 24 Tab0 slots.
-                if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab3BtnRunTime12.ico") == true)
+                // Tab3BtnRunTime12 is the last Tab3 slot and swaps with btnRunTime12.
+                try
                 {
-                    CustomTab3BtnRunTime12.Image = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab3BtnRunTime12.ico");
-
-                    if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab3BtnRunTime12.txt") == true)
+                    if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab3BtnRunTime12.ico") == true)
                     {
-                        StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab3BtnRunTime12.txt");
+                        CustomTab3BtnRunTime12.Image = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab3BtnRunTime12.ico");
 
-                        string MyContent = MyReadFile.ReadLine();
-                        CustomTab3BtnRunTime12.Text = MyContent;
+                        if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab3BtnRunTime12.txt") == true)
+                        {
+                            StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab3BtnRunTime12.txt");
 
-                        ToolTip MyButtonToolTip = new ToolTip();
-                        MyButtonToolTip.SetToolTip(CustomTab3BtnRunTime12, MyContent);
+                            string MyContent = MyReadFile.ReadLine();
+                            CustomTab3BtnRunTime12.Text = MyContent;
 
-                        MyReadFile.Close();
+                            ToolTip MyButtonToolTip = new ToolTip();
+                            MyButtonToolTip.SetToolTip(CustomTab3BtnRunTime12, MyContent);
 
-                        customRunTime12 = true;
-                        btnRunTime12.Hide();
-                        btnLinkMeTab3BtnRunTime12.Hide();
-                        btnEditTab3BtnRunTime12.Show();
-                        CustomTab3BtnRunTime12.Show();
+                            MyReadFile.Close();
+
+                            customRunTime12 = true;
+                            btnRunTime12.Hide();
+                            btnLinkMeTab3BtnRunTime12.Hide();
+                            btnEditTab3BtnRunTime12.Show();
+                            CustomTab3BtnRunTime12.Show();
+                        }
+                        else
+                        {
+                            CustomTab3BtnRunTime12.BackgroundImageLayout = ImageLayout.Stretch;
+
+                            btnRunTime12.Hide();
+                            btnLinkMeTab3BtnRunTime12.Hide();
+                            btnEditTab3BtnRunTime12.Show();
+                            CustomTab3BtnRunTime12.Show();
+                        }
                     }
                     else
                     {
-                        CustomTab3BtnRunTime12.BackgroundImageLayout = ImageLayout.Stretch;
+                        btnRunTime12.Show();
+                        // The calls come in a different order here than in the other RunTime slots,
+                        // but the end state is the same: built-in and link buttons shown, custom
+                        // and edit buttons hidden.
+                        CustomTab3BtnRunTime12.Hide();
 
-                        btnRunTime12.Hide();
-                        btnLinkMeTab3BtnRunTime12.Hide();
-                        btnEditTab3BtnRunTime12.Show();
-                        CustomTab3BtnRunTime12.Show();
+                        btnLinkMeTab3BtnRunTime12.Show();
+                        btnEditTab3BtnRunTime12.Hide();
                     }
                 }
-                else
+                catch
                 {
-                    btnRunTime12.Show();
-                    // The calls come in a different order here than in the other RunTime slots,
-                    // but the end state is the same: built-in and link buttons shown, custom and
-                    // edit buttons hidden.
-                    CustomTab3BtnRunTime12.Hide();
-
-                    btnLinkMeTab3BtnRunTime12.Show();
-                    btnEditTab3BtnRunTime12.Hide();
+                    // An unreadable picture or name leaves only this slot as the designer set it.
                 }
 
                 //Tab0 Check Custom Slot Profile
 
-                if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab0Btn1.ico") == true)
+                try
                 {
-                    // Tab0 is processed last even though it is numbered first. Any exception in
-                    // Tab1, Tab2 or Tab3 leaves all 24 Tab0 slots as they were.
-                    CustomTab0Btn1.BackgroundImage = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab0Btn1.ico");
-
-                    if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab0Btn1.txt") == true)
+                    if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab0Btn1.ico") == true)
                     {
-                        StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab0Btn1.txt");
+                        // Tab0 is processed last even though it is numbered first. Any exception in
+                        // Tab1, Tab2 or Tab3 leaves all 24 Tab0 slots as they were.
+                        CustomTab0Btn1.BackgroundImage = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab0Btn1.ico");
 
-                        string MyContent = MyReadFile.ReadLine();
-                        CustomTab0Btn1.Text = MyContent;
+                        if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab0Btn1.txt") == true)
+                        {
+                            StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab0Btn1.txt");
 
-                        ToolTip MyButtonToolTip = new ToolTip();
-                        MyButtonToolTip.SetToolTip(CustomTab0Btn1, MyContent);
+                            string MyContent = MyReadFile.ReadLine();
+                            CustomTab0Btn1.Text = MyContent;
 
-                        MyReadFile.Close();
+                            ToolTip MyButtonToolTip = new ToolTip();
+                            MyButtonToolTip.SetToolTip(CustomTab0Btn1, MyContent);
 
-                        CustomTab0Btn1.Show();
-                        btnLinkMeTab0Btn1.Hide();
-                        btnEditTab0Btn1.Show();
+                            MyReadFile.Close();
+
+                            CustomTab0Btn1.Show();
+                            btnLinkMeTab0Btn1.Hide();
+                            btnEditTab0Btn1.Show();
+                        }
+                        else
+                        {
+                            CustomTab0Btn1.BackgroundImageLayout = ImageLayout.Stretch;
+                            CustomTab0Btn1.Show();
+                            btnLinkMeTab0Btn1.Hide();
+                            btnEditTab0Btn1.Show();
+                        }
                     }
                     else
                     {
-                        CustomTab0Btn1.BackgroundImageLayout = ImageLayout.Stretch;
-                        CustomTab0Btn1.Show();
-                        btnLinkMeTab0Btn1.Hide();
-                        btnEditTab0Btn1.Show();
+                        CustomTab0Btn1.Hide();
+                        btnLinkMeTab0Btn1.Show();
+                        btnEditTab0Btn1.Hide();
                     }
                 }
-                else
+                catch
                 {
-                    CustomTab0Btn1.Hide();
-                    btnLinkMeTab0Btn1.Show();
-                    btnEditTab0Btn1.Hide();
+                    // An unreadable picture or name leaves only this slot as the designer set it.
                 }
 
-                // Tab0Btn2 uses Tab0Btn2.ico and Tab0Btn2.txt with the Tab1Btn1 rules. A throw
-                // here skips the 22 later Tab0 slots.
-                if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab0Btn2.ico") == true)
+                // Tab0Btn2 uses Tab0Btn2.ico and Tab0Btn2.txt with the Tab1Btn1 rules.
+                try
                 {
-                    CustomTab0Btn2.BackgroundImage = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab0Btn2.ico");
-
-                    if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab0Btn2.txt") == true)
+                    if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab0Btn2.ico") == true)
                     {
-                        StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab0Btn2.txt");
+                        CustomTab0Btn2.BackgroundImage = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab0Btn2.ico");
 
-                        string MyContent = MyReadFile.ReadLine();
-                        CustomTab0Btn2.Text = MyContent;
+                        if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab0Btn2.txt") == true)
+                        {
+                            StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab0Btn2.txt");
 
-                        ToolTip MyButtonToolTip = new ToolTip();
-                        MyButtonToolTip.SetToolTip(CustomTab0Btn2, MyContent);
+                            string MyContent = MyReadFile.ReadLine();
+                            CustomTab0Btn2.Text = MyContent;
 
-                        MyReadFile.Close();
+                            ToolTip MyButtonToolTip = new ToolTip();
+                            MyButtonToolTip.SetToolTip(CustomTab0Btn2, MyContent);
 
-                        CustomTab0Btn2.Show();
-                        btnLinkMeTab0Btn2.Hide();
-                        btnEditTab0Btn2.Show();
+                            MyReadFile.Close();
+
+                            CustomTab0Btn2.Show();
+                            btnLinkMeTab0Btn2.Hide();
+                            btnEditTab0Btn2.Show();
+                        }
+                        else
+                        {
+                            CustomTab0Btn2.BackgroundImageLayout = ImageLayout.Stretch;
+                            CustomTab0Btn2.Show();
+                            btnLinkMeTab0Btn2.Hide();
+                            btnEditTab0Btn2.Show();
+                        }
                     }
                     else
                     {
-                        CustomTab0Btn2.BackgroundImageLayout = ImageLayout.Stretch;
-                        CustomTab0Btn2.Show();
-                        btnLinkMeTab0Btn2.Hide();
-                        btnEditTab0Btn2.Show();
+                        CustomTab0Btn2.Hide();
+                        btnLinkMeTab0Btn2.Show();
+                        btnEditTab0Btn2.Hide();
                     }
                 }
-                else
+                catch
                 {
-                    CustomTab0Btn2.Hide();
-                    btnLinkMeTab0Btn2.Show();
-                    btnEditTab0Btn2.Hide();
+                    // An unreadable picture or name leaves only this slot as the designer set it.
                 }
 
-                // Tab0Btn3 uses Tab0Btn3.ico and Tab0Btn3.txt. A throw here skips the 21 later
-                // Tab0 slots.
-                if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab0Btn3.ico") == true)
+                // Tab0Btn3 uses Tab0Btn3.ico and Tab0Btn3.txt.
+                try
                 {
-                    CustomTab0Btn3.BackgroundImage = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab0Btn3.ico");
-
-                    if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab0Btn3.txt") == true)
+                    if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab0Btn3.ico") == true)
                     {
-                        StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab0Btn3.txt");
+                        CustomTab0Btn3.BackgroundImage = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab0Btn3.ico");
 
-                        string MyContent = MyReadFile.ReadLine();
-                        CustomTab0Btn3.Text = MyContent;
+                        if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab0Btn3.txt") == true)
+                        {
+                            StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab0Btn3.txt");
 
-                        ToolTip MyButtonToolTip = new ToolTip();
-                        MyButtonToolTip.SetToolTip(CustomTab0Btn3, MyContent);
+                            string MyContent = MyReadFile.ReadLine();
+                            CustomTab0Btn3.Text = MyContent;
 
-                        MyReadFile.Close();
+                            ToolTip MyButtonToolTip = new ToolTip();
+                            MyButtonToolTip.SetToolTip(CustomTab0Btn3, MyContent);
 
-                        CustomTab0Btn3.Show();
-                        btnLinkMeTab0Btn3.Hide();
-                        btnEditTab0Btn3.Show();
+                            MyReadFile.Close();
+
+                            CustomTab0Btn3.Show();
+                            btnLinkMeTab0Btn3.Hide();
+                            btnEditTab0Btn3.Show();
+                        }
+                        else
+                        {
+                            CustomTab0Btn3.BackgroundImageLayout = ImageLayout.Stretch;
+                            CustomTab0Btn3.Show();
+                            btnLinkMeTab0Btn3.Hide();
+                            btnEditTab0Btn3.Show();
+                        }
                     }
                     else
                     {
-                        CustomTab0Btn3.BackgroundImageLayout = ImageLayout.Stretch;
-                        CustomTab0Btn3.Show();
-                        btnLinkMeTab0Btn3.Hide();
-                        btnEditTab0Btn3.Show();
+                        CustomTab0Btn3.Hide();
+                        btnLinkMeTab0Btn3.Show();
+                        btnEditTab0Btn3.Hide();
                     }
                 }
-                else
+                catch
                 {
-                    CustomTab0Btn3.Hide();
-                    btnLinkMeTab0Btn3.Show();
-                    btnEditTab0Btn3.Hide();
+                    // An unreadable picture or name leaves only this slot as the designer set it.
                 }
 
-                // Tab0Btn4 uses Tab0Btn4.ico and Tab0Btn4.txt. A throw here skips the 20 later
-                // Tab0 slots.
-                if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab0Btn4.ico") == true)
+                // Tab0Btn4 uses Tab0Btn4.ico and Tab0Btn4.txt.
+                try
                 {
-                    CustomTab0Btn4.BackgroundImage = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab0Btn4.ico");
-
-                    if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab0Btn4.txt") == true)
+                    if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab0Btn4.ico") == true)
                     {
-                        StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab0Btn4.txt");
+                        CustomTab0Btn4.BackgroundImage = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab0Btn4.ico");
 
-                        string MyContent = MyReadFile.ReadLine();
-                        CustomTab0Btn4.Text = MyContent;
+                        if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab0Btn4.txt") == true)
+                        {
+                            StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab0Btn4.txt");
 
-                        ToolTip MyButtonToolTip = new ToolTip();
-                        MyButtonToolTip.SetToolTip(CustomTab0Btn4, MyContent);
+                            string MyContent = MyReadFile.ReadLine();
+                            CustomTab0Btn4.Text = MyContent;
 
-                        MyReadFile.Close();
+                            ToolTip MyButtonToolTip = new ToolTip();
+                            MyButtonToolTip.SetToolTip(CustomTab0Btn4, MyContent);
 
-                        CustomTab0Btn4.Show();
-                        btnLinkMeTab0Btn4.Hide();
-                        btnEditTab0Btn4.Show();
+                            MyReadFile.Close();
+
+                            CustomTab0Btn4.Show();
+                            btnLinkMeTab0Btn4.Hide();
+                            btnEditTab0Btn4.Show();
+                        }
+                        else
+                        {
+                            CustomTab0Btn4.BackgroundImageLayout = ImageLayout.Stretch;
+                            CustomTab0Btn4.Show();
+                            btnLinkMeTab0Btn4.Hide();
+                            btnEditTab0Btn4.Show();
+                        }
                     }
                     else
                     {
-                        CustomTab0Btn4.BackgroundImageLayout = ImageLayout.Stretch;
-                        CustomTab0Btn4.Show();
-                        btnLinkMeTab0Btn4.Hide();
-                        btnEditTab0Btn4.Show();
+                        CustomTab0Btn4.Hide();
+                        btnLinkMeTab0Btn4.Show();
+                        btnEditTab0Btn4.Hide();
                     }
                 }
-                else
+                catch
                 {
-                    CustomTab0Btn4.Hide();
-                    btnLinkMeTab0Btn4.Show();
-                    btnEditTab0Btn4.Hide();
+                    // An unreadable picture or name leaves only this slot as the designer set it.
                 }
 
-                // Tab0Btn5 uses Tab0Btn5.ico and Tab0Btn5.txt. A throw here skips the 19 later
-                // Tab0 slots.
-                if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab0Btn5.ico") == true)
+                // Tab0Btn5 uses Tab0Btn5.ico and Tab0Btn5.txt.
+                try
                 {
-                    CustomTab0Btn5.BackgroundImage = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab0Btn5.ico");
-
-                    if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab0Btn5.txt") == true)
+                    if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab0Btn5.ico") == true)
                     {
-                        StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab0Btn5.txt");
+                        CustomTab0Btn5.BackgroundImage = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab0Btn5.ico");
 
-                        string MyContent = MyReadFile.ReadLine();
-                        CustomTab0Btn5.Text = MyContent;
+                        if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab0Btn5.txt") == true)
+                        {
+                            StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab0Btn5.txt");
 
-                        ToolTip MyButtonToolTip = new ToolTip();
-                        MyButtonToolTip.SetToolTip(CustomTab0Btn5, MyContent);
+                            string MyContent = MyReadFile.ReadLine();
+                            CustomTab0Btn5.Text = MyContent;
 
-                        MyReadFile.Close();
+                            ToolTip MyButtonToolTip = new ToolTip();
+                            MyButtonToolTip.SetToolTip(CustomTab0Btn5, MyContent);
 
-                        CustomTab0Btn5.Show();
-                        btnLinkMeTab0Btn5.Hide();
-                        btnEditTab0Btn5.Show();
+                            MyReadFile.Close();
+
+                            CustomTab0Btn5.Show();
+                            btnLinkMeTab0Btn5.Hide();
+                            btnEditTab0Btn5.Show();
+                        }
+                        else
+                        {
+                            CustomTab0Btn5.BackgroundImageLayout = ImageLayout.Stretch;
+                            CustomTab0Btn5.Show();
+                            btnLinkMeTab0Btn5.Hide();
+                            btnEditTab0Btn5.Show();
+                        }
                     }
                     else
                     {
-                        CustomTab0Btn5.BackgroundImageLayout = ImageLayout.Stretch;
-                        CustomTab0Btn5.Show();
-                        btnLinkMeTab0Btn5.Hide();
-                        btnEditTab0Btn5.Show();
+                        CustomTab0Btn5.Hide();
+                        btnLinkMeTab0Btn5.Show();
+                        btnEditTab0Btn5.Hide();
                     }
                 }
-                else
+                catch
                 {
-                    CustomTab0Btn5.Hide();
-                    btnLinkMeTab0Btn5.Show();
-                    btnEditTab0Btn5.Hide();
+                    // An unreadable picture or name leaves only this slot as the designer set it.
                 }
 
-                // Tab0Btn6 uses Tab0Btn6.ico and Tab0Btn6.txt. A throw here skips the 18 later
-                // Tab0 slots.
-                if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab0Btn6.ico") == true)
+                // Tab0Btn6 uses Tab0Btn6.ico and Tab0Btn6.txt.
+                try
                 {
-                    CustomTab0Btn6.BackgroundImage = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab0Btn6.ico");
-
-                    if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab0Btn6.txt") == true)
+                    if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab0Btn6.ico") == true)
                     {
-                        StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab0Btn6.txt");
+                        CustomTab0Btn6.BackgroundImage = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab0Btn6.ico");
 
-                        string MyContent = MyReadFile.ReadLine();
-                        CustomTab0Btn6.Text = MyContent;
+                        if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab0Btn6.txt") == true)
+                        {
+                            StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab0Btn6.txt");
 
-                        ToolTip MyButtonToolTip = new ToolTip();
-                        MyButtonToolTip.SetToolTip(CustomTab0Btn6, MyContent);
+                            string MyContent = MyReadFile.ReadLine();
+                            CustomTab0Btn6.Text = MyContent;
 
-                        MyReadFile.Close();
+                            ToolTip MyButtonToolTip = new ToolTip();
+                            MyButtonToolTip.SetToolTip(CustomTab0Btn6, MyContent);
 
-                        CustomTab0Btn6.Show();
-                        btnLinkMeTab0Btn6.Hide();
-                        btnEditTab0Btn6.Show();
+                            MyReadFile.Close();
+
+                            CustomTab0Btn6.Show();
+                            btnLinkMeTab0Btn6.Hide();
+                            btnEditTab0Btn6.Show();
+                        }
+                        else
+                        {
+                            CustomTab0Btn6.BackgroundImageLayout = ImageLayout.Stretch;
+                            CustomTab0Btn6.Show();
+                            btnLinkMeTab0Btn6.Hide();
+                            btnEditTab0Btn6.Show();
+                        }
                     }
                     else
                     {
-                        CustomTab0Btn6.BackgroundImageLayout = ImageLayout.Stretch;
-                        CustomTab0Btn6.Show();
-                        btnLinkMeTab0Btn6.Hide();
-                        btnEditTab0Btn6.Show();
+                        CustomTab0Btn6.Hide();
+                        btnLinkMeTab0Btn6.Show();
+                        btnEditTab0Btn6.Hide();
                     }
                 }
-                else
+                catch
                 {
-                    CustomTab0Btn6.Hide();
-                    btnLinkMeTab0Btn6.Show();
-                    btnEditTab0Btn6.Hide();
+                    // An unreadable picture or name leaves only this slot as the designer set it.
                 }
 
-                // Tab0Btn7 uses Tab0Btn7.ico and Tab0Btn7.txt. A throw here skips the 17 later
-                // Tab0 slots.
-                if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab0Btn7.ico") == true)
+                // Tab0Btn7 uses Tab0Btn7.ico and Tab0Btn7.txt.
+                try
                 {
-                    CustomTab0Btn7.BackgroundImage = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab0Btn7.ico");
-
-                    if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab0Btn7.txt") == true)
+                    if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab0Btn7.ico") == true)
                     {
-                        StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab0Btn7.txt");
+                        CustomTab0Btn7.BackgroundImage = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab0Btn7.ico");
 
-                        string MyContent = MyReadFile.ReadLine();
-                        CustomTab0Btn7.Text = MyContent;
+                        if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab0Btn7.txt") == true)
+                        {
+                            StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab0Btn7.txt");
 
-                        ToolTip MyButtonToolTip = new ToolTip();
-                        MyButtonToolTip.SetToolTip(CustomTab0Btn7, MyContent);
+                            string MyContent = MyReadFile.ReadLine();
+                            CustomTab0Btn7.Text = MyContent;
 
-                        MyReadFile.Close();
+                            ToolTip MyButtonToolTip = new ToolTip();
+                            MyButtonToolTip.SetToolTip(CustomTab0Btn7, MyContent);
 
-                        CustomTab0Btn7.Show();
-                        btnLinkMeTab0Btn7.Hide();
-                        btnEditTab0Btn7.Show();
+                            MyReadFile.Close();
+
+                            CustomTab0Btn7.Show();
+                            btnLinkMeTab0Btn7.Hide();
+                            btnEditTab0Btn7.Show();
+                        }
+                        else
+                        {
+                            CustomTab0Btn7.BackgroundImageLayout = ImageLayout.Stretch;
+                            CustomTab0Btn7.Show();
+                            btnLinkMeTab0Btn7.Hide();
+                            btnEditTab0Btn7.Show();
+                        }
                     }
                     else
                     {
-                        CustomTab0Btn7.BackgroundImageLayout = ImageLayout.Stretch;
-                        CustomTab0Btn7.Show();
-                        btnLinkMeTab0Btn7.Hide();
-                        btnEditTab0Btn7.Show();
+                        CustomTab0Btn7.Hide();
+                        btnLinkMeTab0Btn7.Show();
+                        btnEditTab0Btn7.Hide();
                     }
                 }
-                else
+                catch
                 {
-                    CustomTab0Btn7.Hide();
-                    btnLinkMeTab0Btn7.Show();
-                    btnEditTab0Btn7.Hide();
+                    // An unreadable picture or name leaves only this slot as the designer set it.
                 }
 
-                // Tab0Btn8 uses Tab0Btn8.ico and Tab0Btn8.txt. A throw here skips the 16 later
-                // Tab0 slots.
-                if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab0Btn8.ico") == true)
+                // Tab0Btn8 uses Tab0Btn8.ico and Tab0Btn8.txt.
+                try
                 {
-                    CustomTab0Btn8.BackgroundImage = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab0Btn8.ico");
-
-                    if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab0Btn8.txt") == true)
+                    if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab0Btn8.ico") == true)
                     {
-                        StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab0Btn8.txt");
+                        CustomTab0Btn8.BackgroundImage = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab0Btn8.ico");
 
-                        string MyContent = MyReadFile.ReadLine();
-                        CustomTab0Btn8.Text = MyContent;
+                        if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab0Btn8.txt") == true)
+                        {
+                            StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab0Btn8.txt");
 
-                        ToolTip MyButtonToolTip = new ToolTip();
-                        MyButtonToolTip.SetToolTip(CustomTab0Btn8, MyContent);
+                            string MyContent = MyReadFile.ReadLine();
+                            CustomTab0Btn8.Text = MyContent;
 
-                        MyReadFile.Close();
+                            ToolTip MyButtonToolTip = new ToolTip();
+                            MyButtonToolTip.SetToolTip(CustomTab0Btn8, MyContent);
 
-                        CustomTab0Btn8.Show();
-                        btnLinkMeTab0Btn8.Hide();
-                        btnEditTab0Btn8.Show();
+                            MyReadFile.Close();
+
+                            CustomTab0Btn8.Show();
+                            btnLinkMeTab0Btn8.Hide();
+                            btnEditTab0Btn8.Show();
+                        }
+                        else
+                        {
+                            CustomTab0Btn8.BackgroundImageLayout = ImageLayout.Stretch;
+                            CustomTab0Btn8.Show();
+                            btnLinkMeTab0Btn8.Hide();
+                            btnEditTab0Btn8.Show();
+                        }
                     }
                     else
                     {
-                        CustomTab0Btn8.BackgroundImageLayout = ImageLayout.Stretch;
-                        CustomTab0Btn8.Show();
-                        btnLinkMeTab0Btn8.Hide();
-                        btnEditTab0Btn8.Show();
+                        CustomTab0Btn8.Hide();
+                        btnLinkMeTab0Btn8.Show();
+                        btnEditTab0Btn8.Hide();
                     }
                 }
-                else
+                catch
                 {
-                    CustomTab0Btn8.Hide();
-                    btnLinkMeTab0Btn8.Show();
-                    btnEditTab0Btn8.Hide();
+                    // An unreadable picture or name leaves only this slot as the designer set it.
                 }
 
-                // Tab0Btn9 uses Tab0Btn9.ico and Tab0Btn9.txt. A throw here skips the 15 later
-                // Tab0 slots.
-                if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab0Btn9.ico") == true)
+                // Tab0Btn9 uses Tab0Btn9.ico and Tab0Btn9.txt.
+                try
                 {
-                    CustomTab0Btn9.BackgroundImage = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab0Btn9.ico");
-
-                    if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab0Btn9.txt") == true)
+                    if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab0Btn9.ico") == true)
                     {
-                        StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab0Btn9.txt");
+                        CustomTab0Btn9.BackgroundImage = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab0Btn9.ico");
 
-                        string MyContent = MyReadFile.ReadLine();
-                        CustomTab0Btn9.Text = MyContent;
+                        if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab0Btn9.txt") == true)
+                        {
+                            StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab0Btn9.txt");
 
-                        ToolTip MyButtonToolTip = new ToolTip();
-                        MyButtonToolTip.SetToolTip(CustomTab0Btn9, MyContent);
+                            string MyContent = MyReadFile.ReadLine();
+                            CustomTab0Btn9.Text = MyContent;
 
-                        MyReadFile.Close();
+                            ToolTip MyButtonToolTip = new ToolTip();
+                            MyButtonToolTip.SetToolTip(CustomTab0Btn9, MyContent);
 
-                        CustomTab0Btn9.Show();
-                        btnLinkMeTab0Btn9.Hide();
-                        btnEditTab0Btn9.Show();
+                            MyReadFile.Close();
+
+                            CustomTab0Btn9.Show();
+                            btnLinkMeTab0Btn9.Hide();
+                            btnEditTab0Btn9.Show();
+                        }
+                        else
+                        {
+                            CustomTab0Btn9.BackgroundImageLayout = ImageLayout.Stretch;
+                            CustomTab0Btn9.Show();
+                            btnLinkMeTab0Btn9.Hide();
+                            btnEditTab0Btn9.Show();
+                        }
                     }
                     else
                     {
-                        CustomTab0Btn9.BackgroundImageLayout = ImageLayout.Stretch;
-                        CustomTab0Btn9.Show();
-                        btnLinkMeTab0Btn9.Hide();
-                        btnEditTab0Btn9.Show();
+                        CustomTab0Btn9.Hide();
+                        btnLinkMeTab0Btn9.Show();
+                        btnEditTab0Btn9.Hide();
                     }
                 }
-                else
+                catch
                 {
-                    CustomTab0Btn9.Hide();
-                    btnLinkMeTab0Btn9.Show();
-                    btnEditTab0Btn9.Hide();
+                    // An unreadable picture or name leaves only this slot as the designer set it.
                 }
 
-                // Tab0Btn10 uses Tab0Btn10.ico and Tab0Btn10.txt. A throw here skips the 14 later
-                // Tab0 slots.
-                if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab0Btn10.ico") == true)
+                // Tab0Btn10 uses Tab0Btn10.ico and Tab0Btn10.txt.
+                try
                 {
-                    CustomTab0Btn10.BackgroundImage = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab0Btn10.ico");
-
-                    if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab0Btn10.txt") == true)
+                    if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab0Btn10.ico") == true)
                     {
-                        StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab0Btn10.txt");
+                        CustomTab0Btn10.BackgroundImage = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab0Btn10.ico");
 
-                        string MyContent = MyReadFile.ReadLine();
-                        CustomTab0Btn10.Text = MyContent;
+                        if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab0Btn10.txt") == true)
+                        {
+                            StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab0Btn10.txt");
 
-                        ToolTip MyButtonToolTip = new ToolTip();
-                        MyButtonToolTip.SetToolTip(CustomTab0Btn10, MyContent);
+                            string MyContent = MyReadFile.ReadLine();
+                            CustomTab0Btn10.Text = MyContent;
 
-                        MyReadFile.Close();
+                            ToolTip MyButtonToolTip = new ToolTip();
+                            MyButtonToolTip.SetToolTip(CustomTab0Btn10, MyContent);
 
-                        CustomTab0Btn10.Show();
-                        btnLinkMeTab0Btn10.Hide();
-                        btnEditTab0Btn10.Show();
+                            MyReadFile.Close();
+
+                            CustomTab0Btn10.Show();
+                            btnLinkMeTab0Btn10.Hide();
+                            btnEditTab0Btn10.Show();
+                        }
+                        else
+                        {
+                            CustomTab0Btn10.BackgroundImageLayout = ImageLayout.Stretch;
+                            CustomTab0Btn10.Show();
+                            btnLinkMeTab0Btn10.Hide();
+                            btnEditTab0Btn10.Show();
+                        }
                     }
                     else
                     {
-                        CustomTab0Btn10.BackgroundImageLayout = ImageLayout.Stretch;
-                        CustomTab0Btn10.Show();
-                        btnLinkMeTab0Btn10.Hide();
-                        btnEditTab0Btn10.Show();
+                        CustomTab0Btn10.Hide();
+                        btnLinkMeTab0Btn10.Show();
+                        btnEditTab0Btn10.Hide();
                     }
                 }
-                else
+                catch
                 {
-                    CustomTab0Btn10.Hide();
-                    btnLinkMeTab0Btn10.Show();
-                    btnEditTab0Btn10.Hide();
+                    // An unreadable picture or name leaves only this slot as the designer set it.
                 }
 
-                // Tab0Btn11 uses Tab0Btn11.ico and Tab0Btn11.txt. A throw here skips the 13 later
-                // Tab0 slots.
-                if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab0Btn11.ico") == true)
+                // Tab0Btn11 uses Tab0Btn11.ico and Tab0Btn11.txt.
+                try
                 {
-                    CustomTab0Btn11.BackgroundImage = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab0Btn11.ico");
-
-                    if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab0Btn11.txt") == true)
+                    if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab0Btn11.ico") == true)
                     {
-                        StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab0Btn11.txt");
+                        CustomTab0Btn11.BackgroundImage = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab0Btn11.ico");
 
-                        string MyContent = MyReadFile.ReadLine();
-                        CustomTab0Btn11.Text = MyContent;
+                        if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab0Btn11.txt") == true)
+                        {
+                            StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab0Btn11.txt");
 
-                        ToolTip MyButtonToolTip = new ToolTip();
-                        MyButtonToolTip.SetToolTip(CustomTab0Btn11, MyContent);
+                            string MyContent = MyReadFile.ReadLine();
+                            CustomTab0Btn11.Text = MyContent;
 
-                        MyReadFile.Close();
+                            ToolTip MyButtonToolTip = new ToolTip();
+                            MyButtonToolTip.SetToolTip(CustomTab0Btn11, MyContent);
 
-                        CustomTab0Btn11.Show();
-                        btnLinkMeTab0Btn11.Hide();
-                        btnEditTab0Btn11.Show();
+                            MyReadFile.Close();
+
+                            CustomTab0Btn11.Show();
+                            btnLinkMeTab0Btn11.Hide();
+                            btnEditTab0Btn11.Show();
+                        }
+                        else
+                        {
+                            CustomTab0Btn11.BackgroundImageLayout = ImageLayout.Stretch;
+                            CustomTab0Btn11.Show();
+                            btnLinkMeTab0Btn11.Hide();
+                            btnEditTab0Btn11.Show();
+                        }
                     }
                     else
                     {
-                        CustomTab0Btn11.BackgroundImageLayout = ImageLayout.Stretch;
-                        CustomTab0Btn11.Show();
-                        btnLinkMeTab0Btn11.Hide();
-                        btnEditTab0Btn11.Show();
+                        CustomTab0Btn11.Hide();
+                        btnLinkMeTab0Btn11.Show();
+                        btnEditTab0Btn11.Hide();
                     }
                 }
-                else
+                catch
                 {
-                    CustomTab0Btn11.Hide();
-                    btnLinkMeTab0Btn11.Show();
-                    btnEditTab0Btn11.Hide();
+                    // An unreadable picture or name leaves only this slot as the designer set it.
                 }
 
-                // Tab0Btn12 uses Tab0Btn12.ico and Tab0Btn12.txt. A throw here skips the 12 later
-                // Tab0 slots.
-                if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab0Btn12.ico") == true)
+                // Tab0Btn12 uses Tab0Btn12.ico and Tab0Btn12.txt.
+                try
                 {
-                    CustomTab0Btn12.BackgroundImage = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab0Btn12.ico");
-
-                    if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab0Btn12.txt") == true)
+                    if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab0Btn12.ico") == true)
                     {
-                        StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab0Btn12.txt");
+                        CustomTab0Btn12.BackgroundImage = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab0Btn12.ico");
 
-                        string MyContent = MyReadFile.ReadLine();
-                        CustomTab0Btn12.Text = MyContent;
+                        if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab0Btn12.txt") == true)
+                        {
+                            StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab0Btn12.txt");
 
-                        ToolTip MyButtonToolTip = new ToolTip();
-                        MyButtonToolTip.SetToolTip(CustomTab0Btn12, MyContent);
+                            string MyContent = MyReadFile.ReadLine();
+                            CustomTab0Btn12.Text = MyContent;
 
-                        MyReadFile.Close();
+                            ToolTip MyButtonToolTip = new ToolTip();
+                            MyButtonToolTip.SetToolTip(CustomTab0Btn12, MyContent);
 
-                        CustomTab0Btn12.Show();
-                        btnLinkMeTab0Btn12.Hide();
-                        btnEditTab0Btn12.Show();
+                            MyReadFile.Close();
+
+                            CustomTab0Btn12.Show();
+                            btnLinkMeTab0Btn12.Hide();
+                            btnEditTab0Btn12.Show();
+                        }
+                        else
+                        {
+                            CustomTab0Btn12.BackgroundImageLayout = ImageLayout.Stretch;
+                            CustomTab0Btn12.Show();
+                            btnLinkMeTab0Btn12.Hide();
+                            btnEditTab0Btn12.Show();
+                        }
                     }
                     else
                     {
-                        CustomTab0Btn12.BackgroundImageLayout = ImageLayout.Stretch;
-                        CustomTab0Btn12.Show();
-                        btnLinkMeTab0Btn12.Hide();
-                        btnEditTab0Btn12.Show();
+                        CustomTab0Btn12.Hide();
+                        btnLinkMeTab0Btn12.Show();
+                        btnEditTab0Btn12.Hide();
                     }
                 }
-                else
+                catch
                 {
-                    CustomTab0Btn12.Hide();
-                    btnLinkMeTab0Btn12.Show();
-                    btnEditTab0Btn12.Hide();
+                    // An unreadable picture or name leaves only this slot as the designer set it.
                 }
 
-                // Tab0Btn13 uses Tab0Btn13.ico and Tab0Btn13.txt. A throw here skips the 11 later
-                // Tab0 slots.
-                if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab0Btn13.ico") == true)
+                // Tab0Btn13 uses Tab0Btn13.ico and Tab0Btn13.txt.
+                try
                 {
-                    CustomTab0Btn13.BackgroundImage = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab0Btn13.ico");
-
-                    if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab0Btn13.txt") == true)
+                    if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab0Btn13.ico") == true)
                     {
-                        StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab0Btn13.txt");
+                        CustomTab0Btn13.BackgroundImage = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab0Btn13.ico");
 
-                        string MyContent = MyReadFile.ReadLine();
-                        CustomTab0Btn13.Text = MyContent;
+                        if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab0Btn13.txt") == true)
+                        {
+                            StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab0Btn13.txt");
 
-                        ToolTip MyButtonToolTip = new ToolTip();
-                        MyButtonToolTip.SetToolTip(CustomTab0Btn13, MyContent);
+                            string MyContent = MyReadFile.ReadLine();
+                            CustomTab0Btn13.Text = MyContent;
 
-                        MyReadFile.Close();
+                            ToolTip MyButtonToolTip = new ToolTip();
+                            MyButtonToolTip.SetToolTip(CustomTab0Btn13, MyContent);
 
-                        CustomTab0Btn13.Show();
-                        btnLinkMeTab0Btn13.Hide();
-                        btnEditTab0Btn13.Show();
+                            MyReadFile.Close();
+
+                            CustomTab0Btn13.Show();
+                            btnLinkMeTab0Btn13.Hide();
+                            btnEditTab0Btn13.Show();
+                        }
+                        else
+                        {
+                            CustomTab0Btn13.BackgroundImageLayout = ImageLayout.Stretch;
+                            CustomTab0Btn13.Show();
+                            btnLinkMeTab0Btn13.Hide();
+                            btnEditTab0Btn13.Show();
+                        }
                     }
                     else
                     {
-                        CustomTab0Btn13.BackgroundImageLayout = ImageLayout.Stretch;
-                        CustomTab0Btn13.Show();
-                        btnLinkMeTab0Btn13.Hide();
-                        btnEditTab0Btn13.Show();
+                        CustomTab0Btn13.Hide();
+                        btnLinkMeTab0Btn13.Show();
+                        btnEditTab0Btn13.Hide();
                     }
                 }
-                else
+                catch
                 {
-                    CustomTab0Btn13.Hide();
-                    btnLinkMeTab0Btn13.Show();
-                    btnEditTab0Btn13.Hide();
+                    // An unreadable picture or name leaves only this slot as the designer set it.
                 }
 
-                // Tab0Btn14 uses Tab0Btn14.ico and Tab0Btn14.txt. A throw here skips the 10 later
-                // Tab0 slots.
-                if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab0Btn14.ico") == true)
+                // Tab0Btn14 uses Tab0Btn14.ico and Tab0Btn14.txt.
+                try
                 {
-                    CustomTab0Btn14.BackgroundImage = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab0Btn14.ico");
-
-                    if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab0Btn14.txt") == true)
+                    if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab0Btn14.ico") == true)
                     {
-                        StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab0Btn14.txt");
+                        CustomTab0Btn14.BackgroundImage = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab0Btn14.ico");
 
-                        string MyContent = MyReadFile.ReadLine();
-                        CustomTab0Btn14.Text = MyContent;
+                        if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab0Btn14.txt") == true)
+                        {
+                            StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab0Btn14.txt");
 
-                        ToolTip MyButtonToolTip = new ToolTip();
-                        MyButtonToolTip.SetToolTip(CustomTab0Btn14, MyContent);
+                            string MyContent = MyReadFile.ReadLine();
+                            CustomTab0Btn14.Text = MyContent;
 
-                        MyReadFile.Close();
+                            ToolTip MyButtonToolTip = new ToolTip();
+                            MyButtonToolTip.SetToolTip(CustomTab0Btn14, MyContent);
 
-                        CustomTab0Btn14.Show();
-                        btnLinkMeTab0Btn14.Hide();
-                        btnEditTab0Btn14.Show();
+                            MyReadFile.Close();
+
+                            CustomTab0Btn14.Show();
+                            btnLinkMeTab0Btn14.Hide();
+                            btnEditTab0Btn14.Show();
+                        }
+                        else
+                        {
+                            CustomTab0Btn14.BackgroundImageLayout = ImageLayout.Stretch;
+                            CustomTab0Btn14.Show();
+                            btnLinkMeTab0Btn14.Hide();
+                            btnEditTab0Btn14.Show();
+                        }
                     }
                     else
                     {
-                        CustomTab0Btn14.BackgroundImageLayout = ImageLayout.Stretch;
-                        CustomTab0Btn14.Show();
-                        btnLinkMeTab0Btn14.Hide();
-                        btnEditTab0Btn14.Show();
+                        CustomTab0Btn14.Hide();
+                        btnLinkMeTab0Btn14.Show();
+                        btnEditTab0Btn14.Hide();
                     }
                 }
-                else
+                catch
                 {
-                    CustomTab0Btn14.Hide();
-                    btnLinkMeTab0Btn14.Show();
-                    btnEditTab0Btn14.Hide();
+                    // An unreadable picture or name leaves only this slot as the designer set it.
                 }
 
-                // Tab0Btn15 uses Tab0Btn15.ico and Tab0Btn15.txt. A throw here skips the 9 later
-                // Tab0 slots.
-                if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab0Btn15.ico") == true)
+                // Tab0Btn15 uses Tab0Btn15.ico and Tab0Btn15.txt.
+                try
                 {
-                    CustomTab0Btn15.BackgroundImage = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab0Btn15.ico");
-
-                    if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab0Btn15.txt") == true)
+                    if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab0Btn15.ico") == true)
                     {
-                        StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab0Btn15.txt");
+                        CustomTab0Btn15.BackgroundImage = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab0Btn15.ico");
 
-                        string MyContent = MyReadFile.ReadLine();
-                        CustomTab0Btn15.Text = MyContent;
+                        if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab0Btn15.txt") == true)
+                        {
+                            StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab0Btn15.txt");
 
-                        ToolTip MyButtonToolTip = new ToolTip();
-                        MyButtonToolTip.SetToolTip(CustomTab0Btn15, MyContent);
+                            string MyContent = MyReadFile.ReadLine();
+                            CustomTab0Btn15.Text = MyContent;
 
-                        MyReadFile.Close();
+                            ToolTip MyButtonToolTip = new ToolTip();
+                            MyButtonToolTip.SetToolTip(CustomTab0Btn15, MyContent);
 
-                        CustomTab0Btn15.Show();
-                        btnLinkMeTab0Btn15.Hide();
-                        btnEditTab0Btn15.Show();
+                            MyReadFile.Close();
+
+                            CustomTab0Btn15.Show();
+                            btnLinkMeTab0Btn15.Hide();
+                            btnEditTab0Btn15.Show();
+                        }
+                        else
+                        {
+                            CustomTab0Btn15.BackgroundImageLayout = ImageLayout.Stretch;
+                            CustomTab0Btn15.Show();
+                            btnLinkMeTab0Btn15.Hide();
+                            btnEditTab0Btn15.Show();
+                        }
                     }
                     else
                     {
-                        CustomTab0Btn15.BackgroundImageLayout = ImageLayout.Stretch;
-                        CustomTab0Btn15.Show();
-                        btnLinkMeTab0Btn15.Hide();
-                        btnEditTab0Btn15.Show();
+                        CustomTab0Btn15.Hide();
+                        btnLinkMeTab0Btn15.Show();
+                        btnEditTab0Btn15.Hide();
                     }
                 }
-                else
+                catch
                 {
-                    CustomTab0Btn15.Hide();
-                    btnLinkMeTab0Btn15.Show();
-                    btnEditTab0Btn15.Hide();
+                    // An unreadable picture or name leaves only this slot as the designer set it.
                 }
 
-                // Tab0Btn16 uses Tab0Btn16.ico and Tab0Btn16.txt. A throw here skips the 8 later
-                // Tab0 slots.
-                if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab0Btn16.ico") == true)
+                // Tab0Btn16 uses Tab0Btn16.ico and Tab0Btn16.txt.
+                try
                 {
-                    CustomTab0Btn16.BackgroundImage = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab0Btn16.ico");
-
-                    if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab0Btn16.txt") == true)
+                    if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab0Btn16.ico") == true)
                     {
-                        StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab0Btn16.txt");
+                        CustomTab0Btn16.BackgroundImage = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab0Btn16.ico");
 
-                        string MyContent = MyReadFile.ReadLine();
-                        CustomTab0Btn16.Text = MyContent;
+                        if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab0Btn16.txt") == true)
+                        {
+                            StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab0Btn16.txt");
 
-                        ToolTip MyButtonToolTip = new ToolTip();
-                        MyButtonToolTip.SetToolTip(CustomTab0Btn16, MyContent);
+                            string MyContent = MyReadFile.ReadLine();
+                            CustomTab0Btn16.Text = MyContent;
 
-                        MyReadFile.Close();
+                            ToolTip MyButtonToolTip = new ToolTip();
+                            MyButtonToolTip.SetToolTip(CustomTab0Btn16, MyContent);
 
-                        CustomTab0Btn16.Show();
-                        btnLinkMeTab0Btn16.Hide();
-                        btnEditTab0Btn16.Show();
+                            MyReadFile.Close();
+
+                            CustomTab0Btn16.Show();
+                            btnLinkMeTab0Btn16.Hide();
+                            btnEditTab0Btn16.Show();
+                        }
+                        else
+                        {
+                            CustomTab0Btn16.BackgroundImageLayout = ImageLayout.Stretch;
+                            CustomTab0Btn16.Show();
+                            btnLinkMeTab0Btn16.Hide();
+                            btnEditTab0Btn16.Show();
+                        }
                     }
                     else
                     {
-                        CustomTab0Btn16.BackgroundImageLayout = ImageLayout.Stretch;
-                        CustomTab0Btn16.Show();
-                        btnLinkMeTab0Btn16.Hide();
-                        btnEditTab0Btn16.Show();
+                        CustomTab0Btn16.Hide();
+                        btnLinkMeTab0Btn16.Show();
+                        btnEditTab0Btn16.Hide();
                     }
                 }
-                else
+                catch
                 {
-                    CustomTab0Btn16.Hide();
-                    btnLinkMeTab0Btn16.Show();
-                    btnEditTab0Btn16.Hide();
+                    // An unreadable picture or name leaves only this slot as the designer set it.
                 }
 
-                // Tab0Btn17 uses Tab0Btn17.ico and Tab0Btn17.txt. A throw here skips the 7 later
-                // Tab0 slots.
-                if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab0Btn17.ico") == true)
+                // Tab0Btn17 uses Tab0Btn17.ico and Tab0Btn17.txt.
+                try
                 {
-                    CustomTab0Btn17.BackgroundImage = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab0Btn17.ico");
-
-                    if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab0Btn17.txt") == true)
+                    if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab0Btn17.ico") == true)
                     {
-                        StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab0Btn17.txt");
+                        CustomTab0Btn17.BackgroundImage = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab0Btn17.ico");
 
-                        string MyContent = MyReadFile.ReadLine();
-                        CustomTab0Btn17.Text = MyContent;
+                        if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab0Btn17.txt") == true)
+                        {
+                            StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab0Btn17.txt");
 
-                        ToolTip MyButtonToolTip = new ToolTip();
-                        MyButtonToolTip.SetToolTip(CustomTab0Btn17, MyContent);
+                            string MyContent = MyReadFile.ReadLine();
+                            CustomTab0Btn17.Text = MyContent;
 
-                        MyReadFile.Close();
+                            ToolTip MyButtonToolTip = new ToolTip();
+                            MyButtonToolTip.SetToolTip(CustomTab0Btn17, MyContent);
 
-                        CustomTab0Btn17.Show();
-                        btnLinkMeTab0Btn17.Hide();
-                        btnEditTab0Btn17.Show();
+                            MyReadFile.Close();
+
+                            CustomTab0Btn17.Show();
+                            btnLinkMeTab0Btn17.Hide();
+                            btnEditTab0Btn17.Show();
+                        }
+                        else
+                        {
+                            CustomTab0Btn17.BackgroundImageLayout = ImageLayout.Stretch;
+                            CustomTab0Btn17.Show();
+                            btnLinkMeTab0Btn17.Hide();
+                            btnEditTab0Btn17.Show();
+                        }
                     }
                     else
                     {
-                        CustomTab0Btn17.BackgroundImageLayout = ImageLayout.Stretch;
-                        CustomTab0Btn17.Show();
-                        btnLinkMeTab0Btn17.Hide();
-                        btnEditTab0Btn17.Show();
+                        CustomTab0Btn17.Hide();
+                        btnLinkMeTab0Btn17.Show();
+                        btnEditTab0Btn17.Hide();
                     }
                 }
-                else
+                catch
                 {
-                    CustomTab0Btn17.Hide();
-                    btnLinkMeTab0Btn17.Show();
-                    btnEditTab0Btn17.Hide();
+                    // An unreadable picture or name leaves only this slot as the designer set it.
                 }
 
-                // Tab0Btn18 uses Tab0Btn18.ico and Tab0Btn18.txt. A throw here skips the 6 later
-                // Tab0 slots.
-                if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab0Btn18.ico") == true)
+                // Tab0Btn18 uses Tab0Btn18.ico and Tab0Btn18.txt.
+                try
                 {
-                    CustomTab0Btn18.BackgroundImage = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab0Btn18.ico");
-
-                    if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab0Btn18.txt") == true)
+                    if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab0Btn18.ico") == true)
                     {
-                        StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab0Btn18.txt");
+                        CustomTab0Btn18.BackgroundImage = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab0Btn18.ico");
 
-                        string MyContent = MyReadFile.ReadLine();
-                        CustomTab0Btn18.Text = MyContent;
+                        if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab0Btn18.txt") == true)
+                        {
+                            StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab0Btn18.txt");
 
-                        ToolTip MyButtonToolTip = new ToolTip();
-                        MyButtonToolTip.SetToolTip(CustomTab0Btn18, MyContent);
+                            string MyContent = MyReadFile.ReadLine();
+                            CustomTab0Btn18.Text = MyContent;
 
-                        MyReadFile.Close();
+                            ToolTip MyButtonToolTip = new ToolTip();
+                            MyButtonToolTip.SetToolTip(CustomTab0Btn18, MyContent);
 
-                        CustomTab0Btn18.Show();
-                        btnLinkMeTab0Btn18.Hide();
-                        btnEditTab0Btn18.Show();
+                            MyReadFile.Close();
+
+                            CustomTab0Btn18.Show();
+                            btnLinkMeTab0Btn18.Hide();
+                            btnEditTab0Btn18.Show();
+                        }
+                        else
+                        {
+                            CustomTab0Btn18.BackgroundImageLayout = ImageLayout.Stretch;
+                            CustomTab0Btn18.Show();
+                            btnLinkMeTab0Btn18.Hide();
+                            btnEditTab0Btn18.Show();
+                        }
                     }
                     else
                     {
-                        CustomTab0Btn18.BackgroundImageLayout = ImageLayout.Stretch;
-                        CustomTab0Btn18.Show();
-                        btnLinkMeTab0Btn18.Hide();
-                        btnEditTab0Btn18.Show();
+                        CustomTab0Btn18.Hide();
+                        btnLinkMeTab0Btn18.Show();
+                        btnEditTab0Btn18.Hide();
                     }
                 }
-                else
+                catch
                 {
-                    CustomTab0Btn18.Hide();
-                    btnLinkMeTab0Btn18.Show();
-                    btnEditTab0Btn18.Hide();
+                    // An unreadable picture or name leaves only this slot as the designer set it.
                 }
 
-                // Tab0Btn19 uses Tab0Btn19.ico and Tab0Btn19.txt. A throw here skips the 5 later
-                // Tab0 slots.
-                if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab0Btn19.ico") == true)
+                // Tab0Btn19 uses Tab0Btn19.ico and Tab0Btn19.txt.
+                try
                 {
-                    CustomTab0Btn19.BackgroundImage = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab0Btn19.ico");
-
-                    if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab0Btn19.txt") == true)
+                    if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab0Btn19.ico") == true)
                     {
-                        StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab0Btn19.txt");
+                        CustomTab0Btn19.BackgroundImage = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab0Btn19.ico");
 
-                        string MyContent = MyReadFile.ReadLine();
-                        CustomTab0Btn19.Text = MyContent;
+                        if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab0Btn19.txt") == true)
+                        {
+                            StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab0Btn19.txt");
 
-                        ToolTip MyButtonToolTip = new ToolTip();
-                        MyButtonToolTip.SetToolTip(CustomTab0Btn19, MyContent);
+                            string MyContent = MyReadFile.ReadLine();
+                            CustomTab0Btn19.Text = MyContent;
 
-                        MyReadFile.Close();
+                            ToolTip MyButtonToolTip = new ToolTip();
+                            MyButtonToolTip.SetToolTip(CustomTab0Btn19, MyContent);
 
-                        CustomTab0Btn19.Show();
-                        btnLinkMeTab0Btn19.Hide();
-                        btnEditTab0Btn19.Show();
+                            MyReadFile.Close();
+
+                            CustomTab0Btn19.Show();
+                            btnLinkMeTab0Btn19.Hide();
+                            btnEditTab0Btn19.Show();
+                        }
+                        else
+                        {
+                            CustomTab0Btn19.BackgroundImageLayout = ImageLayout.Stretch;
+                            CustomTab0Btn19.Show();
+                            btnLinkMeTab0Btn19.Hide();
+                            btnEditTab0Btn19.Show();
+                        }
                     }
                     else
                     {
-                        CustomTab0Btn19.BackgroundImageLayout = ImageLayout.Stretch;
-                        CustomTab0Btn19.Show();
-                        btnLinkMeTab0Btn19.Hide();
-                        btnEditTab0Btn19.Show();
+                        CustomTab0Btn19.Hide();
+                        btnLinkMeTab0Btn19.Show();
+                        btnEditTab0Btn19.Hide();
                     }
                 }
-                else
+                catch
                 {
-                    CustomTab0Btn19.Hide();
-                    btnLinkMeTab0Btn19.Show();
-                    btnEditTab0Btn19.Hide();
+                    // An unreadable picture or name leaves only this slot as the designer set it.
                 }
 
-                // Tab0Btn20 uses Tab0Btn20.ico and Tab0Btn20.txt. A throw here skips the 4 later
-                // Tab0 slots.
-                if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab0Btn20.ico") == true)
+                // Tab0Btn20 uses Tab0Btn20.ico and Tab0Btn20.txt.
+                try
                 {
-                    CustomTab0Btn20.BackgroundImage = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab0Btn20.ico");
-
-                    if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab0Btn20.txt") == true)
+                    if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab0Btn20.ico") == true)
                     {
-                        StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab0Btn20.txt");
+                        CustomTab0Btn20.BackgroundImage = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab0Btn20.ico");
 
-                        string MyContent = MyReadFile.ReadLine();
-                        CustomTab0Btn20.Text = MyContent;
+                        if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab0Btn20.txt") == true)
+                        {
+                            StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab0Btn20.txt");
 
-                        ToolTip MyButtonToolTip = new ToolTip();
-                        MyButtonToolTip.SetToolTip(CustomTab0Btn20, MyContent);
+                            string MyContent = MyReadFile.ReadLine();
+                            CustomTab0Btn20.Text = MyContent;
 
-                        MyReadFile.Close();
+                            ToolTip MyButtonToolTip = new ToolTip();
+                            MyButtonToolTip.SetToolTip(CustomTab0Btn20, MyContent);
 
-                        CustomTab0Btn20.Show();
-                        btnLinkMeTab0Btn20.Hide();
-                        btnEditTab0Btn20.Show();
+                            MyReadFile.Close();
+
+                            CustomTab0Btn20.Show();
+                            btnLinkMeTab0Btn20.Hide();
+                            btnEditTab0Btn20.Show();
+                        }
+                        else
+                        {
+                            CustomTab0Btn20.BackgroundImageLayout = ImageLayout.Stretch;
+                            CustomTab0Btn20.Show();
+                            btnLinkMeTab0Btn20.Hide();
+                            btnEditTab0Btn20.Show();
+                        }
                     }
                     else
                     {
-                        CustomTab0Btn20.BackgroundImageLayout = ImageLayout.Stretch;
-                        CustomTab0Btn20.Show();
-                        btnLinkMeTab0Btn20.Hide();
-                        btnEditTab0Btn20.Show();
+                        CustomTab0Btn20.Hide();
+                        btnLinkMeTab0Btn20.Show();
+                        btnEditTab0Btn20.Hide();
                     }
                 }
-                else
+                catch
                 {
-                    CustomTab0Btn20.Hide();
-                    btnLinkMeTab0Btn20.Show();
-                    btnEditTab0Btn20.Hide();
+                    // An unreadable picture or name leaves only this slot as the designer set it.
                 }
 
-                // Tab0Btn21 uses Tab0Btn21.ico and Tab0Btn21.txt. A throw here skips the 3 later
-                // Tab0 slots.
-                if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab0Btn21.ico") == true)
+                // Tab0Btn21 uses Tab0Btn21.ico and Tab0Btn21.txt.
+                try
                 {
-                    CustomTab0Btn21.BackgroundImage = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab0Btn21.ico");
-
-                    if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab0Btn21.txt") == true)
+                    if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab0Btn21.ico") == true)
                     {
-                        StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab0Btn21.txt");
+                        CustomTab0Btn21.BackgroundImage = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab0Btn21.ico");
 
-                        string MyContent = MyReadFile.ReadLine();
-                        CustomTab0Btn21.Text = MyContent;
+                        if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab0Btn21.txt") == true)
+                        {
+                            StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab0Btn21.txt");
 
-                        ToolTip MyButtonToolTip = new ToolTip();
-                        MyButtonToolTip.SetToolTip(CustomTab0Btn21, MyContent);
+                            string MyContent = MyReadFile.ReadLine();
+                            CustomTab0Btn21.Text = MyContent;
 
-                        MyReadFile.Close();
+                            ToolTip MyButtonToolTip = new ToolTip();
+                            MyButtonToolTip.SetToolTip(CustomTab0Btn21, MyContent);
 
-                        CustomTab0Btn21.Show();
-                        btnLinkMeTab0Btn21.Hide();
-                        btnEditTab0Btn21.Show();
+                            MyReadFile.Close();
+
+                            CustomTab0Btn21.Show();
+                            btnLinkMeTab0Btn21.Hide();
+                            btnEditTab0Btn21.Show();
+                        }
+                        else
+                        {
+                            CustomTab0Btn21.BackgroundImageLayout = ImageLayout.Stretch;
+                            CustomTab0Btn21.Show();
+                            btnLinkMeTab0Btn21.Hide();
+                            btnEditTab0Btn21.Show();
+                        }
                     }
                     else
                     {
-                        CustomTab0Btn21.BackgroundImageLayout = ImageLayout.Stretch;
-                        CustomTab0Btn21.Show();
-                        btnLinkMeTab0Btn21.Hide();
-                        btnEditTab0Btn21.Show();
+                        CustomTab0Btn21.Hide();
+                        btnLinkMeTab0Btn21.Show();
+                        btnEditTab0Btn21.Hide();
                     }
                 }
-                else
+                catch
                 {
-                    CustomTab0Btn21.Hide();
-                    btnLinkMeTab0Btn21.Show();
-                    btnEditTab0Btn21.Hide();
+                    // An unreadable picture or name leaves only this slot as the designer set it.
                 }
 
-                // Tab0Btn22 uses Tab0Btn22.ico and Tab0Btn22.txt. A throw here skips the 2 later
-                // Tab0 slots.
-                if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab0Btn22.ico") == true)
+                // Tab0Btn22 uses Tab0Btn22.ico and Tab0Btn22.txt.
+                try
                 {
-                    CustomTab0Btn22.BackgroundImage = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab0Btn22.ico");
-
-                    if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab0Btn22.txt") == true)
+                    if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab0Btn22.ico") == true)
                     {
-                        StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab0Btn22.txt");
+                        CustomTab0Btn22.BackgroundImage = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab0Btn22.ico");
 
-                        string MyContent = MyReadFile.ReadLine();
-                        CustomTab0Btn22.Text = MyContent;
+                        if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab0Btn22.txt") == true)
+                        {
+                            StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab0Btn22.txt");
 
-                        ToolTip MyButtonToolTip = new ToolTip();
-                        MyButtonToolTip.SetToolTip(CustomTab0Btn22, MyContent);
+                            string MyContent = MyReadFile.ReadLine();
+                            CustomTab0Btn22.Text = MyContent;
 
-                        MyReadFile.Close();
+                            ToolTip MyButtonToolTip = new ToolTip();
+                            MyButtonToolTip.SetToolTip(CustomTab0Btn22, MyContent);
 
-                        CustomTab0Btn22.Show();
-                        btnLinkMeTab0Btn22.Hide();
-                        btnEditTab0Btn22.Show();
+                            MyReadFile.Close();
+
+                            CustomTab0Btn22.Show();
+                            btnLinkMeTab0Btn22.Hide();
+                            btnEditTab0Btn22.Show();
+                        }
+                        else
+                        {
+                            CustomTab0Btn22.BackgroundImageLayout = ImageLayout.Stretch;
+                            CustomTab0Btn22.Show();
+                            btnLinkMeTab0Btn22.Hide();
+                            btnEditTab0Btn22.Show();
+                        }
                     }
                     else
                     {
-                        CustomTab0Btn22.BackgroundImageLayout = ImageLayout.Stretch;
-                        CustomTab0Btn22.Show();
-                        btnLinkMeTab0Btn22.Hide();
-                        btnEditTab0Btn22.Show();
+                        CustomTab0Btn22.Hide();
+                        btnLinkMeTab0Btn22.Show();
+                        btnEditTab0Btn22.Hide();
                     }
                 }
-                else
+                catch
                 {
-                    CustomTab0Btn22.Hide();
-                    btnLinkMeTab0Btn22.Show();
-                    btnEditTab0Btn22.Hide();
+                    // An unreadable picture or name leaves only this slot as the designer set it.
                 }
 
-                // Tab0Btn23 uses Tab0Btn23.ico and Tab0Btn23.txt. A throw here skips only
-                // Tab0Btn24.
-                if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab0Btn23.ico") == true)
+                // Tab0Btn23 uses Tab0Btn23.ico and Tab0Btn23.txt.
+                try
                 {
-                    CustomTab0Btn23.BackgroundImage = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab0Btn23.ico");
-
-                    if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab0Btn23.txt") == true)
+                    if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab0Btn23.ico") == true)
                     {
-                        StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab0Btn23.txt");
+                        CustomTab0Btn23.BackgroundImage = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab0Btn23.ico");
 
-                        string MyContent = MyReadFile.ReadLine();
-                        CustomTab0Btn23.Text = MyContent;
+                        if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab0Btn23.txt") == true)
+                        {
+                            StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab0Btn23.txt");
 
-                        ToolTip MyButtonToolTip = new ToolTip();
-                        MyButtonToolTip.SetToolTip(CustomTab0Btn23, MyContent);
+                            string MyContent = MyReadFile.ReadLine();
+                            CustomTab0Btn23.Text = MyContent;
 
-                        MyReadFile.Close();
+                            ToolTip MyButtonToolTip = new ToolTip();
+                            MyButtonToolTip.SetToolTip(CustomTab0Btn23, MyContent);
 
-                        CustomTab0Btn23.Show();
-                        btnLinkMeTab0Btn23.Hide();
-                        btnEditTab0Btn23.Show();
+                            MyReadFile.Close();
+
+                            CustomTab0Btn23.Show();
+                            btnLinkMeTab0Btn23.Hide();
+                            btnEditTab0Btn23.Show();
+                        }
+                        else
+                        {
+                            CustomTab0Btn23.BackgroundImageLayout = ImageLayout.Stretch;
+                            CustomTab0Btn23.Show();
+                            btnLinkMeTab0Btn23.Hide();
+                            btnEditTab0Btn23.Show();
+                        }
                     }
                     else
                     {
-                        CustomTab0Btn23.BackgroundImageLayout = ImageLayout.Stretch;
-                        CustomTab0Btn23.Show();
-                        btnLinkMeTab0Btn23.Hide();
-                        btnEditTab0Btn23.Show();
+                        CustomTab0Btn23.Hide();
+                        btnLinkMeTab0Btn23.Show();
+                        btnEditTab0Btn23.Hide();
                     }
                 }
-                else
+                catch
                 {
-                    CustomTab0Btn23.Hide();
-                    btnLinkMeTab0Btn23.Show();
-                    btnEditTab0Btn23.Hide();
+                    // An unreadable picture or name leaves only this slot as the designer set it.
                 }
 
                 // Tab0Btn24 is the last slot processed, so a throw here affects no other slot.
-                if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab0Btn24.ico") == true)
+                try
                 {
-                    CustomTab0Btn24.BackgroundImage = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab0Btn24.ico");
-
-                    if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab0Btn24.txt") == true)
+                    if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab0Btn24.ico") == true)
                     {
-                        StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab0Btn24.txt");
+                        CustomTab0Btn24.BackgroundImage = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab0Btn24.ico");
 
-                        string MyContent = MyReadFile.ReadLine();
-                        CustomTab0Btn24.Text = MyContent;
+                        if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab0Btn24.txt") == true)
+                        {
+                            StreamReader MyReadFile = new StreamReader(rootDirectory + @"\CustomSlotButtonName\Tab0Btn24.txt");
 
-                        ToolTip MyButtonToolTip = new ToolTip();
-                        MyButtonToolTip.SetToolTip(CustomTab0Btn24, MyContent);
+                            string MyContent = MyReadFile.ReadLine();
+                            CustomTab0Btn24.Text = MyContent;
 
-                        MyReadFile.Close();
+                            ToolTip MyButtonToolTip = new ToolTip();
+                            MyButtonToolTip.SetToolTip(CustomTab0Btn24, MyContent);
 
-                        CustomTab0Btn24.Show();
-                        btnLinkMeTab0Btn24.Hide();
-                        btnEditTab0Btn24.Show();
+                            MyReadFile.Close();
+
+                            CustomTab0Btn24.Show();
+                            btnLinkMeTab0Btn24.Hide();
+                            btnEditTab0Btn24.Show();
+                        }
+                        else
+                        {
+                            CustomTab0Btn24.BackgroundImageLayout = ImageLayout.Stretch;
+                            CustomTab0Btn24.Show();
+                            btnLinkMeTab0Btn24.Hide();
+                            btnEditTab0Btn24.Show();
+                        }
                     }
                     else
                     {
-                        CustomTab0Btn24.BackgroundImageLayout = ImageLayout.Stretch;
-                        CustomTab0Btn24.Show();
-                        btnLinkMeTab0Btn24.Hide();
-                        btnEditTab0Btn24.Show();
+                        CustomTab0Btn24.Hide();
+                        btnLinkMeTab0Btn24.Show();
+                        btnEditTab0Btn24.Hide();
                     }
                 }
-                else
+                catch
                 {
-                    CustomTab0Btn24.Hide();
-                    btnLinkMeTab0Btn24.Show();
-                    btnEditTab0Btn24.Hide();
+                    // An unreadable picture or name leaves only this slot as the designer set it.
                 }
             }
             catch

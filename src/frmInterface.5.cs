@@ -25,8 +25,8 @@ namespace QuickLink
             // FileToDelete matches no case, it is left true and the window is not reloaded.
             Delete = true;
 
-            // Any exception in the steps below is swallowed by the empty catch. The first failing
-            // step silently ends the deletion, and the files after it are left in place.
+            // The first step that throws ends the deletion, and the files after it are left in
+            // place; the catch below tells the user.
             try
             {
                 // File.Delete does nothing for a file that does not exist, so an RDP-only file
@@ -42,14 +42,17 @@ namespace QuickLink
 
                 File.Delete(rootDirectory + "\\CustomSlotButtonName\\" + editCustom + ".txt");
 
-                string Start;
+                string Start = null;
 
                 // This file must be read before it is deleted further down. Its first line is the
-                // only source for the shortcut's extension. If this file is absent, StreamReader
-                // throws, and neither the shortcut nor the icon is removed.
-                using (StreamReader streamReader = new StreamReader(rootDirectory + "\\CustomSlotStart\\" + editCustom + ".txt"))
+                // only source for the shortcut's extension. If this file is absent, there is no
+                // extension, and the shortcut and the icon are still removed.
+                if (File.Exists(rootDirectory + "\\CustomSlotStart\\" + editCustom + ".txt"))
                 {
-                    Start = streamReader.ReadLine();
+                    using (StreamReader streamReader = new StreamReader(rootDirectory + "\\CustomSlotStart\\" + editCustom + ".txt"))
+                    {
+                        Start = streamReader.ReadLine();
+                    }
                 }
 
                 // The shortcut file keeps the extension of the slot's start target. For example, a
@@ -65,14 +68,13 @@ namespace QuickLink
 
                 // FileToDelete must name the button that owns editCustom. Each case frees that
                 // button's background image before its .ico is deleted, so the button no longer
-                // holds an Image object while the file goes away. If the button has no
-                // BackgroundImage, Dispose throws NullReferenceException, the catch swallows it,
-                // and the .ico stays and no reload happens.
+                // holds an Image object while the file goes away. A button whose picture could not
+                // be loaded has none to free.
                 switch (FileToDelete)
 
                 {
                     case "Tab1Btn1":
-                        CustomTab1Btn1.BackgroundImage.Dispose();
+                        CustomTab1Btn1.BackgroundImage?.Dispose();
 
                         File.Delete(rootDirectory + "\\CustomSlotPicture\\" + editCustom + ".ico");
 
@@ -85,7 +87,7 @@ namespace QuickLink
                         break;
 
                     case "Tab1Btn2":
-                        CustomTab1Btn2.BackgroundImage.Dispose();
+                        CustomTab1Btn2.BackgroundImage?.Dispose();
 
                         File.Delete(rootDirectory + "\\CustomSlotPicture\\" + editCustom + ".ico");
 
@@ -96,7 +98,7 @@ namespace QuickLink
                         break;
 
                     case "Tab1Btn3":
-                        CustomTab1Btn3.BackgroundImage.Dispose();
+                        CustomTab1Btn3.BackgroundImage?.Dispose();
 
                         File.Delete(rootDirectory + "\\CustomSlotPicture\\" + editCustom + ".ico");
 
@@ -107,7 +109,7 @@ namespace QuickLink
                         break;
 
                     case "Tab1Btn4":
-                        CustomTab1Btn4.BackgroundImage.Dispose();
+                        CustomTab1Btn4.BackgroundImage?.Dispose();
 
                         File.Delete(rootDirectory + "\\CustomSlotPicture\\" + editCustom + ".ico");
 
@@ -118,7 +120,7 @@ namespace QuickLink
                         break;
 
                     case "Tab1Btn5":
-                        CustomTab1Btn5.BackgroundImage.Dispose();
+                        CustomTab1Btn5.BackgroundImage?.Dispose();
 
                         File.Delete(rootDirectory + "\\CustomSlotPicture\\" + editCustom + ".ico");
 
@@ -129,7 +131,7 @@ namespace QuickLink
                         break;
 
                     case "Tab1Btn6":
-                        CustomTab1Btn6.BackgroundImage.Dispose();
+                        CustomTab1Btn6.BackgroundImage?.Dispose();
 
                         File.Delete(rootDirectory + "\\CustomSlotPicture\\" + editCustom + ".ico");
 
@@ -140,7 +142,7 @@ namespace QuickLink
                         break;
 
                     case "Tab1Btn7":
-                        CustomTab1Btn7.BackgroundImage.Dispose();
+                        CustomTab1Btn7.BackgroundImage?.Dispose();
 
                         File.Delete(rootDirectory + "\\CustomSlotPicture\\" + editCustom + ".ico");
 
@@ -151,7 +153,7 @@ namespace QuickLink
                         break;
 
                     case "Tab1Btn8":
-                        CustomTab1Btn8.BackgroundImage.Dispose();
+                        CustomTab1Btn8.BackgroundImage?.Dispose();
 
                         File.Delete(rootDirectory + "\\CustomSlotPicture\\" + editCustom + ".ico");
 
@@ -162,7 +164,7 @@ namespace QuickLink
                         break;
 
                     case "Tab1Btn9":
-                        CustomTab1Btn9.BackgroundImage.Dispose();
+                        CustomTab1Btn9.BackgroundImage?.Dispose();
 
                         File.Delete(rootDirectory + "\\CustomSlotPicture\\" + editCustom + ".ico");
 
@@ -173,7 +175,7 @@ namespace QuickLink
                         break;
 
                     case "Tab1Btn10":
-                        CustomTab1Btn10.BackgroundImage.Dispose();
+                        CustomTab1Btn10.BackgroundImage?.Dispose();
 
                         File.Delete(rootDirectory + "\\CustomSlotPicture\\" + editCustom + ".ico");
 
@@ -184,7 +186,7 @@ namespace QuickLink
                         break;
 
                     case "Tab1Btn11":
-                        CustomTab1Btn11.BackgroundImage.Dispose();
+                        CustomTab1Btn11.BackgroundImage?.Dispose();
 
                         File.Delete(rootDirectory + "\\CustomSlotPicture\\" + editCustom + ".ico");
 
@@ -195,7 +197,7 @@ namespace QuickLink
                         break;
 
                     case "Tab1Btn12":
-                        CustomTab1Btn12.BackgroundImage.Dispose();
+                        CustomTab1Btn12.BackgroundImage?.Dispose();
 
                         File.Delete(rootDirectory + "\\CustomSlotPicture\\" + editCustom + ".ico");
 
@@ -206,7 +208,7 @@ namespace QuickLink
                         break;
 
                     case "Tab1Btn13":
-                        CustomTab1Btn13.BackgroundImage.Dispose();
+                        CustomTab1Btn13.BackgroundImage?.Dispose();
 
                         File.Delete(rootDirectory + "\\CustomSlotPicture\\" + editCustom + ".ico");
 
@@ -217,7 +219,7 @@ namespace QuickLink
                         break;
 
                     case "Tab1Btn14":
-                        CustomTab1Btn14.BackgroundImage.Dispose();
+                        CustomTab1Btn14.BackgroundImage?.Dispose();
 
                         File.Delete(rootDirectory + "\\CustomSlotPicture\\" + editCustom + ".ico");
 
@@ -228,7 +230,7 @@ namespace QuickLink
                         break;
 
                     case "Tab1Btn15":
-                        CustomTab1Btn15.BackgroundImage.Dispose();
+                        CustomTab1Btn15.BackgroundImage?.Dispose();
 
                         File.Delete(rootDirectory + "\\CustomSlotPicture\\" + editCustom + ".ico");
 
@@ -239,7 +241,7 @@ namespace QuickLink
                         break;
 
                     case "Tab1Btn16":
-                        CustomTab1Btn16.BackgroundImage.Dispose();
+                        CustomTab1Btn16.BackgroundImage?.Dispose();
 
                         File.Delete(rootDirectory + "\\CustomSlotPicture\\" + editCustom + ".ico");
 
@@ -250,7 +252,7 @@ namespace QuickLink
                         break;
 
                     case "Tab1Btn17":
-                        CustomTab1Btn17.BackgroundImage.Dispose();
+                        CustomTab1Btn17.BackgroundImage?.Dispose();
 
                         File.Delete(rootDirectory + "\\CustomSlotPicture\\" + editCustom + ".ico");
 
@@ -261,7 +263,7 @@ namespace QuickLink
                         break;
 
                     case "Tab1Btn18":
-                        CustomTab1Btn18.BackgroundImage.Dispose();
+                        CustomTab1Btn18.BackgroundImage?.Dispose();
 
                         File.Delete(rootDirectory + "\\CustomSlotPicture\\" + editCustom + ".ico");
 
@@ -272,7 +274,7 @@ namespace QuickLink
                         break;
 
                     case "Tab1Btn19":
-                        CustomTab1Btn19.BackgroundImage.Dispose();
+                        CustomTab1Btn19.BackgroundImage?.Dispose();
 
                         File.Delete(rootDirectory + "\\CustomSlotPicture\\" + editCustom + ".ico");
 
@@ -283,7 +285,7 @@ namespace QuickLink
                         break;
 
                     case "Tab1Btn20":
-                        CustomTab1Btn20.BackgroundImage.Dispose();
+                        CustomTab1Btn20.BackgroundImage?.Dispose();
 
                         File.Delete(rootDirectory + "\\CustomSlotPicture\\" + editCustom + ".ico");
 
@@ -294,7 +296,7 @@ namespace QuickLink
                         break;
 
                     case "Tab1Btn21":
-                        CustomTab1Btn21.BackgroundImage.Dispose();
+                        CustomTab1Btn21.BackgroundImage?.Dispose();
 
                         File.Delete(rootDirectory + "\\CustomSlotPicture\\" + editCustom + ".ico");
 
@@ -305,7 +307,7 @@ namespace QuickLink
                         break;
 
                     case "Tab1Btn22":
-                        CustomTab1Btn22.BackgroundImage.Dispose();
+                        CustomTab1Btn22.BackgroundImage?.Dispose();
 
                         File.Delete(rootDirectory + "\\CustomSlotPicture\\" + editCustom + ".ico");
 
@@ -316,7 +318,7 @@ namespace QuickLink
                         break;
 
                     case "Tab1Btn23":
-                        CustomTab1Btn23.BackgroundImage.Dispose();
+                        CustomTab1Btn23.BackgroundImage?.Dispose();
 
                         File.Delete(rootDirectory + "\\CustomSlotPicture\\" + editCustom + ".ico");
 
@@ -327,7 +329,7 @@ namespace QuickLink
                         break;
 
                     case "Tab1Btn24":
-                        CustomTab1Btn24.BackgroundImage.Dispose();
+                        CustomTab1Btn24.BackgroundImage?.Dispose();
 
                         File.Delete(rootDirectory + "\\CustomSlotPicture\\" + editCustom + ".ico");
 
@@ -338,7 +340,7 @@ namespace QuickLink
                         break;
 
                     case "Tab2Btn1":
-                        CustomTab2Btn1.BackgroundImage.Dispose();
+                        CustomTab2Btn1.BackgroundImage?.Dispose();
 
                         File.Delete(rootDirectory + "\\CustomSlotPicture\\" + editCustom + ".ico");
 
@@ -349,7 +351,7 @@ namespace QuickLink
                         break;
 
                     case "Tab2Btn2":
-                        CustomTab2Btn2.BackgroundImage.Dispose();
+                        CustomTab2Btn2.BackgroundImage?.Dispose();
 
                         File.Delete(rootDirectory + "\\CustomSlotPicture\\" + editCustom + ".ico");
 
@@ -360,7 +362,7 @@ namespace QuickLink
                         break;
 
                     case "Tab2Btn3":
-                        CustomTab2Btn3.BackgroundImage.Dispose();
+                        CustomTab2Btn3.BackgroundImage?.Dispose();
 
                         File.Delete(rootDirectory + "\\CustomSlotPicture\\" + editCustom + ".ico");
 
@@ -371,7 +373,7 @@ namespace QuickLink
                         break;
 
                     case "Tab2Btn4":
-                        CustomTab2Btn4.BackgroundImage.Dispose();
+                        CustomTab2Btn4.BackgroundImage?.Dispose();
 
                         File.Delete(rootDirectory + "\\CustomSlotPicture\\" + editCustom + ".ico");
 
@@ -382,7 +384,7 @@ namespace QuickLink
                         break;
 
                     case "Tab2Btn5":
-                        CustomTab2Btn5.BackgroundImage.Dispose();
+                        CustomTab2Btn5.BackgroundImage?.Dispose();
 
                         File.Delete(rootDirectory + "\\CustomSlotPicture\\" + editCustom + ".ico");
 
@@ -393,7 +395,7 @@ namespace QuickLink
                         break;
 
                     case "Tab2Btn6":
-                        CustomTab2Btn6.BackgroundImage.Dispose();
+                        CustomTab2Btn6.BackgroundImage?.Dispose();
 
                         File.Delete(rootDirectory + "\\CustomSlotPicture\\" + editCustom + ".ico");
 
@@ -404,7 +406,7 @@ namespace QuickLink
                         break;
 
                     case "Tab2Btn7":
-                        CustomTab2Btn7.BackgroundImage.Dispose();
+                        CustomTab2Btn7.BackgroundImage?.Dispose();
 
                         File.Delete(rootDirectory + "\\CustomSlotPicture\\" + editCustom + ".ico");
 
@@ -415,7 +417,7 @@ namespace QuickLink
                         break;
 
                     case "Tab2Btn8":
-                        CustomTab2Btn8.BackgroundImage.Dispose();
+                        CustomTab2Btn8.BackgroundImage?.Dispose();
 
                         File.Delete(rootDirectory + "\\CustomSlotPicture\\" + editCustom + ".ico");
 
@@ -426,7 +428,7 @@ namespace QuickLink
                         break;
 
                     case "Tab2Btn9":
-                        CustomTab2Btn9.BackgroundImage.Dispose();
+                        CustomTab2Btn9.BackgroundImage?.Dispose();
 
                         File.Delete(rootDirectory + "\\CustomSlotPicture\\" + editCustom + ".ico");
 
@@ -437,7 +439,7 @@ namespace QuickLink
                         break;
 
                     case "Tab2Btn10":
-                        CustomTab2Btn10.BackgroundImage.Dispose();
+                        CustomTab2Btn10.BackgroundImage?.Dispose();
 
                         File.Delete(rootDirectory + "\\CustomSlotPicture\\" + editCustom + ".ico");
 
@@ -448,7 +450,7 @@ namespace QuickLink
                         break;
 
                     case "Tab2Btn11":
-                        CustomTab2Btn11.BackgroundImage.Dispose();
+                        CustomTab2Btn11.BackgroundImage?.Dispose();
 
                         File.Delete(rootDirectory + "\\CustomSlotPicture\\" + editCustom + ".ico");
 
@@ -459,7 +461,7 @@ namespace QuickLink
                         break;
 
                     case "Tab2Btn12":
-                        CustomTab2Btn12.BackgroundImage.Dispose();
+                        CustomTab2Btn12.BackgroundImage?.Dispose();
 
                         File.Delete(rootDirectory + "\\CustomSlotPicture\\" + editCustom + ".ico");
 
@@ -470,7 +472,7 @@ namespace QuickLink
                         break;
 
                     case "Tab3Btn1":
-                        CustomTab3Btn1.BackgroundImage.Dispose();
+                        CustomTab3Btn1.BackgroundImage?.Dispose();
 
                         File.Delete(rootDirectory + "\\CustomSlotPicture\\" + editCustom + ".ico");
 
@@ -481,7 +483,7 @@ namespace QuickLink
                         break;
 
                     case "Tab3Btn2":
-                        CustomTab3Btn2.BackgroundImage.Dispose();
+                        CustomTab3Btn2.BackgroundImage?.Dispose();
 
                         File.Delete(rootDirectory + "\\CustomSlotPicture\\" + editCustom + ".ico");
 
@@ -493,7 +495,7 @@ namespace QuickLink
 
 
                     case "Tab3Btn3":
-                        CustomTab3Btn3.BackgroundImage.Dispose();
+                        CustomTab3Btn3.BackgroundImage?.Dispose();
 
                         File.Delete(rootDirectory + "\\CustomSlotPicture\\" + editCustom + ".ico");
 
@@ -504,7 +506,7 @@ namespace QuickLink
                         break;
 
                     case "Tab3Btn4":
-                        CustomTab3Btn4.BackgroundImage.Dispose();
+                        CustomTab3Btn4.BackgroundImage?.Dispose();
 
                         File.Delete(rootDirectory + "\\CustomSlotPicture\\" + editCustom + ".ico");
 
@@ -515,7 +517,7 @@ namespace QuickLink
                         break;
 
                     case "Tab3Btn5":
-                        CustomTab3Btn5.BackgroundImage.Dispose();
+                        CustomTab3Btn5.BackgroundImage?.Dispose();
 
                         File.Delete(rootDirectory + "\\CustomSlotPicture\\" + editCustom + ".ico");
 
@@ -526,7 +528,7 @@ namespace QuickLink
                         break;
 
                     case "Tab3Btn6":
-                        CustomTab3Btn6.BackgroundImage.Dispose();
+                        CustomTab3Btn6.BackgroundImage?.Dispose();
 
                         File.Delete(rootDirectory + "\\CustomSlotPicture\\" + editCustom + ".ico");
 
@@ -539,7 +541,7 @@ namespace QuickLink
                     // RunTime slots follow the same steps as the numbered Tab3 slots, but their
                     // picture is the button's Image, as LoadCustomProfiles sets it.
                     case "Tab3BtnRunTime1":
-                        CustomTab3BtnRunTime1.Image.Dispose();
+                        CustomTab3BtnRunTime1.Image?.Dispose();
 
                         File.Delete(rootDirectory + "\\CustomSlotPicture\\" + editCustom + ".ico");
 
@@ -550,7 +552,7 @@ namespace QuickLink
                         break;
 
                     case "Tab3BtnRunTime2":
-                        CustomTab3BtnRunTime2.Image.Dispose();
+                        CustomTab3BtnRunTime2.Image?.Dispose();
 
                         File.Delete(rootDirectory + "\\CustomSlotPicture\\" + editCustom + ".ico");
 
@@ -561,7 +563,7 @@ namespace QuickLink
                         break;
 
                     case "Tab3BtnRunTime3":
-                        CustomTab3BtnRunTime3.Image.Dispose();
+                        CustomTab3BtnRunTime3.Image?.Dispose();
 
                         File.Delete(rootDirectory + "\\CustomSlotPicture\\" + editCustom + ".ico");
 
@@ -572,7 +574,7 @@ namespace QuickLink
                         break;
 
                     case "Tab3BtnRunTime4":
-                        CustomTab3BtnRunTime4.Image.Dispose();
+                        CustomTab3BtnRunTime4.Image?.Dispose();
 
                         File.Delete(rootDirectory + "\\CustomSlotPicture\\" + editCustom + ".ico");
 
@@ -583,7 +585,7 @@ namespace QuickLink
                         break;
 
                     case "Tab3BtnRunTime5":
-                        CustomTab3BtnRunTime5.Image.Dispose();
+                        CustomTab3BtnRunTime5.Image?.Dispose();
 
                         File.Delete(rootDirectory + "\\CustomSlotPicture\\" + editCustom + ".ico");
 
@@ -594,7 +596,7 @@ namespace QuickLink
                         break;
 
                     case "Tab3BtnRunTime6":
-                        CustomTab3BtnRunTime6.Image.Dispose();
+                        CustomTab3BtnRunTime6.Image?.Dispose();
 
                         File.Delete(rootDirectory + "\\CustomSlotPicture\\" + editCustom + ".ico");
 
@@ -605,7 +607,7 @@ namespace QuickLink
                         break;
 
                     case "Tab3BtnRunTime7":
-                        CustomTab3BtnRunTime7.Image.Dispose();
+                        CustomTab3BtnRunTime7.Image?.Dispose();
 
                         File.Delete(rootDirectory + "\\CustomSlotPicture\\" + editCustom + ".ico");
 
@@ -616,7 +618,7 @@ namespace QuickLink
                         break;
 
                     case "Tab3BtnRunTime8":
-                        CustomTab3BtnRunTime8.Image.Dispose();
+                        CustomTab3BtnRunTime8.Image?.Dispose();
 
                         File.Delete(rootDirectory + "\\CustomSlotPicture\\" + editCustom + ".ico");
 
@@ -627,7 +629,7 @@ namespace QuickLink
                         break;
 
                     case "Tab3BtnRunTime9":
-                        CustomTab3BtnRunTime9.Image.Dispose();
+                        CustomTab3BtnRunTime9.Image?.Dispose();
 
                         File.Delete(rootDirectory + "\\CustomSlotPicture\\" + editCustom + ".ico");
 
@@ -638,7 +640,7 @@ namespace QuickLink
                         break;
 
                     case "Tab3BtnRunTime10":
-                        CustomTab3BtnRunTime10.Image.Dispose();
+                        CustomTab3BtnRunTime10.Image?.Dispose();
 
                         File.Delete(rootDirectory + "\\CustomSlotPicture\\" + editCustom + ".ico");
 
@@ -649,7 +651,7 @@ namespace QuickLink
                         break;
 
                     case "Tab3BtnRunTime11":
-                        CustomTab3BtnRunTime11.Image.Dispose();
+                        CustomTab3BtnRunTime11.Image?.Dispose();
 
                         File.Delete(rootDirectory + "\\CustomSlotPicture\\" + editCustom + ".ico");
 
@@ -660,7 +662,7 @@ namespace QuickLink
                         break;
 
                     case "Tab3BtnRunTime12":
-                        CustomTab3BtnRunTime12.Image.Dispose();
+                        CustomTab3BtnRunTime12.Image?.Dispose();
 
                         File.Delete(rootDirectory + "\\CustomSlotPicture\\" + editCustom + ".ico");
 
@@ -673,7 +675,7 @@ namespace QuickLink
                     // Tab0 cases follow the same order: dispose the image, delete the .ico, clear
                     // Delete, reload.
                     case "Tab0Btn1":
-                        CustomTab0Btn1.BackgroundImage.Dispose();
+                        CustomTab0Btn1.BackgroundImage?.Dispose();
 
                         File.Delete(rootDirectory + "\\CustomSlotPicture\\" + editCustom + ".ico");
 
@@ -684,7 +686,7 @@ namespace QuickLink
                         break;
 
                     case "Tab0Btn2":
-                        CustomTab0Btn2.BackgroundImage.Dispose();
+                        CustomTab0Btn2.BackgroundImage?.Dispose();
 
                         File.Delete(rootDirectory + "\\CustomSlotPicture\\" + editCustom + ".ico");
 
@@ -695,7 +697,7 @@ namespace QuickLink
                         break;
 
                     case "Tab0Btn3":
-                        CustomTab0Btn3.BackgroundImage.Dispose();
+                        CustomTab0Btn3.BackgroundImage?.Dispose();
 
                         File.Delete(rootDirectory + "\\CustomSlotPicture\\" + editCustom + ".ico");
 
@@ -706,7 +708,7 @@ namespace QuickLink
                         break;
 
                     case "Tab0Btn4":
-                        CustomTab0Btn4.BackgroundImage.Dispose();
+                        CustomTab0Btn4.BackgroundImage?.Dispose();
 
                         File.Delete(rootDirectory + "\\CustomSlotPicture\\" + editCustom + ".ico");
 
@@ -717,7 +719,7 @@ namespace QuickLink
                         break;
 
                     case "Tab0Btn5":
-                        CustomTab0Btn5.BackgroundImage.Dispose();
+                        CustomTab0Btn5.BackgroundImage?.Dispose();
 
                         File.Delete(rootDirectory + "\\CustomSlotPicture\\" + editCustom + ".ico");
 
@@ -728,7 +730,7 @@ namespace QuickLink
                         break;
 
                     case "Tab0Btn6":
-                        CustomTab0Btn6.BackgroundImage.Dispose();
+                        CustomTab0Btn6.BackgroundImage?.Dispose();
 
                         File.Delete(rootDirectory + "\\CustomSlotPicture\\" + editCustom + ".ico");
 
@@ -739,7 +741,7 @@ namespace QuickLink
                         break;
 
                     case "Tab0Btn7":
-                        CustomTab0Btn7.BackgroundImage.Dispose();
+                        CustomTab0Btn7.BackgroundImage?.Dispose();
 
                         File.Delete(rootDirectory + "\\CustomSlotPicture\\" + editCustom + ".ico");
 
@@ -750,7 +752,7 @@ namespace QuickLink
                         break;
 
                     case "Tab0Btn8":
-                        CustomTab0Btn8.BackgroundImage.Dispose();
+                        CustomTab0Btn8.BackgroundImage?.Dispose();
 
                         File.Delete(rootDirectory + "\\CustomSlotPicture\\" + editCustom + ".ico");
 
@@ -761,7 +763,7 @@ namespace QuickLink
                         break;
 
                     case "Tab0Btn9":
-                        CustomTab0Btn9.BackgroundImage.Dispose();
+                        CustomTab0Btn9.BackgroundImage?.Dispose();
 
                         File.Delete(rootDirectory + "\\CustomSlotPicture\\" + editCustom + ".ico");
 
@@ -772,7 +774,7 @@ namespace QuickLink
                         break;
 
                     case "Tab0Btn10":
-                        CustomTab0Btn10.BackgroundImage.Dispose();
+                        CustomTab0Btn10.BackgroundImage?.Dispose();
 
                         File.Delete(rootDirectory + "\\CustomSlotPicture\\" + editCustom + ".ico");
 
@@ -783,7 +785,7 @@ namespace QuickLink
                         break;
 
                     case "Tab0Btn11":
-                        CustomTab0Btn11.BackgroundImage.Dispose();
+                        CustomTab0Btn11.BackgroundImage?.Dispose();
 
                         File.Delete(rootDirectory + "\\CustomSlotPicture\\" + editCustom + ".ico");
 
@@ -794,7 +796,7 @@ namespace QuickLink
                         break;
 
                     case "Tab0Btn12":
-                        CustomTab0Btn12.BackgroundImage.Dispose();
+                        CustomTab0Btn12.BackgroundImage?.Dispose();
 
                         File.Delete(rootDirectory + "\\CustomSlotPicture\\" + editCustom + ".ico");
 
@@ -805,7 +807,7 @@ namespace QuickLink
                         break;
 
                     case "Tab0Btn13":
-                        CustomTab0Btn13.BackgroundImage.Dispose();
+                        CustomTab0Btn13.BackgroundImage?.Dispose();
 
                         File.Delete(rootDirectory + "\\CustomSlotPicture\\" + editCustom + ".ico");
 
@@ -816,7 +818,7 @@ namespace QuickLink
                         break;
 
                     case "Tab0Btn14":
-                        CustomTab0Btn14.BackgroundImage.Dispose();
+                        CustomTab0Btn14.BackgroundImage?.Dispose();
 
                         File.Delete(rootDirectory + "\\CustomSlotPicture\\" + editCustom + ".ico");
 
@@ -827,7 +829,7 @@ namespace QuickLink
                         break;
 
                     case "Tab0Btn15":
-                        CustomTab0Btn15.BackgroundImage.Dispose();
+                        CustomTab0Btn15.BackgroundImage?.Dispose();
 
                         File.Delete(rootDirectory + "\\CustomSlotPicture\\" + editCustom + ".ico");
 
@@ -838,7 +840,7 @@ namespace QuickLink
                         break;
 
                     case "Tab0Btn16":
-                        CustomTab0Btn16.BackgroundImage.Dispose();
+                        CustomTab0Btn16.BackgroundImage?.Dispose();
 
                         File.Delete(rootDirectory + "\\CustomSlotPicture\\" + editCustom + ".ico");
 
@@ -849,7 +851,7 @@ namespace QuickLink
                         break;
 
                     case "Tab0Btn17":
-                        CustomTab0Btn17.BackgroundImage.Dispose();
+                        CustomTab0Btn17.BackgroundImage?.Dispose();
 
                         File.Delete(rootDirectory + "\\CustomSlotPicture\\" + editCustom + ".ico");
 
@@ -860,7 +862,7 @@ namespace QuickLink
                         break;
 
                     case "Tab0Btn18":
-                        CustomTab0Btn18.BackgroundImage.Dispose();
+                        CustomTab0Btn18.BackgroundImage?.Dispose();
 
                         File.Delete(rootDirectory + "\\CustomSlotPicture\\" + editCustom + ".ico");
 
@@ -871,7 +873,7 @@ namespace QuickLink
                         break;
 
                     case "Tab0Btn19":
-                        CustomTab0Btn19.BackgroundImage.Dispose();
+                        CustomTab0Btn19.BackgroundImage?.Dispose();
 
                         File.Delete(rootDirectory + "\\CustomSlotPicture\\" + editCustom + ".ico");
 
@@ -882,7 +884,7 @@ namespace QuickLink
                         break;
 
                     case "Tab0Btn20":
-                        CustomTab0Btn20.BackgroundImage.Dispose();
+                        CustomTab0Btn20.BackgroundImage?.Dispose();
 
                         File.Delete(rootDirectory + "\\CustomSlotPicture\\" + editCustom + ".ico");
 
@@ -893,7 +895,7 @@ namespace QuickLink
                         break;
 
                     case "Tab0Btn21":
-                        CustomTab0Btn21.BackgroundImage.Dispose();
+                        CustomTab0Btn21.BackgroundImage?.Dispose();
 
                         File.Delete(rootDirectory + "\\CustomSlotPicture\\" + editCustom + ".ico");
 
@@ -904,7 +906,7 @@ namespace QuickLink
                         break;
 
                     case "Tab0Btn22":
-                        CustomTab0Btn22.BackgroundImage.Dispose();
+                        CustomTab0Btn22.BackgroundImage?.Dispose();
 
                         File.Delete(rootDirectory + "\\CustomSlotPicture\\" + editCustom + ".ico");
 
@@ -915,7 +917,7 @@ namespace QuickLink
                         break;
 
                     case "Tab0Btn23":
-                        CustomTab0Btn23.BackgroundImage.Dispose();
+                        CustomTab0Btn23.BackgroundImage?.Dispose();
 
                         File.Delete(rootDirectory + "\\CustomSlotPicture\\" + editCustom + ".ico");
 
@@ -926,7 +928,7 @@ namespace QuickLink
                         break;
 
                     case "Tab0Btn24":
-                        CustomTab0Btn24.BackgroundImage.Dispose();
+                        CustomTab0Btn24.BackgroundImage?.Dispose();
 
                         File.Delete(rootDirectory + "\\CustomSlotPicture\\" + editCustom + ".ico");
 
@@ -940,7 +942,7 @@ namespace QuickLink
 
             catch
             {
-
+                MessageBox.Show("There was an error trying to delete. Please try again", "Error: Delete", MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
 
         }

@@ -19,6 +19,17 @@ namespace QuickLink.Tests
         }
 
         [Fact]
+        public void AnUnreadableSlotPictureLeavesTheLaterSlotsLoaded()
+        {
+            File.WriteAllText(Root + @"\CustomSlotPicture\Tab1Btn1.ico", "not a picture");
+
+            frmInterface window = Start();
+
+            Assert.True(Shows(window, "btnLinkMeTab0Btn1"));
+            Assert.False(Shows(window, "btnEditTab0Btn1"));
+        }
+
+        [Fact]
         public void ATabClickShowsItsPanelAndIsTheNextStartsTab()
         {
             frmInterface window = Start();
@@ -75,16 +86,21 @@ namespace QuickLink.Tests
         {
             string file = Path.Combine(Home, "notes.txt");
             File.WriteAllText(file, "notes");
+            // A slot whose picture cannot be shown and that has nothing to start
+            File.WriteAllText(Root + @"\CustomSlotPicture\Tab0Btn2.ico", "not a picture");
             frmInterface window = Start();
             Drop(window, "btnLinkMeTab0Btn1", file);
 
             Pick(window, "btnEditTab0Btn1", "menuItem37");
+            Pick(MainWindow, "btnEditTab0Btn2", "menuItem37");
 
             Assert.False(File.Exists(SlotFile("CustomSlotStart", "Tab0Btn1")));
             Assert.False(File.Exists(SlotFile("CustomSlotButtonName", "Tab0Btn1")));
             Assert.False(File.Exists(Root + @"\CustomSlotPicture\Tab0Btn1.ico"));
             Assert.True(Shows(MainWindow, "btnLinkMeTab0Btn1"));
             Assert.False(Shows(MainWindow, "CustomTab0Btn1"));
+            Assert.False(File.Exists(Root + @"\CustomSlotPicture\Tab0Btn2.ico"));
+            Assert.True(Shows(MainWindow, "btnLinkMeTab0Btn2"));
         }
 
         [Fact]
