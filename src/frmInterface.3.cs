@@ -2258,7 +2258,7 @@ namespace QuickLink
                 {
                     if (File.Exists(rootDirectory + @"\CustomSlotPicture\Tab3BtnRunTime9.ico") == true)
                     {
-                        CustomTab3BtnRunTime9.BackgroundImage = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab3BtnRunTime9.ico");
+                        CustomTab3BtnRunTime9.Image = Image.FromFile(rootDirectory + @"\CustomSlotPicture\Tab3BtnRunTime9.ico");
 
                         if (File.Exists(rootDirectory + @"\CustomSlotButtonName\Tab3BtnRunTime9.txt") == true)
                         {

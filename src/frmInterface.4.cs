@@ -55,7 +55,7 @@ namespace QuickLink
         private void btnEditTab2Btn9_Click(object sender, System.EventArgs e) { editCustom = "Tab2Btn9"; FileToDelete = "Tab2Btn9"; ButtonNameFontStyles = "Tab2Btn9"; masterContext.Show(btnEditTab2Btn9, new Point(btnEditTab2Btn9.Width, 0)); }
         private void btnEditTab2Btn10_Click(object sender, System.EventArgs e) { editCustom = "Tab2Btn10"; FileToDelete = "Tab2Btn10"; ButtonNameFontStyles = "Tab2Btn10"; masterContext.Show(btnEditTab2Btn10, new Point(btnEditTab2Btn10.Width, 0)); }
         private void btnEditTab2Btn11_Click(object sender, System.EventArgs e) { editCustom = "Tab2Btn11"; FileToDelete = "Tab2Btn11"; ButtonNameFontStyles = "Tab2Btn11"; masterContext.Show(btnEditTab2Btn11, new Point(btnEditTab2Btn11.Width, 0)); }
-        private void btnEditTab2Btn12_Click(object sender, System.EventArgs e) { editCustom = "Tab2Btn12"; FileToDelete = "Tab2Btn12"; ButtonNameFontStyles = "Tab2Btn12"; masterContext.Show(btnEditTab2Btn12, new Point(btnEditTab2Btn1.Width, 0)); }
+        private void btnEditTab2Btn12_Click(object sender, System.EventArgs e) { editCustom = "Tab2Btn12"; FileToDelete = "Tab2Btn12"; ButtonNameFontStyles = "Tab2Btn12"; masterContext.Show(btnEditTab2Btn12, new Point(btnEditTab2Btn12.Width, 0)); }
 
         /// <summary>
         /// Third tab. These keys share the "Tab3Btn" prefix with the profile keys used below. An

@@ -409,7 +409,7 @@ namespace QuickLink
             // The ToolTip is created after DefaultTab so that it is attached to the final help
             // button. It is a local variable, and each new frmInterface gets its own.
             ToolTip toolTip = new ToolTip();
-            toolTip.SetToolTip(btnHelp, "Application Settings");
+            toolTip.SetToolTip(btnHelp, "Help");
         }
 
         //Select the default tab user selected
