@@ -67,7 +67,7 @@ namespace QuickLink
                                 		    {
                                 		        // Path.Combine with a single argument returns it
                                 		        // unchanged. The destination is
-                                		        // rootDirectory\ShortCuts\Tab0\btn2\<name of first
+                                		        // rootDirectory\ShortCuts\Tab0\btn2\<name of each
                                 		        // file>.
                                 		        File.Copy(filepath, Path.Combine(rootDirectory 
 						+ "\\ShortCuts\\Tab0\\btn2\\" + Path.GetFileName(filepath)), true);
