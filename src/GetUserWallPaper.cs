@@ -16,7 +16,7 @@ namespace QuickLink
         /// Function to retrieve current computer's wall paper   
         /// </summary>
         /// <returns>Retrieved wall paper</returns>
-        public string GetDeskTopBackWallPapaer()
+        public string GetDesktopWallPaper()
         {
             try
             {

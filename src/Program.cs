@@ -25,7 +25,7 @@ namespace QuickLink
             CheckForUpdates();
 
             // Here we open the main interface
-            FirstTimeRun();
+            OpenMainInterface();
 
             // No form is passed here, so the message loop does not end when the main window
             // closes; it only stops when Application.Exit or ExitThread is called.
@@ -96,344 +96,344 @@ namespace QuickLink
                 }
                 // Each tab folder holds one subfolder per button slot. Tab0 and Tab1 get 24 slots,
                 // Tab2 gets 12 and Tab3 gets 18.
-                string escapeShortCuts = rootDirectory + @"\ShortCuts";
-                if (!Directory.Exists(escapeShortCuts + @"\Tab0"))
+                string shortCuts = rootDirectory + @"\ShortCuts";
+                if (!Directory.Exists(shortCuts + @"\Tab0"))
                 {
-                    Directory.CreateDirectory(escapeShortCuts + @"\Tab0");
+                    Directory.CreateDirectory(shortCuts + @"\Tab0");
                 }
-                if (!Directory.Exists(escapeShortCuts + @"\Tab1"))
+                if (!Directory.Exists(shortCuts + @"\Tab1"))
                 {
-                    Directory.CreateDirectory(escapeShortCuts + @"\Tab1");
+                    Directory.CreateDirectory(shortCuts + @"\Tab1");
                 }
-                if (!Directory.Exists(escapeShortCuts + @"\Tab2"))
+                if (!Directory.Exists(shortCuts + @"\Tab2"))
                 {
-                    Directory.CreateDirectory(escapeShortCuts + @"\Tab2");
+                    Directory.CreateDirectory(shortCuts + @"\Tab2");
                 }
-                if (!Directory.Exists(escapeShortCuts + @"\Tab3"))
+                if (!Directory.Exists(shortCuts + @"\Tab3"))
                 {
-                    Directory.CreateDirectory(escapeShortCuts + @"\Tab3");
+                    Directory.CreateDirectory(shortCuts + @"\Tab3");
                 }
 
-                string escapeShortCutsTab0 = escapeShortCuts + @"\Tab0";
+                string shortCutsTab0 = shortCuts + @"\Tab0";
                 // The check uses "Btn" but the create uses "btn". Windows paths ignore case, so an
                 // existing "btn1" folder counts as present and is not created again.
-                if (!Directory.Exists(escapeShortCutsTab0 + @"\Btn1"))
+                if (!Directory.Exists(shortCutsTab0 + @"\Btn1"))
                 {
-                    Directory.CreateDirectory(escapeShortCutsTab0 + @"\btn1");
+                    Directory.CreateDirectory(shortCutsTab0 + @"\btn1");
                 }
-                if (!Directory.Exists(escapeShortCutsTab0 + @"\Btn2"))
+                if (!Directory.Exists(shortCutsTab0 + @"\Btn2"))
                 {
-                    Directory.CreateDirectory(escapeShortCutsTab0 + @"\btn2");
+                    Directory.CreateDirectory(shortCutsTab0 + @"\btn2");
                 }
-                if (!Directory.Exists(escapeShortCutsTab0 + @"\Btn3"))
+                if (!Directory.Exists(shortCutsTab0 + @"\Btn3"))
                 {
-                    Directory.CreateDirectory(escapeShortCutsTab0 + @"\btn3");
+                    Directory.CreateDirectory(shortCutsTab0 + @"\btn3");
                 }
-                if (!Directory.Exists(escapeShortCutsTab0 + @"\Btn4"))
+                if (!Directory.Exists(shortCutsTab0 + @"\Btn4"))
                 {
-                    Directory.CreateDirectory(escapeShortCutsTab0 + @"\btn4");
+                    Directory.CreateDirectory(shortCutsTab0 + @"\btn4");
                 }
-                if (!Directory.Exists(escapeShortCutsTab0 + @"\Btn5"))
+                if (!Directory.Exists(shortCutsTab0 + @"\Btn5"))
                 {
-                    Directory.CreateDirectory(escapeShortCutsTab0 + @"\btn5");
+                    Directory.CreateDirectory(shortCutsTab0 + @"\btn5");
                 }
-                if (!Directory.Exists(escapeShortCutsTab0 + @"\Btn6"))
+                if (!Directory.Exists(shortCutsTab0 + @"\Btn6"))
                 {
-                    Directory.CreateDirectory(escapeShortCutsTab0 + @"\btn6");
+                    Directory.CreateDirectory(shortCutsTab0 + @"\btn6");
                 }
-                if (!Directory.Exists(escapeShortCutsTab0 + @"\Btn7"))
+                if (!Directory.Exists(shortCutsTab0 + @"\Btn7"))
                 {
-                    Directory.CreateDirectory(escapeShortCutsTab0 + @"\btn7");
+                    Directory.CreateDirectory(shortCutsTab0 + @"\btn7");
                 }
-                if (!Directory.Exists(escapeShortCutsTab0 + @"\Btn8"))
+                if (!Directory.Exists(shortCutsTab0 + @"\Btn8"))
                 {
-                    Directory.CreateDirectory(escapeShortCutsTab0 + @"\btn8");
+                    Directory.CreateDirectory(shortCutsTab0 + @"\btn8");
                 }
-                if (!Directory.Exists(escapeShortCutsTab0 + @"\Btn9"))
+                if (!Directory.Exists(shortCutsTab0 + @"\Btn9"))
                 {
-                    Directory.CreateDirectory(escapeShortCutsTab0 + @"\btn9");
+                    Directory.CreateDirectory(shortCutsTab0 + @"\btn9");
                 }
-                if (!Directory.Exists(escapeShortCutsTab0 + @"\Btn10"))
+                if (!Directory.Exists(shortCutsTab0 + @"\Btn10"))
                 {
-                    Directory.CreateDirectory(escapeShortCutsTab0 + @"\btn10");
+                    Directory.CreateDirectory(shortCutsTab0 + @"\btn10");
                 }
-                if (!Directory.Exists(escapeShortCutsTab0 + @"\Btn11"))
+                if (!Directory.Exists(shortCutsTab0 + @"\Btn11"))
                 {
-                    Directory.CreateDirectory(escapeShortCutsTab0 + @"\btn11");
+                    Directory.CreateDirectory(shortCutsTab0 + @"\btn11");
                 }
-                if (!Directory.Exists(escapeShortCutsTab0 + @"\Btn12"))
+                if (!Directory.Exists(shortCutsTab0 + @"\Btn12"))
                 {
-                    Directory.CreateDirectory(escapeShortCutsTab0 + @"\btn12");
+                    Directory.CreateDirectory(shortCutsTab0 + @"\btn12");
                 }
-                if (!Directory.Exists(escapeShortCutsTab0 + @"\Btn13"))
+                if (!Directory.Exists(shortCutsTab0 + @"\Btn13"))
                 {
-                    Directory.CreateDirectory(escapeShortCutsTab0 + @"\btn13");
+                    Directory.CreateDirectory(shortCutsTab0 + @"\btn13");
                 }
-                if (!Directory.Exists(escapeShortCutsTab0 + @"\Btn14"))
+                if (!Directory.Exists(shortCutsTab0 + @"\Btn14"))
                 {
-                    Directory.CreateDirectory(escapeShortCutsTab0 + @"\btn14");
+                    Directory.CreateDirectory(shortCutsTab0 + @"\btn14");
                 }
-                if (!Directory.Exists(escapeShortCutsTab0 + @"\Btn15"))
+                if (!Directory.Exists(shortCutsTab0 + @"\Btn15"))
                 {
-                    Directory.CreateDirectory(escapeShortCutsTab0 + @"\btn15");
+                    Directory.CreateDirectory(shortCutsTab0 + @"\btn15");
                 }
-                if (!Directory.Exists(escapeShortCutsTab0 + @"\Btn16"))
+                if (!Directory.Exists(shortCutsTab0 + @"\Btn16"))
                 {
-                    Directory.CreateDirectory(escapeShortCutsTab0 + @"\btn16");
+                    Directory.CreateDirectory(shortCutsTab0 + @"\btn16");
                 }
-                if (!Directory.Exists(escapeShortCutsTab0 + @"\Btn17"))
+                if (!Directory.Exists(shortCutsTab0 + @"\Btn17"))
                 {
-                    Directory.CreateDirectory(escapeShortCutsTab0 + @"\btn17");
+                    Directory.CreateDirectory(shortCutsTab0 + @"\btn17");
                 }
-                if (!Directory.Exists(escapeShortCutsTab0 + @"\Btn18"))
+                if (!Directory.Exists(shortCutsTab0 + @"\Btn18"))
                 {
-                    Directory.CreateDirectory(escapeShortCutsTab0 + @"\btn18");
+                    Directory.CreateDirectory(shortCutsTab0 + @"\btn18");
                 }
-                if (!Directory.Exists(escapeShortCutsTab0 + @"\Btn19"))
+                if (!Directory.Exists(shortCutsTab0 + @"\Btn19"))
                 {
-                    Directory.CreateDirectory(escapeShortCutsTab0 + @"\btn19");
+                    Directory.CreateDirectory(shortCutsTab0 + @"\btn19");
                 }
-                if (!Directory.Exists(escapeShortCutsTab0 + @"\Btn20"))
+                if (!Directory.Exists(shortCutsTab0 + @"\Btn20"))
                 {
-                    Directory.CreateDirectory(escapeShortCutsTab0 + @"\btn20");
+                    Directory.CreateDirectory(shortCutsTab0 + @"\btn20");
                 }
-                if (!Directory.Exists(escapeShortCutsTab0 + @"\Btn21"))
+                if (!Directory.Exists(shortCutsTab0 + @"\Btn21"))
                 {
-                    Directory.CreateDirectory(escapeShortCutsTab0 + @"\btn21");
+                    Directory.CreateDirectory(shortCutsTab0 + @"\btn21");
                 }
-                if (!Directory.Exists(escapeShortCutsTab0 + @"\Btn22"))
+                if (!Directory.Exists(shortCutsTab0 + @"\Btn22"))
                 {
-                    Directory.CreateDirectory(escapeShortCutsTab0 + @"\btn22");
+                    Directory.CreateDirectory(shortCutsTab0 + @"\btn22");
                 }
-                if (!Directory.Exists(escapeShortCutsTab0 + @"\Btn23"))
+                if (!Directory.Exists(shortCutsTab0 + @"\Btn23"))
                 {
-                    Directory.CreateDirectory(escapeShortCutsTab0 + @"\btn23");
+                    Directory.CreateDirectory(shortCutsTab0 + @"\btn23");
                 }
-                if (!Directory.Exists(escapeShortCutsTab0 + @"\Btn24"))
+                if (!Directory.Exists(shortCutsTab0 + @"\Btn24"))
                 {
-                    Directory.CreateDirectory(escapeShortCutsTab0 + @"\btn24");
-                }
-
-                string escapeShortCutsTab1 = escapeShortCuts + @"\Tab1";
-                if (!Directory.Exists(escapeShortCutsTab1 + @"\Btn1"))
-                {
-                    Directory.CreateDirectory(escapeShortCutsTab1 + @"\btn1");
-                }
-                if (!Directory.Exists(escapeShortCutsTab1 + @"\Btn2"))
-                {
-                    Directory.CreateDirectory(escapeShortCutsTab1 + @"\btn2");
-                }
-                if (!Directory.Exists(escapeShortCutsTab1 + @"\Btn3"))
-                {
-                    Directory.CreateDirectory(escapeShortCutsTab1 + @"\btn3");
-                }
-                if (!Directory.Exists(escapeShortCutsTab1 + @"\Btn4"))
-                {
-                    Directory.CreateDirectory(escapeShortCutsTab1 + @"\btn4");
-                }
-                if (!Directory.Exists(escapeShortCutsTab1 + @"\Btn5"))
-                {
-                    Directory.CreateDirectory(escapeShortCutsTab1 + @"\btn5");
-                }
-                if (!Directory.Exists(escapeShortCutsTab1 + @"\Btn6"))
-                {
-                    Directory.CreateDirectory(escapeShortCutsTab1 + @"\btn6");
-                }
-                if (!Directory.Exists(escapeShortCutsTab1 + @"\Btn7"))
-                {
-                    Directory.CreateDirectory(escapeShortCutsTab1 + @"\btn7");
-                }
-                if (!Directory.Exists(escapeShortCutsTab1 + @"\Btn8"))
-                {
-                    Directory.CreateDirectory(escapeShortCutsTab1 + @"\btn8");
-                }
-                if (!Directory.Exists(escapeShortCutsTab1 + @"\Btn9"))
-                {
-                    Directory.CreateDirectory(escapeShortCutsTab1 + @"\btn9");
-                }
-                if (!Directory.Exists(escapeShortCutsTab1 + @"\Btn10"))
-                {
-                    Directory.CreateDirectory(escapeShortCutsTab1 + @"\btn10");
-                }
-                if (!Directory.Exists(escapeShortCutsTab1 + @"\Btn11"))
-                {
-                    Directory.CreateDirectory(escapeShortCutsTab1 + @"\btn11");
-                }
-                if (!Directory.Exists(escapeShortCutsTab1 + @"\Btn12"))
-                {
-                    Directory.CreateDirectory(escapeShortCutsTab1 + @"\btn12");
-                }
-                if (!Directory.Exists(escapeShortCutsTab1 + @"\Btn13"))
-                {
-                    Directory.CreateDirectory(escapeShortCutsTab1 + @"\btn13");
-                }
-                if (!Directory.Exists(escapeShortCutsTab1 + @"\Btn14"))
-                {
-                    Directory.CreateDirectory(escapeShortCutsTab1 + @"\btn14");
-                }
-                if (!Directory.Exists(escapeShortCutsTab1 + @"\Btn15"))
-                {
-                    Directory.CreateDirectory(escapeShortCutsTab1 + @"\btn15");
-                }
-                if (!Directory.Exists(escapeShortCutsTab1 + @"\Btn16"))
-                {
-                    Directory.CreateDirectory(escapeShortCutsTab1 + @"\btn16");
-                }
-                if (!Directory.Exists(escapeShortCutsTab1 + @"\Btn17"))
-                {
-                    Directory.CreateDirectory(escapeShortCutsTab1 + @"\btn17");
-                }
-                if (!Directory.Exists(escapeShortCutsTab1 + @"\Btn18"))
-                {
-                    Directory.CreateDirectory(escapeShortCutsTab1 + @"\btn18");
-                }
-                if (!Directory.Exists(escapeShortCutsTab1 + @"\Btn19"))
-                {
-                    Directory.CreateDirectory(escapeShortCutsTab1 + @"\btn19");
-                }
-                if (!Directory.Exists(escapeShortCutsTab1 + @"\Btn20"))
-                {
-                    Directory.CreateDirectory(escapeShortCutsTab1 + @"\btn20");
-                }
-                if (!Directory.Exists(escapeShortCutsTab1 + @"\Btn21"))
-                {
-                    Directory.CreateDirectory(escapeShortCutsTab1 + @"\btn21");
-                }
-                if (!Directory.Exists(escapeShortCutsTab1 + @"\Btn22"))
-                {
-                    Directory.CreateDirectory(escapeShortCutsTab1 + @"\btn22");
-                }
-                if (!Directory.Exists(escapeShortCutsTab1 + @"\Btn23"))
-                {
-                    Directory.CreateDirectory(escapeShortCutsTab1 + @"\btn23");
-                }
-                if (!Directory.Exists(escapeShortCutsTab1 + @"\Btn24"))
-                {
-                    Directory.CreateDirectory(escapeShortCutsTab1 + @"\btn24");
+                    Directory.CreateDirectory(shortCutsTab0 + @"\btn24");
                 }
 
-                string escapeShortCutsTab2 = escapeShortCuts + @"\Tab2";
-                if (!Directory.Exists(escapeShortCutsTab2 + @"\Btn1"))
+                string shortCutsTab1 = shortCuts + @"\Tab1";
+                if (!Directory.Exists(shortCutsTab1 + @"\Btn1"))
                 {
-                    Directory.CreateDirectory(escapeShortCutsTab2 + @"\btn1");
+                    Directory.CreateDirectory(shortCutsTab1 + @"\btn1");
                 }
-                if (!Directory.Exists(escapeShortCutsTab2 + @"\Btn2"))
+                if (!Directory.Exists(shortCutsTab1 + @"\Btn2"))
                 {
-                    Directory.CreateDirectory(escapeShortCutsTab2 + @"\btn2");
+                    Directory.CreateDirectory(shortCutsTab1 + @"\btn2");
                 }
-                if (!Directory.Exists(escapeShortCutsTab2 + @"\Btn3"))
+                if (!Directory.Exists(shortCutsTab1 + @"\Btn3"))
                 {
-                    Directory.CreateDirectory(escapeShortCutsTab2 + @"\btn3");
+                    Directory.CreateDirectory(shortCutsTab1 + @"\btn3");
                 }
-                if (!Directory.Exists(escapeShortCutsTab2 + @"\Btn4"))
+                if (!Directory.Exists(shortCutsTab1 + @"\Btn4"))
                 {
-                    Directory.CreateDirectory(escapeShortCutsTab2 + @"\btn4");
+                    Directory.CreateDirectory(shortCutsTab1 + @"\btn4");
                 }
-                if (!Directory.Exists(escapeShortCutsTab2 + @"\Btn5"))
+                if (!Directory.Exists(shortCutsTab1 + @"\Btn5"))
                 {
-                    Directory.CreateDirectory(escapeShortCutsTab2 + @"\btn5");
+                    Directory.CreateDirectory(shortCutsTab1 + @"\btn5");
                 }
-                if (!Directory.Exists(escapeShortCutsTab2 + @"\Btn6"))
+                if (!Directory.Exists(shortCutsTab1 + @"\Btn6"))
                 {
-                    Directory.CreateDirectory(escapeShortCutsTab2 + @"\btn6");
+                    Directory.CreateDirectory(shortCutsTab1 + @"\btn6");
                 }
-                if (!Directory.Exists(escapeShortCutsTab2 + @"\Btn7"))
+                if (!Directory.Exists(shortCutsTab1 + @"\Btn7"))
                 {
-                    Directory.CreateDirectory(escapeShortCutsTab2 + @"\btn7");
+                    Directory.CreateDirectory(shortCutsTab1 + @"\btn7");
                 }
-                if (!Directory.Exists(escapeShortCutsTab2 + @"\Btn8"))
+                if (!Directory.Exists(shortCutsTab1 + @"\Btn8"))
                 {
-                    Directory.CreateDirectory(escapeShortCutsTab2 + @"\btn8");
+                    Directory.CreateDirectory(shortCutsTab1 + @"\btn8");
                 }
-                if (!Directory.Exists(escapeShortCutsTab2 + @"\Btn9"))
+                if (!Directory.Exists(shortCutsTab1 + @"\Btn9"))
                 {
-                    Directory.CreateDirectory(escapeShortCutsTab2 + @"\btn9");
+                    Directory.CreateDirectory(shortCutsTab1 + @"\btn9");
                 }
-                if (!Directory.Exists(escapeShortCutsTab2 + @"\Btn10"))
+                if (!Directory.Exists(shortCutsTab1 + @"\Btn10"))
                 {
-                    Directory.CreateDirectory(escapeShortCutsTab2 + @"\btn10");
+                    Directory.CreateDirectory(shortCutsTab1 + @"\btn10");
                 }
-                if (!Directory.Exists(escapeShortCutsTab2 + @"\Btn11"))
+                if (!Directory.Exists(shortCutsTab1 + @"\Btn11"))
                 {
-                    Directory.CreateDirectory(escapeShortCutsTab2 + @"\btn11");
+                    Directory.CreateDirectory(shortCutsTab1 + @"\btn11");
                 }
-                if (!Directory.Exists(escapeShortCutsTab2 + @"\Btn12"))
+                if (!Directory.Exists(shortCutsTab1 + @"\Btn12"))
                 {
-                    Directory.CreateDirectory(escapeShortCutsTab2 + @"\btn12");
+                    Directory.CreateDirectory(shortCutsTab1 + @"\btn12");
+                }
+                if (!Directory.Exists(shortCutsTab1 + @"\Btn13"))
+                {
+                    Directory.CreateDirectory(shortCutsTab1 + @"\btn13");
+                }
+                if (!Directory.Exists(shortCutsTab1 + @"\Btn14"))
+                {
+                    Directory.CreateDirectory(shortCutsTab1 + @"\btn14");
+                }
+                if (!Directory.Exists(shortCutsTab1 + @"\Btn15"))
+                {
+                    Directory.CreateDirectory(shortCutsTab1 + @"\btn15");
+                }
+                if (!Directory.Exists(shortCutsTab1 + @"\Btn16"))
+                {
+                    Directory.CreateDirectory(shortCutsTab1 + @"\btn16");
+                }
+                if (!Directory.Exists(shortCutsTab1 + @"\Btn17"))
+                {
+                    Directory.CreateDirectory(shortCutsTab1 + @"\btn17");
+                }
+                if (!Directory.Exists(shortCutsTab1 + @"\Btn18"))
+                {
+                    Directory.CreateDirectory(shortCutsTab1 + @"\btn18");
+                }
+                if (!Directory.Exists(shortCutsTab1 + @"\Btn19"))
+                {
+                    Directory.CreateDirectory(shortCutsTab1 + @"\btn19");
+                }
+                if (!Directory.Exists(shortCutsTab1 + @"\Btn20"))
+                {
+                    Directory.CreateDirectory(shortCutsTab1 + @"\btn20");
+                }
+                if (!Directory.Exists(shortCutsTab1 + @"\Btn21"))
+                {
+                    Directory.CreateDirectory(shortCutsTab1 + @"\btn21");
+                }
+                if (!Directory.Exists(shortCutsTab1 + @"\Btn22"))
+                {
+                    Directory.CreateDirectory(shortCutsTab1 + @"\btn22");
+                }
+                if (!Directory.Exists(shortCutsTab1 + @"\Btn23"))
+                {
+                    Directory.CreateDirectory(shortCutsTab1 + @"\btn23");
+                }
+                if (!Directory.Exists(shortCutsTab1 + @"\Btn24"))
+                {
+                    Directory.CreateDirectory(shortCutsTab1 + @"\btn24");
                 }
 
-                string escapeShortCutsTab3 = escapeShortCuts + @"\Tab3";
-                if (!Directory.Exists(escapeShortCutsTab3 + @"\Btn1"))
+                string shortCutsTab2 = shortCuts + @"\Tab2";
+                if (!Directory.Exists(shortCutsTab2 + @"\Btn1"))
                 {
-                    Directory.CreateDirectory(escapeShortCutsTab3 + @"\btn1");
+                    Directory.CreateDirectory(shortCutsTab2 + @"\btn1");
                 }
-                if (!Directory.Exists(escapeShortCutsTab3 + @"\Btn2"))
+                if (!Directory.Exists(shortCutsTab2 + @"\Btn2"))
                 {
-                    Directory.CreateDirectory(escapeShortCutsTab3 + @"\btn2");
+                    Directory.CreateDirectory(shortCutsTab2 + @"\btn2");
                 }
-                if (!Directory.Exists(escapeShortCutsTab3 + @"\Btn3"))
+                if (!Directory.Exists(shortCutsTab2 + @"\Btn3"))
                 {
-                    Directory.CreateDirectory(escapeShortCutsTab3 + @"\btn3");
+                    Directory.CreateDirectory(shortCutsTab2 + @"\btn3");
                 }
-                if (!Directory.Exists(escapeShortCutsTab3 + @"\Btn4"))
+                if (!Directory.Exists(shortCutsTab2 + @"\Btn4"))
                 {
-                    Directory.CreateDirectory(escapeShortCutsTab3 + @"\btn4");
+                    Directory.CreateDirectory(shortCutsTab2 + @"\btn4");
                 }
-                if (!Directory.Exists(escapeShortCutsTab3 + @"\Btn5"))
+                if (!Directory.Exists(shortCutsTab2 + @"\Btn5"))
                 {
-                    Directory.CreateDirectory(escapeShortCutsTab3 + @"\btn5");
+                    Directory.CreateDirectory(shortCutsTab2 + @"\btn5");
                 }
-                if (!Directory.Exists(escapeShortCutsTab3 + @"\Btn6"))
+                if (!Directory.Exists(shortCutsTab2 + @"\Btn6"))
                 {
-                    Directory.CreateDirectory(escapeShortCutsTab3 + @"\btn6");
+                    Directory.CreateDirectory(shortCutsTab2 + @"\btn6");
                 }
-                if (!Directory.Exists(escapeShortCutsTab3 + @"\Btn7"))
+                if (!Directory.Exists(shortCutsTab2 + @"\Btn7"))
                 {
-                    Directory.CreateDirectory(escapeShortCutsTab3 + @"\btn7");
+                    Directory.CreateDirectory(shortCutsTab2 + @"\btn7");
                 }
-                if (!Directory.Exists(escapeShortCutsTab3 + @"\Btn8"))
+                if (!Directory.Exists(shortCutsTab2 + @"\Btn8"))
                 {
-                    Directory.CreateDirectory(escapeShortCutsTab3 + @"\btn8");
+                    Directory.CreateDirectory(shortCutsTab2 + @"\btn8");
                 }
-                if (!Directory.Exists(escapeShortCutsTab3 + @"\Btn9"))
+                if (!Directory.Exists(shortCutsTab2 + @"\Btn9"))
                 {
-                    Directory.CreateDirectory(escapeShortCutsTab3 + @"\btn9");
+                    Directory.CreateDirectory(shortCutsTab2 + @"\btn9");
                 }
-                if (!Directory.Exists(escapeShortCutsTab3 + @"\Btn10"))
+                if (!Directory.Exists(shortCutsTab2 + @"\Btn10"))
                 {
-                    Directory.CreateDirectory(escapeShortCutsTab3 + @"\btn10");
+                    Directory.CreateDirectory(shortCutsTab2 + @"\btn10");
                 }
-                if (!Directory.Exists(escapeShortCutsTab3 + @"\Btn11"))
+                if (!Directory.Exists(shortCutsTab2 + @"\Btn11"))
                 {
-                    Directory.CreateDirectory(escapeShortCutsTab3 + @"\btn11");
+                    Directory.CreateDirectory(shortCutsTab2 + @"\btn11");
                 }
-                if (!Directory.Exists(escapeShortCutsTab3 + @"\Btn12"))
+                if (!Directory.Exists(shortCutsTab2 + @"\Btn12"))
                 {
-                    Directory.CreateDirectory(escapeShortCutsTab3 + @"\btn12");
+                    Directory.CreateDirectory(shortCutsTab2 + @"\btn12");
                 }
-                if (!Directory.Exists(escapeShortCutsTab3 + @"\Btn13"))
+
+                string shortCutsTab3 = shortCuts + @"\Tab3";
+                if (!Directory.Exists(shortCutsTab3 + @"\Btn1"))
                 {
-                    Directory.CreateDirectory(escapeShortCutsTab3 + @"\btn13");
+                    Directory.CreateDirectory(shortCutsTab3 + @"\btn1");
                 }
-                if (!Directory.Exists(escapeShortCutsTab3 + @"\Btn14"))
+                if (!Directory.Exists(shortCutsTab3 + @"\Btn2"))
                 {
-                    Directory.CreateDirectory(escapeShortCutsTab3 + @"\btn14");
+                    Directory.CreateDirectory(shortCutsTab3 + @"\btn2");
                 }
-                if (!Directory.Exists(escapeShortCutsTab3 + @"\Btn15"))
+                if (!Directory.Exists(shortCutsTab3 + @"\Btn3"))
                 {
-                    Directory.CreateDirectory(escapeShortCutsTab3 + @"\btn15");
+                    Directory.CreateDirectory(shortCutsTab3 + @"\btn3");
                 }
-                if (!Directory.Exists(escapeShortCutsTab3 + @"\Btn16"))
+                if (!Directory.Exists(shortCutsTab3 + @"\Btn4"))
                 {
-                    Directory.CreateDirectory(escapeShortCutsTab3 + @"\btn16");
+                    Directory.CreateDirectory(shortCutsTab3 + @"\btn4");
                 }
-                if (!Directory.Exists(escapeShortCutsTab3 + @"\Btn17"))
+                if (!Directory.Exists(shortCutsTab3 + @"\Btn5"))
                 {
-                    Directory.CreateDirectory(escapeShortCutsTab3 + @"\btn17");
+                    Directory.CreateDirectory(shortCutsTab3 + @"\btn5");
                 }
-                if (!Directory.Exists(escapeShortCutsTab3 + @"\Btn18"))
+                if (!Directory.Exists(shortCutsTab3 + @"\Btn6"))
                 {
-                    Directory.CreateDirectory(escapeShortCutsTab3 + @"\btn18");
+                    Directory.CreateDirectory(shortCutsTab3 + @"\btn6");
+                }
+                if (!Directory.Exists(shortCutsTab3 + @"\Btn7"))
+                {
+                    Directory.CreateDirectory(shortCutsTab3 + @"\btn7");
+                }
+                if (!Directory.Exists(shortCutsTab3 + @"\Btn8"))
+                {
+                    Directory.CreateDirectory(shortCutsTab3 + @"\btn8");
+                }
+                if (!Directory.Exists(shortCutsTab3 + @"\Btn9"))
+                {
+                    Directory.CreateDirectory(shortCutsTab3 + @"\btn9");
+                }
+                if (!Directory.Exists(shortCutsTab3 + @"\Btn10"))
+                {
+                    Directory.CreateDirectory(shortCutsTab3 + @"\btn10");
+                }
+                if (!Directory.Exists(shortCutsTab3 + @"\Btn11"))
+                {
+                    Directory.CreateDirectory(shortCutsTab3 + @"\btn11");
+                }
+                if (!Directory.Exists(shortCutsTab3 + @"\Btn12"))
+                {
+                    Directory.CreateDirectory(shortCutsTab3 + @"\btn12");
+                }
+                if (!Directory.Exists(shortCutsTab3 + @"\Btn13"))
+                {
+                    Directory.CreateDirectory(shortCutsTab3 + @"\btn13");
+                }
+                if (!Directory.Exists(shortCutsTab3 + @"\Btn14"))
+                {
+                    Directory.CreateDirectory(shortCutsTab3 + @"\btn14");
+                }
+                if (!Directory.Exists(shortCutsTab3 + @"\Btn15"))
+                {
+                    Directory.CreateDirectory(shortCutsTab3 + @"\btn15");
+                }
+                if (!Directory.Exists(shortCutsTab3 + @"\Btn16"))
+                {
+                    Directory.CreateDirectory(shortCutsTab3 + @"\btn16");
+                }
+                if (!Directory.Exists(shortCutsTab3 + @"\Btn17"))
+                {
+                    Directory.CreateDirectory(shortCutsTab3 + @"\btn17");
+                }
+                if (!Directory.Exists(shortCutsTab3 + @"\Btn18"))
+                {
+                    Directory.CreateDirectory(shortCutsTab3 + @"\btn18");
                 }
             }
             catch
@@ -561,10 +561,10 @@ namespace QuickLink
         /// <summary>
         /// Shows the main window without owning the message loop, which Main starts next.
         /// </summary>
-        static void FirstTimeRun()
+        static void OpenMainInterface()
         {
-            frmInterface choice = new frmInterface();
-            choice.Show();
+            frmInterface mainInterface = new frmInterface();
+            mainInterface.Show();
         }
         
     }

@@ -19,7 +19,7 @@ namespace QuickLink
         /// paths are built as rootDirectory\&lt;folder&gt;\&lt;editCustom&gt;.&lt;ext&gt;, so
         /// editCustom must be set to the slot's key before this handler runs.
         /// </summary>
-        void menuItem37_Click(object sender, System.EventArgs e)
+        void menuItemDelete_Click(object sender, System.EventArgs e)
         {
             // Delete stays true until the button case below finishes. If anything throws first, or
             // FileToDelete matches no case, it is left true and the window is not reloaded.
@@ -962,7 +962,7 @@ namespace QuickLink
         /// Each call creates its own ToolTip instance, and calling this again adds more instances
         /// rather than replacing them.
         /// </summary>
-        void LoadTab0()
+        void LoadTab1()
         {
 
             //tool tip cotroller
@@ -1028,7 +1028,7 @@ namespace QuickLink
         /// hints, then sets hints for the 12 btnLinkMeTab2 buttons. Every site button gets both an
         /// image and a hint. Each new site button needs a line in both groups.
         /// </summary>
-        void LoadTab1()
+        void LoadTab2()
         {
 
             // Images come from compiled resources, not from slot files, so deleting a slot never

@@ -152,26 +152,26 @@ namespace QuickLink
             // masterContext
             // 
             this.masterContext.MenuItems.AddRange(new System.Windows.Forms.MenuItem[] {
-            this.menuItem36,
-            this.menuItem37});
+            this.menuItemEdit,
+            this.menuItemDelete});
             // 
-            // menuItem36
+            // menuItemEdit
             // 
-            this.menuItem36.Index = 0;
-            this.menuItem36.Text = "Edit";
-            this.menuItem36.Click += new System.EventHandler(this.menuItem36_Click);
+            this.menuItemEdit.Index = 0;
+            this.menuItemEdit.Text = "Edit";
+            this.menuItemEdit.Click += new System.EventHandler(this.menuItemEdit_Click);
             // 
-            // menuItem37
+            // menuItemDelete
             // 
-            this.menuItem37.Index = 1;
-            this.menuItem37.Text = "Delete";
-            this.menuItem37.Click += new System.EventHandler(this.menuItem37_Click);
+            this.menuItemDelete.Index = 1;
+            this.menuItemDelete.Text = "Delete";
+            this.menuItemDelete.Click += new System.EventHandler(this.menuItemDelete_Click);
             // 
-            // notIcon1
+            // notifyIcon
             // 
-            this.notIcon1.Icon = ((System.Drawing.Icon)(resources.GetObject("notIcon1.Icon")));
-            this.notIcon1.Text = "My-Tuner Dashboard";
-            this.notIcon1.Visible = true;
+            this.notifyIcon.Icon = ((System.Drawing.Icon)(resources.GetObject("notifyIcon.Icon")));
+            this.notifyIcon.Text = "My-Tuner Dashboard";
+            this.notifyIcon.Visible = true;
             // 
             // panelOne
             // 

@@ -66,9 +66,9 @@ namespace QuickLink
             this.btnMinimise = new System.Windows.Forms.Button();
             this.btnExit = new System.Windows.Forms.Button();
             this.masterContext = new System.Windows.Forms.ContextMenu();
-            this.menuItem36 = new System.Windows.Forms.MenuItem();
-            this.menuItem37 = new System.Windows.Forms.MenuItem();
-            this.notIcon1 = new System.Windows.Forms.NotifyIcon(this.components);
+            this.menuItemEdit = new System.Windows.Forms.MenuItem();
+            this.menuItemDelete = new System.Windows.Forms.MenuItem();
+            this.notifyIcon = new System.Windows.Forms.NotifyIcon(this.components);
             this.panelOne = new System.Windows.Forms.Panel();
             this.btnTab2PayPal = new System.Windows.Forms.PictureBox();
             this.btnTab2MSN = new System.Windows.Forms.PictureBox();

@@ -160,7 +160,7 @@ namespace QuickLink
 
         #region Main Menu
         // Defining Buttons At Runtime
-        private void menuItem36_Click(object sender, System.EventArgs e) { editCust = new frmEditCustomProfiles(this); editCust.Show(); }
+        private void menuItemEdit_Click(object sender, System.EventArgs e) { editCust = new frmEditCustomProfiles(this); editCust.Show(); }
         #endregion
     }
 }

@@ -8,12 +8,12 @@ namespace QuickLink
 {
     public partial class frmInterface : Form
     {
-        #region Load Tab2
+        #region Load Tab3
         /// <summary>
         /// Tab 2 and Tab 3 are set up together here: the fixed Tab 3 buttons get their images and
         /// tooltips first, then every Tab 3 link button gets the same "Click to link me" tooltip.
         /// </summary>
-        private void LoadTab2()
+        private void LoadTab3()
         {
             btnTab3Calculator.Image = global::QuickLink.Properties.Resources.Calculator;
             btnTab3Calendar.Image = global::QuickLink.Properties.Resources.Calendar;

@@ -29,7 +29,7 @@ namespace QuickLink
         bool customRunTime11 = false;
         bool customRunTime12 = false;
         //This class is used to get the desktop wallpaper location from the user
-        GetUserWallPaper GUWP = new GetUserWallPaper();
+        GetUserWallPaper userWallPaper = new GetUserWallPaper();
 
         //Private global and public variables
         // Per-user root under the roaming application data folder, the same one Program creates.
@@ -161,9 +161,9 @@ namespace QuickLink
         private Button btnLinkMeTab1Btn23;
         private Button btnLinkMeTab1Btn13;
         private ContextMenu masterContext;
-        private MenuItem menuItem36;
-        private MenuItem menuItem37;
-        private NotifyIcon notIcon1;
+        private MenuItem menuItemEdit;
+        private MenuItem menuItemDelete;
+        private NotifyIcon notifyIcon;
         private Panel panelOne;
         private Button btnEditTab2Btn12;
         private Button CustomTab2Btn12;
@@ -381,9 +381,9 @@ namespace QuickLink
             RunTimeProcesses();
             LoadCustomProfiles();
             CheckToSeeEmptyRunTime();
-            LoadTab0();
             LoadTab1();
             LoadTab2();
+            LoadTab3();
             FlushMemory();
             RemoveButtonBorder();
             AllowButtonDrop();
@@ -511,7 +511,7 @@ namespace QuickLink
                 // If the wallpaper path is missing, empty or not a readable image, the exception
                 // is swallowed and the form keeps its designer background. An image loaded with
                 // Image.FromFile keeps the file open for as long as the image is in use.
-                BackgroundImage = Image.FromFile(GUWP.GetDeskTopBackWallPapaer());
+                BackgroundImage = Image.FromFile(userWallPaper.GetDesktopWallPaper());
             }
             catch
             {

@@ -13,7 +13,7 @@ namespace QuickLink.Tests
             string kept = Script("kept.sh"), removed = Script("removed.sh");
             frmInterface window = LinkMe(Start(), "Tab0Btn6", "Pair", kept, removed);
 
-            Pick(window, "btnEditTab0Btn6", "menuItem36");
+            Pick(window, "btnEditTab0Btn6", "menuItemEdit");
             frmEditCustomProfiles edit = Open<frmEditCustomProfiles>();
             ListBox targets = Get<ListBox>(edit, "lstTargets");
             Assert.Equal("Pair", Get<TextBox>(edit, "txtName").Text);

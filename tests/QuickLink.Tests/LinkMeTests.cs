@@ -77,7 +77,7 @@ namespace QuickLink.Tests
             window = LinkMe(window, "Tab3BtnRunTime4", "Tool", Script("tool.sh"));
             Assert.True(Shows(window, "CustomTab3BtnRunTime4"));
 
-            Pick(window, "btnEditTab3BtnRunTime4", "menuItem37");
+            Pick(window, "btnEditTab3BtnRunTime4", "menuItemDelete");
 
             Assert.False(File.Exists(Root + @"\CustomSlotPicture\Tab3BtnRunTime4.ico"));
             Assert.True(Shows(MainWindow, "btnLinkMeTab3BtnRunTime4"));

@@ -91,8 +91,8 @@ namespace QuickLink.Tests
             frmInterface window = Start();
             Drop(window, "btnLinkMeTab0Btn1", file);
 
-            Pick(window, "btnEditTab0Btn1", "menuItem37");
-            Pick(MainWindow, "btnEditTab0Btn2", "menuItem37");
+            Pick(window, "btnEditTab0Btn1", "menuItemDelete");
+            Pick(MainWindow, "btnEditTab0Btn2", "menuItemDelete");
 
             Assert.False(File.Exists(SlotFile("CustomSlotStart", "Tab0Btn1")));
             Assert.False(File.Exists(SlotFile("CustomSlotButtonName", "Tab0Btn1")));
