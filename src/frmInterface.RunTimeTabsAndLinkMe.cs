@@ -129,12 +129,12 @@ namespace QuickLink
 			{
 			}
 
-			// i is the slot being filled (1 to 12) and e is the candidate program index in the
-			// fixed order Word, Excel, Access, Outlook, PowerPoint, Publisher, Chrome, Internet
-			// Explorer, Firefox, Paint, Notepad, Media Player. Each pass fills slot i from
-			// candidate e and then moves e on by one at the end of the pass.
+			// i is the slot being filled (1 to 12) and candidate is the program index in the fixed
+			// order Word, Excel, Access, Outlook, PowerPoint, Publisher, Chrome, Internet Explorer,
+			// Firefox, Paint, Notepad, Media Player. Each pass fills slot i from that candidate and
+			// then moves candidate on by one at the end of the pass.
 			int i = 1;
-			int e = 1;
+			int candidate = 1;
 			while (true)
 			{
 				// Reset on every pass so that a slot whose candidate is missing gets a null image,
@@ -144,8 +144,8 @@ namespace QuickLink
 				this.ToolTipName = null;
 				this.RunTimeStartName = null;
 				// The exit test comes before any slot work, so slot 13 is never touched. i only
-				// grows inside the switch cases, and s is i as text, so every value from 1 to 12
-				// has a case.
+				// grows inside the switch cases, and slotText is i as text, so every value from 1 to
+				// 12 has a case.
 				if (i == 13)
 				{
 					return;
@@ -154,17 +154,17 @@ namespace QuickLink
 				{
 					// The switch below picks the button by this text, so the slot number and the
 					// button number always match.
-					string s = Convert.ToString(i);
+					string slotText = Convert.ToString(i);
 
 					// Each candidate block has its own try, so one failing resource cannot stop
 					// the later blocks from running.
 					try
 					{
 						// Start Logic(Process id)
-						if (e == 1)
+						if (candidate == 1)
 						{
 							// Word has no skip branch, so when Word is missing slot 1 stays empty
-							// and the pass still ends with e advancing past it.
+							// and the pass still ends with candidate advancing past it.
 							if (wordEXE == true)
 							{
 								this.RunImage = Properties.Resources.WINWORD;
@@ -176,14 +176,14 @@ namespace QuickLink
 
 					catch
 					{
-						// If a resource load or assignment throws, e advances so the next block in
-						// the same pass tries the following candidate.
-						e++;
+						// If a resource load or assignment throws, candidate advances so the next
+						// block in the same pass tries the following candidate.
+						candidate++;
 					}
 
 					try
 					{
-						if (e == 2)
+						if (candidate == 2)
 						{
 							if (excelEXE == true)
 							{
@@ -193,25 +193,25 @@ namespace QuickLink
 							}
 							else
 							{
-								// Because the e checks run in order within one pass, this skip
+								// Because the candidate checks run in order within one pass, this skip
 								// lets the next check in the same pass try the following
 								// candidate. A missing Excel, Access, Outlook, PowerPoint or
 								// Publisher therefore does not leave a gap. Word and candidates 7
 								// to 12 have no such skip, so a missing one leaves its slot with a
 								// null image.
-								e++;
+								candidate++;
 							}
 						}
 					}
 
 					catch
 					{
-						e++;
+						candidate++;
 					}
 
 					try
 					{
-						if (e == 3)
+						if (candidate == 3)
 						{
 							if (accessEXE == true)
 							{
@@ -221,19 +221,19 @@ namespace QuickLink
 							}
 							else
 							{
-								e++;
+								candidate++;
 							}
 						}
 					}
 
 					catch
 					{
-						e++;
+						candidate++;
 					}
 
 					try
 					{
-						if (e == 4)
+						if (candidate == 4)
 						{
 							if (outlookEXE == true)
 							{
@@ -243,19 +243,19 @@ namespace QuickLink
 							}
 							else
 							{
-								e++;
+								candidate++;
 							}
 						}
 					}
 
 					catch
 					{
-						e++;
+						candidate++;
 					}
 
 					try
 					{
-						if (e == 5)
+						if (candidate == 5)
 						{
 							if (powerPointEXE == true)
 							{
@@ -265,19 +265,19 @@ namespace QuickLink
 							}
 							else
 							{
-								e++;
+								candidate++;
 							}
 						}
 					}
 
 					catch
 					{
-						e++;
+						candidate++;
 					}
 
 					try
 					{
-						if (e == 6)
+						if (candidate == 6)
 						{
 							if (pubEXE == true)
 							{
@@ -287,19 +287,19 @@ namespace QuickLink
 							}
 							else
 							{
-								e++;
+								candidate++;
 							}
 						}
 					}
 
 					catch
 					{
-						e++;
+						candidate++;
 					}
 
 					try
 					{
-						if (e == 7)
+						if (candidate == 7)
 						{
 							// From Chrome on, a missing program leaves the current slot empty
 							// instead of moving on to the next candidate.
@@ -314,12 +314,12 @@ namespace QuickLink
 
 					catch
 					{
-						e++;
+						candidate++;
 					}
 
 					try
 					{
-						if (e == 8)
+						if (candidate == 8)
 						{
 							if (iexploreEXE == true)
 							{
@@ -332,12 +332,12 @@ namespace QuickLink
 
 					catch
 					{
-						e++;
+						candidate++;
 					}
 
 					try
 					{
-						if (e == 9)
+						if (candidate == 9)
 						{
 							if (firefoxExe == true)
 							{
@@ -350,12 +350,12 @@ namespace QuickLink
 
 					catch
 					{
-						e++;
+						candidate++;
 					}
 
 					try
 					{
-						if (e == 10)
+						if (candidate == 10)
 						{
 							if (MsPaintEXE == true)
 							{
@@ -368,12 +368,12 @@ namespace QuickLink
 
 					catch
 					{
-						e++;
+						candidate++;
 					}
 
 					try
 					{
-						if (e == 11)
+						if (candidate == 11)
 						{
 							if (NotepadEXE == true)
 							{
@@ -386,12 +386,12 @@ namespace QuickLink
 
 					catch
 					{
-						e++;
+						candidate++;
 					}
 
 					try
 					{
-						if (e == 12)
+						if (candidate == 12)
 						{
 							if (WMPlayerEXE == true)
 							{
@@ -404,17 +404,17 @@ namespace QuickLink
 
 					catch
 					{
-						e++;
+						candidate++;
 					}
 
-					// e always advances once per pass, even when the slot got nothing. For
+					// candidate always advances once per pass, even when the slot got nothing. For
 					// example, with only Word, Access and Chrome detected: pass 1 puts Word in
-					// slot 1 (e becomes 2). Pass 2 skips Excel to Access, so slot 2 is Access (e
-					// becomes 4). Pass 3 skips Outlook, PowerPoint and Publisher to reach Chrome,
-					// so slot 3 is Chrome (e becomes 8). Slots 4 to 12 then test e = 8 to 16 and
-					// stay empty.
-					e++;
-					switch (s)
+					// slot 1 (candidate becomes 2). Pass 2 skips Excel to Access, so slot 2 is
+					// Access (candidate becomes 4). Pass 3 skips Outlook, PowerPoint and Publisher
+					// to reach Chrome, so slot 3 is Chrome (candidate becomes 8). Slots 4 to 12
+					// then test candidate = 8 to 16 and stay empty.
+					candidate++;
+					switch (slotText)
 					{
 						case "1":
 							this.btnRunTime1.Image = this.RunImage;
