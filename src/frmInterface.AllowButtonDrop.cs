@@ -293,10 +293,9 @@ namespace QuickLink
 						// Every dropped file is copied under its own name.
 						foreach (string file in files)
 						{
-							string source = file;
 							// File.Copy overwrites a copy already in ShortCuts, so the slot
 							// starts the file just dropped.
-							File.Copy(source, Path.Combine(rootDirectory + "\\ShortCuts\\Tab1\\btn1\\" + Path.GetFileName(source)), true);
+							File.Copy(file, Path.Combine(rootDirectory + "\\ShortCuts\\Tab1\\btn1\\" + Path.GetFileName(file)), true);
 						}
 
 						//This part writes the path and the name of the button out to text.

@@ -45,11 +45,11 @@ namespace QuickLink
 						// Worked example: for C:\Docs\report.pdf, getFile is "report.pdf", used
 						// for the copy and start path. getButtonText is "report", used for the
 						// button label and name file.
-						string yourString = files[0];
-						string getFile = Path.GetFileName(yourString);
-						string getButtonText = Path.GetFileNameWithoutExtension(yourString);
+						string path = files[0];
+						string getFile = Path.GetFileName(path);
+						string getButtonText = Path.GetFileNameWithoutExtension(path);
 
-						Console.WriteLine("GetFileName('{0}') returns '{1}'", yourString, getFile);
+						Console.WriteLine("GetFileName('{0}') returns '{1}'", path, getFile);
 
 						// This asks for the image in the icon nearest to 200×200. The bitmap is
 						// only as large as the images the extracted icon actually contains.
@@ -63,8 +63,7 @@ namespace QuickLink
 						// ShortCuts folder, stops the drop before anything is recorded.
 						foreach (string item in files)
 						{
-							string copyFile = item;
-							File.Copy(copyFile, Path.Combine(@rootDirectory + @"\ShortCuts\Tab0\btn16\" + Path.GetFileName(copyFile)), true);
+							File.Copy(item, Path.Combine(@rootDirectory + @"\ShortCuts\Tab0\btn16\" + Path.GetFileName(item)), true);
 						}
 
 						// Opening with append set to true adds one line per drop and never
@@ -181,11 +180,11 @@ namespace QuickLink
 
                         Icon ico = Icon.ExtractAssociatedIcon(files[0]);
 
-                        string yourString = files[0];
-                        string getFile = Path.GetFileName(yourString);
-                        string getButtonText = Path.GetFileNameWithoutExtension(yourString);
+                        string path = files[0];
+                        string getFile = Path.GetFileName(path);
+                        string getButtonText = Path.GetFileNameWithoutExtension(path);
 
-                        Console.WriteLine("GetFileName('{0}') returns '{1}'", yourString, getFile);
+                        Console.WriteLine("GetFileName('{0}') returns '{1}'", path, getFile);
 
                         Image img = new Icon(ico, new Size(200, 200)).ToBitmap();
                         isFile = true;
@@ -194,9 +193,8 @@ namespace QuickLink
 
                         foreach (string item in files)
                         {
-                            string copyFile = item;
                             // As with slot 16, every item is copied under its own file name.
-                            File.Copy(copyFile, Path.Combine(@rootDirectory + @"\ShortCuts\Tab0\btn17\" + Path.GetFileName(copyFile)), true);
+                            File.Copy(item, Path.Combine(@rootDirectory + @"\ShortCuts\Tab0\btn17\" + Path.GetFileName(item)), true);
                         }
 
                         using (StreamWriter writer = new StreamWriter(rootDirectory + @"\CustomSlotStart\Tab0Btn17.txt", true))
@@ -291,11 +289,11 @@ namespace QuickLink
 
                         Icon ico = Icon.ExtractAssociatedIcon(files[0]);
 
-                        string yourString = files[0];
-                        string getFile = Path.GetFileName(yourString);
-                        string getButtonText = Path.GetFileNameWithoutExtension(yourString);
+                        string path = files[0];
+                        string getFile = Path.GetFileName(path);
+                        string getButtonText = Path.GetFileNameWithoutExtension(path);
 
-                        Console.WriteLine("GetFileName('{0}') returns '{1}'", yourString, getFile);
+                        Console.WriteLine("GetFileName('{0}') returns '{1}'", path, getFile);
 
                         Image img = new Icon(ico, new Size(200, 200)).ToBitmap();
                         isFile = true;
@@ -304,10 +302,9 @@ namespace QuickLink
 
                         foreach (string item in files)
                         {
-                            string copyFile = item;
                             // Every item is copied under its own file name, and failures
                             // are reported.
-                            File.Copy(copyFile, Path.Combine(@rootDirectory + @"\ShortCuts\Tab0\btn18\" + Path.GetFileName(copyFile)), true);
+                            File.Copy(item, Path.Combine(@rootDirectory + @"\ShortCuts\Tab0\btn18\" + Path.GetFileName(item)), true);
                         }
 
                         using (StreamWriter writer = new StreamWriter(rootDirectory + @"\CustomSlotStart\Tab0Btn18.txt", true))
@@ -402,11 +399,11 @@ namespace QuickLink
 
                         Icon ico = Icon.ExtractAssociatedIcon(files[0]);
 
-                        string yourString = files[0];
-                        string getFile = Path.GetFileName(yourString);
-                        string getButtonText = Path.GetFileNameWithoutExtension(yourString);
+                        string path = files[0];
+                        string getFile = Path.GetFileName(path);
+                        string getButtonText = Path.GetFileNameWithoutExtension(path);
 
-                        Console.WriteLine("GetFileName('{0}') returns '{1}'", yourString, getFile);
+                        Console.WriteLine("GetFileName('{0}') returns '{1}'", path, getFile);
 
                         Image img = new Icon(ico, new Size(200, 200)).ToBitmap();
                         isFile = true;
@@ -415,10 +412,9 @@ namespace QuickLink
 
                         foreach (string item in files)
                         {
-                            string copyFile = item;
                             // Every item is copied under its own file name, and failures
                             // are reported.
-                            File.Copy(copyFile, Path.Combine(@rootDirectory + @"\ShortCuts\Tab0\btn19\" + Path.GetFileName(copyFile)), true);
+                            File.Copy(item, Path.Combine(@rootDirectory + @"\ShortCuts\Tab0\btn19\" + Path.GetFileName(item)), true);
                         }
 
                         using (StreamWriter writer = new StreamWriter(rootDirectory + @"\CustomSlotStart\Tab0Btn19.txt", true))
@@ -513,11 +509,11 @@ namespace QuickLink
 
 						Icon ico = Icon.ExtractAssociatedIcon(files[0]);
 
-						string yourString = files[0];
-						string getFile = Path.GetFileName(yourString);
-						string getButtonText = Path.GetFileNameWithoutExtension(yourString);
+						string path = files[0];
+						string getFile = Path.GetFileName(path);
+						string getButtonText = Path.GetFileNameWithoutExtension(path);
 
-						Console.WriteLine("GetFileName('{0}') returns '{1}'", yourString, getFile);
+						Console.WriteLine("GetFileName('{0}') returns '{1}'", path, getFile);
 
 						Image img = new Icon(ico, new Size(200, 200)).ToBitmap();
 						isFile = true;
@@ -526,10 +522,9 @@ namespace QuickLink
 
 						foreach (string item in files)
 						{
-							string copyFile = item;
 							// Every item is copied under its own file name, and failures
 							// are reported.
-							File.Copy(copyFile, Path.Combine(@rootDirectory + @"\ShortCuts\Tab0\btn20\" + Path.GetFileName(copyFile)), true);
+							File.Copy(item, Path.Combine(@rootDirectory + @"\ShortCuts\Tab0\btn20\" + Path.GetFileName(item)), true);
 						}
 
 						using (StreamWriter writer = new StreamWriter(rootDirectory + @"\CustomSlotStart\Tab0Btn20.txt", true))
@@ -624,11 +619,11 @@ namespace QuickLink
 
 						Icon ico = Icon.ExtractAssociatedIcon(files[0]);
 
-						string yourString = files[0];
-						string getFile = Path.GetFileName(yourString);
-						string getButtonText = Path.GetFileNameWithoutExtension(yourString);
+						string path = files[0];
+						string getFile = Path.GetFileName(path);
+						string getButtonText = Path.GetFileNameWithoutExtension(path);
 
-						Console.WriteLine("GetFileName('{0}') returns '{1}'", yourString, getFile);
+						Console.WriteLine("GetFileName('{0}') returns '{1}'", path, getFile);
 
 						Image img = new Icon(ico, new Size(200, 200)).ToBitmap();
 						isFile = true;
@@ -637,10 +632,9 @@ namespace QuickLink
 
 						foreach (string item in files)
 						{
-							string copyFile = item;
 							// Every item is copied under its own file name, and failures
 							// are reported.
-							File.Copy(copyFile, Path.Combine(@rootDirectory + @"\ShortCuts\Tab0\btn21\" + Path.GetFileName(copyFile)), true);
+							File.Copy(item, Path.Combine(@rootDirectory + @"\ShortCuts\Tab0\btn21\" + Path.GetFileName(item)), true);
 						}
 
 						using (StreamWriter writer = new StreamWriter(rootDirectory + @"\CustomSlotStart\Tab0Btn21.txt", true))
@@ -735,11 +729,11 @@ namespace QuickLink
 
 						Icon ico = Icon.ExtractAssociatedIcon(files[0]);
 
-						string yourString = files[0];
-						string getFile = Path.GetFileName(yourString);
-						string getButtonText = Path.GetFileNameWithoutExtension(yourString);
+						string path = files[0];
+						string getFile = Path.GetFileName(path);
+						string getButtonText = Path.GetFileNameWithoutExtension(path);
 
-						Console.WriteLine("GetFileName('{0}') returns '{1}'", yourString, getFile);
+						Console.WriteLine("GetFileName('{0}') returns '{1}'", path, getFile);
 
 						Image img = new Icon(ico, new Size(200, 200)).ToBitmap();
 						isFile = true;
@@ -748,10 +742,9 @@ namespace QuickLink
 
 						foreach (string item in files)
 						{
-							string copyFile = item;
 							// Every item is copied under its own file name, and failures
 							// are reported.
-							File.Copy(copyFile, Path.Combine(@rootDirectory + @"\ShortCuts\Tab0\btn22\" + Path.GetFileName(copyFile)), true);
+							File.Copy(item, Path.Combine(@rootDirectory + @"\ShortCuts\Tab0\btn22\" + Path.GetFileName(item)), true);
 						}
 
 						using (StreamWriter writer = new StreamWriter(rootDirectory + @"\CustomSlotStart\Tab0Btn22.txt", true))

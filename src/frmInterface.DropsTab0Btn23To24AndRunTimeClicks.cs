@@ -17,12 +17,12 @@ namespace QuickLink {
                         System.Console.WriteLine(("File Path Way: " 
                                         + this.files[0]));
                         global::System.Drawing.Icon extractedIcon = global::System.Drawing.Icon.ExtractAssociatedIcon(this.files[0]);
-                        string s = this.files[0];
+                        string path = this.files[0];
                         // Get the file name.
-                        string name = global::System.IO.Path.GetFileName(s);
-                        string name2 = global::System.IO.Path.GetFileNameWithoutExtension(s);
+                        string name = global::System.IO.Path.GetFileName(path);
+                        string nameWithoutExtension = global::System.IO.Path.GetFileNameWithoutExtension(path);
                         // Write out indicated name.
-                        System.Console.WriteLine("GetFileName('{0}') returns '{1}'", s, name);
+                        System.Console.WriteLine("GetFileName('{0}') returns '{1}'", path, name);
                         global::System.Drawing.Bitmap bitmap = new global::System.Drawing.Icon(extractedIcon, 200, 200).ToBitmap();
                         isFile = true;
                         string extension = global::System.IO.Path.GetExtension(name);
@@ -35,11 +35,11 @@ namespace QuickLink {
                                 System.IO.File.Copy(file, dst, true);
                         }
         
-                        using (global::System.IO.StreamWriter SW1 = new global::System.IO.StreamWriter(rootDirectory + "\\CustomSlotStart\\Tab0Btn23.txt", true)) {
-                            SW1.WriteLine(rootDirectory + "\\ShortCuts\\Tab0\\btn23\\" + name);
+                        using (global::System.IO.StreamWriter writer = new global::System.IO.StreamWriter(rootDirectory + "\\CustomSlotStart\\Tab0Btn23.txt", true)) {
+                            writer.WriteLine(rootDirectory + "\\ShortCuts\\Tab0\\btn23\\" + name);
                         }
-                        using (global::System.IO.StreamWriter SW2 = new global::System.IO.StreamWriter(rootDirectory + "\\CustomSlotButtonName\\Tab0Btn23.txt", true)) {
-                            SW2.WriteLine(name2);
+                        using (global::System.IO.StreamWriter writer = new global::System.IO.StreamWriter(rootDirectory + "\\CustomSlotButtonName\\Tab0Btn23.txt", true)) {
+                            writer.WriteLine(nameWithoutExtension);
                         }
         
                         if (global::System.IO.File.Exists(writePath)) {
@@ -50,7 +50,7 @@ namespace QuickLink {
                         this.btnLinkMeTab0Btn23.Hide();
                         this.CustomTab0Btn23.Show();
                         this.CustomTab0Btn23.BackgroundImage = global::System.Drawing.Image.FromFile(writePath);
-                        this.CustomTab0Btn23.Text = name2;
+                        this.CustomTab0Btn23.Text = nameWithoutExtension;
                     }
                     catch {
                         // A failed file drop is reported, not linked as a folder.
@@ -59,8 +59,8 @@ namespace QuickLink {
                         string writePath = ((rootDirectory 
                                         + ("\\CustomSlotPicture\\Tab0Btn23.ico"))); 
                          
-                        using (global::System.IO.StreamWriter SW1 = new global::System.IO.StreamWriter(rootDirectory + "\\CustomSlotStart\\Tab0Btn23.txt", true)) {
-                            SW1.WriteLine(this.files[0]);
+                        using (global::System.IO.StreamWriter writer = new global::System.IO.StreamWriter(rootDirectory + "\\CustomSlotStart\\Tab0Btn23.txt", true)) {
+                            writer.WriteLine(this.files[0]);
                         }
         
                         if (global::System.IO.File.Exists(writePath)) {
@@ -99,12 +99,12 @@ namespace QuickLink {
                         System.Console.WriteLine(("File Path Way: " 
                                         + this.files[0]));
                         global::System.Drawing.Icon extractedIcon = global::System.Drawing.Icon.ExtractAssociatedIcon(this.files[0]);
-                        string s = this.files[0];
+                        string path = this.files[0];
                         // Get the file name.
-                        string name = global::System.IO.Path.GetFileName(s);
-                        string name2 = global::System.IO.Path.GetFileNameWithoutExtension(s);
+                        string name = global::System.IO.Path.GetFileName(path);
+                        string nameWithoutExtension = global::System.IO.Path.GetFileNameWithoutExtension(path);
                         // Write out indicated name.
-                        System.Console.WriteLine("GetFileName('{0}') returns '{1}'", s, name);
+                        System.Console.WriteLine("GetFileName('{0}') returns '{1}'", path, name);
                         global::System.Drawing.Bitmap bitmap = new global::System.Drawing.Icon(extractedIcon, 200, 200).ToBitmap();
                         isFile = true;
                         string extension = global::System.IO.Path.GetExtension(name);
@@ -117,11 +117,11 @@ namespace QuickLink {
                                 System.IO.File.Copy(file, dst, true);
                         }
         
-                        using (global::System.IO.StreamWriter SW1 = new global::System.IO.StreamWriter(rootDirectory + "\\CustomSlotStart\\Tab0Btn24.txt", true)) {
-                            SW1.WriteLine(rootDirectory + "\\ShortCuts\\Tab0\\btn24\\" + name);
+                        using (global::System.IO.StreamWriter writer = new global::System.IO.StreamWriter(rootDirectory + "\\CustomSlotStart\\Tab0Btn24.txt", true)) {
+                            writer.WriteLine(rootDirectory + "\\ShortCuts\\Tab0\\btn24\\" + name);
                         }
-                        using (global::System.IO.StreamWriter SW2 = new global::System.IO.StreamWriter(rootDirectory + "\\CustomSlotButtonName\\Tab0Btn24.txt", true)) {
-                            SW2.WriteLine(name2);
+                        using (global::System.IO.StreamWriter writer = new global::System.IO.StreamWriter(rootDirectory + "\\CustomSlotButtonName\\Tab0Btn24.txt", true)) {
+                            writer.WriteLine(nameWithoutExtension);
                         }
         
                         if (global::System.IO.File.Exists(writePath)) {
@@ -132,7 +132,7 @@ namespace QuickLink {
                         this.btnLinkMeTab0Btn24.Hide();
                         this.CustomTab0Btn24.Show();
                         this.CustomTab0Btn24.BackgroundImage = global::System.Drawing.Image.FromFile(writePath);
-                        this.CustomTab0Btn24.Text = name2;
+                        this.CustomTab0Btn24.Text = nameWithoutExtension;
                     }
                     catch {
                         // A failed file drop is reported, not linked as a folder.
@@ -141,8 +141,8 @@ namespace QuickLink {
                         string writePath = ((rootDirectory 
                                         + ("\\CustomSlotPicture\\Tab0Btn24.ico"))); 
                          
-                        using (global::System.IO.StreamWriter SW1 = new global::System.IO.StreamWriter(rootDirectory + "\\CustomSlotStart\\Tab0Btn24.txt", true)) {
-                            SW1.WriteLine(this.files[0]);
+                        using (global::System.IO.StreamWriter writer = new global::System.IO.StreamWriter(rootDirectory + "\\CustomSlotStart\\Tab0Btn24.txt", true)) {
+                            writer.WriteLine(this.files[0]);
                         }
         
                         if (global::System.IO.File.Exists(writePath)) {

@@ -38,15 +38,13 @@ namespace QuickLink
                         string extension = Path.GetExtension(fileName);
                         string path = rootDirectory + @"\CustomSlotPicture\Tab0Btn10.ico";
                         // Every dropped path is copied, each under its own name.
-                        foreach (string str4 in this.files)
+                        foreach (string filename in this.files)
                         {
-                            string filename = str4;
-                            string[] destFileName = new string[] { rootDirectory + @"\ShortCuts\Tab0\btn10\" + Path.GetFileName(filename) };
                             // File.Copy overwrites a file of that name already in the slot
                             // folder. It throws if the ShortCuts\Tab0\btn10 folder does not
                             // exist, and the drop is then reported before the start entry is
                             // written.
-                            System.IO.File.Copy(filename, Path.Combine(destFileName), true);
+                            System.IO.File.Copy(filename, Path.Combine(rootDirectory + @"\ShortCuts\Tab0\btn10\" + Path.GetFileName(filename)), true);
                         }
                         // The second argument true opens the file for appending. Dropping again
                         // onto this slot adds another line instead of replacing the old one.
@@ -60,9 +58,9 @@ namespace QuickLink
                         }
                         // Appends the display name, which is the file name without its extension.
                         // Example: C:\Tools\app.exe gives "app".
-                        using (StreamWriter writer2 = new StreamWriter(rootDirectory + @"\CustomSlotButtonName\Tab0Btn10.txt", true))
+                        using (StreamWriter writer = new StreamWriter(rootDirectory + @"\CustomSlotButtonName\Tab0Btn10.txt", true))
                         {
-                            writer2.WriteLine(fileNameWithoutExtension);
+                            writer.WriteLine(fileNameWithoutExtension);
                         }
                         // Any old picture is deleted before the new one is saved, so the slot file
                         // always holds the latest drop.
@@ -91,25 +89,25 @@ namespace QuickLink
                         // This catch runs when the block above fails before the icon is read, as
                         // for a dropped folder. A later failure goes on to the message below.
                         Bitmap folderPicture = Properties.Resources.Windows_8_Folder;
-                        string str7 = rootDirectory + @"\CustomSlotPicture\Tab0Btn10.ico";
+                        string path = rootDirectory + @"\CustomSlotPicture\Tab0Btn10.ico";
                         // The folder path records the dropped location itself, because nothing was
                         // copied into ShortCuts. No display-name line is written here, and the
                         // button text is left unchanged.
-                        using (StreamWriter writer3 = new StreamWriter(rootDirectory + @"\CustomSlotStart\Tab0Btn10.txt", true))
+                        using (StreamWriter writer = new StreamWriter(rootDirectory + @"\CustomSlotStart\Tab0Btn10.txt", true))
                         {
-                            writer3.WriteLine(this.files[0]);
+                            writer.WriteLine(this.files[0]);
                         }
-                        if (System.IO.File.Exists(str7))
+                        if (System.IO.File.Exists(path))
                         {
-                            System.IO.File.Delete(str7);
+                            System.IO.File.Delete(path);
                         }
                         this.btnEditTab0Btn10.Show();
-                        folderPicture.Save(str7);
+                        folderPicture.Save(path);
                         this.btnLinkMeTab0Btn10.Hide();
                         this.CustomTab0Btn10.Show();
                         // Stretch is set only on the folder path, so the resource picture fills
                         // the button. The file path keeps whatever layout the button already has.
-                        this.CustomTab0Btn10.BackgroundImage = Image.FromFile(str7);
+                        this.CustomTab0Btn10.BackgroundImage = Image.FromFile(path);
                         this.CustomTab0Btn10.BackgroundImageLayout = ImageLayout.Stretch;
                     }
                 }
@@ -166,22 +164,20 @@ namespace QuickLink
                         // and name files. A mismatch would pair one slot's picture with another
                         // slot's launch path.
                         string path = rootDirectory + @"\CustomSlotPicture\Tab0Btn11.ico";
-                        foreach (string str4 in this.files)
+                        foreach (string filename in this.files)
                         {
-                            string filename = str4;
                             // The lowercase btn11 folder name differs in case from the
                             // Tab0Btn11 file names. Windows paths ignore case, so both
                             // spellings reach the same places.
-                            string[] destFileName = new string[] { rootDirectory + @"\ShortCuts\Tab0\btn11\" + Path.GetFileName(filename) };
-                            System.IO.File.Copy(filename, Path.Combine(destFileName), true);
+                            System.IO.File.Copy(filename, Path.Combine(rootDirectory + @"\ShortCuts\Tab0\btn11\" + Path.GetFileName(filename)), true);
                         }
                         using (StreamWriter writer = new StreamWriter(rootDirectory + @"\CustomSlotStart\Tab0Btn11.txt", true))
                         {
                             writer.WriteLine(rootDirectory + @"\ShortCuts\Tab0\btn11\" + fileName);
                         }
-                        using (StreamWriter writer2 = new StreamWriter(rootDirectory + @"\CustomSlotButtonName\Tab0Btn11.txt", true))
+                        using (StreamWriter writer = new StreamWriter(rootDirectory + @"\CustomSlotButtonName\Tab0Btn11.txt", true))
                         {
-                            writer2.WriteLine(fileNameWithoutExtension);
+                            writer.WriteLine(fileNameWithoutExtension);
                         }
                         if (System.IO.File.Exists(path))
                         {
@@ -199,20 +195,20 @@ namespace QuickLink
                         // A failed file drop is reported, not linked as a folder.
                         if (isFile) throw;
                         Bitmap folderPicture = Properties.Resources.Windows_8_Folder;
-                        string str7 = rootDirectory + @"\CustomSlotPicture\Tab0Btn11.ico";
-                        using (StreamWriter writer3 = new StreamWriter(rootDirectory + @"\CustomSlotStart\Tab0Btn11.txt", true))
+                        string path = rootDirectory + @"\CustomSlotPicture\Tab0Btn11.ico";
+                        using (StreamWriter writer = new StreamWriter(rootDirectory + @"\CustomSlotStart\Tab0Btn11.txt", true))
                         {
-                            writer3.WriteLine(this.files[0]);
+                            writer.WriteLine(this.files[0]);
                         }
-                        if (System.IO.File.Exists(str7))
+                        if (System.IO.File.Exists(path))
                         {
-                            System.IO.File.Delete(str7);
+                            System.IO.File.Delete(path);
                         }
                         this.btnEditTab0Btn11.Show();
-                        folderPicture.Save(str7);
+                        folderPicture.Save(path);
                         this.btnLinkMeTab0Btn11.Hide();
                         this.CustomTab0Btn11.Show();
-                        this.CustomTab0Btn11.BackgroundImage = Image.FromFile(str7);
+                        this.CustomTab0Btn11.BackgroundImage = Image.FromFile(path);
                         this.CustomTab0Btn11.BackgroundImageLayout = ImageLayout.Stretch;
                     }
                 }
@@ -259,20 +255,18 @@ namespace QuickLink
                         isFile = true;
                         string extension = Path.GetExtension(fileName);
                         string path = rootDirectory + @"\CustomSlotPicture\Tab0Btn12.ico";
-                        foreach (string str4 in this.files)
+                        foreach (string filename in this.files)
                         {
-                            string filename = str4;
-                            string[] destFileName = new string[] { rootDirectory + @"\ShortCuts\Tab0\btn12\" + Path.GetFileName(filename) };
-                            System.IO.File.Copy(filename, Path.Combine(destFileName), true);
+                            System.IO.File.Copy(filename, Path.Combine(rootDirectory + @"\ShortCuts\Tab0\btn12\" + Path.GetFileName(filename)), true);
                         }
                         // Append mode again, so repeated drops build up lines in Tab0Btn12.txt.
                         using (StreamWriter writer = new StreamWriter(rootDirectory + @"\CustomSlotStart\Tab0Btn12.txt", true))
                         {
                             writer.WriteLine(rootDirectory + @"\ShortCuts\Tab0\btn12\" + fileName);
                         }
-                        using (StreamWriter writer2 = new StreamWriter(rootDirectory + @"\CustomSlotButtonName\Tab0Btn12.txt", true))
+                        using (StreamWriter writer = new StreamWriter(rootDirectory + @"\CustomSlotButtonName\Tab0Btn12.txt", true))
                         {
-                            writer2.WriteLine(fileNameWithoutExtension);
+                            writer.WriteLine(fileNameWithoutExtension);
                         }
                         if (System.IO.File.Exists(path))
                         {
@@ -290,20 +284,20 @@ namespace QuickLink
                         // A failed file drop is reported, not linked as a folder.
                         if (isFile) throw;
                         Bitmap folderPicture = Properties.Resources.Windows_8_Folder;
-                        string str7 = rootDirectory + @"\CustomSlotPicture\Tab0Btn12.ico";
-                        using (StreamWriter writer3 = new StreamWriter(rootDirectory + @"\CustomSlotStart\Tab0Btn12.txt", true))
+                        string path = rootDirectory + @"\CustomSlotPicture\Tab0Btn12.ico";
+                        using (StreamWriter writer = new StreamWriter(rootDirectory + @"\CustomSlotStart\Tab0Btn12.txt", true))
                         {
-                            writer3.WriteLine(this.files[0]);
+                            writer.WriteLine(this.files[0]);
                         }
-                        if (System.IO.File.Exists(str7))
+                        if (System.IO.File.Exists(path))
                         {
-                            System.IO.File.Delete(str7);
+                            System.IO.File.Delete(path);
                         }
                         this.btnEditTab0Btn12.Show();
-                        folderPicture.Save(str7);
+                        folderPicture.Save(path);
                         this.btnLinkMeTab0Btn12.Hide();
                         this.CustomTab0Btn12.Show();
-                        this.CustomTab0Btn12.BackgroundImage = Image.FromFile(str7);
+                        this.CustomTab0Btn12.BackgroundImage = Image.FromFile(path);
                         this.CustomTab0Btn12.BackgroundImageLayout = ImageLayout.Stretch;
                     }
                 }
@@ -349,19 +343,17 @@ namespace QuickLink
                         isFile = true;
                         string extension = Path.GetExtension(fileName);
                         string path = rootDirectory + @"\CustomSlotPicture\Tab0Btn13.ico";
-                        foreach (string str4 in this.files)
+                        foreach (string filename in this.files)
                         {
-                            string filename = str4;
-                            string[] destFileName = new string[] { rootDirectory + @"\ShortCuts\Tab0\btn13\" + Path.GetFileName(filename) };
-                            System.IO.File.Copy(filename, Path.Combine(destFileName), true);
+                            System.IO.File.Copy(filename, Path.Combine(rootDirectory + @"\ShortCuts\Tab0\btn13\" + Path.GetFileName(filename)), true);
                         }
                         using (StreamWriter writer = new StreamWriter(rootDirectory + @"\CustomSlotStart\Tab0Btn13.txt", true))
                         {
                             writer.WriteLine(rootDirectory + @"\ShortCuts\Tab0\btn13\" + fileName);
                         }
-                        using (StreamWriter writer2 = new StreamWriter(rootDirectory + @"\CustomSlotButtonName\Tab0Btn13.txt", true))
+                        using (StreamWriter writer = new StreamWriter(rootDirectory + @"\CustomSlotButtonName\Tab0Btn13.txt", true))
                         {
-                            writer2.WriteLine(fileNameWithoutExtension);
+                            writer.WriteLine(fileNameWithoutExtension);
                         }
                         // The delete runs only after the start and name files are written. A
                         // failed delete is reported and leaves those lines in place.
@@ -381,20 +373,20 @@ namespace QuickLink
                         // A failed file drop is reported, not linked as a folder.
                         if (isFile) throw;
                         Bitmap folderPicture = Properties.Resources.Windows_8_Folder;
-                        string str7 = rootDirectory + @"\CustomSlotPicture\Tab0Btn13.ico";
-                        using (StreamWriter writer3 = new StreamWriter(rootDirectory + @"\CustomSlotStart\Tab0Btn13.txt", true))
+                        string path = rootDirectory + @"\CustomSlotPicture\Tab0Btn13.ico";
+                        using (StreamWriter writer = new StreamWriter(rootDirectory + @"\CustomSlotStart\Tab0Btn13.txt", true))
                         {
-                            writer3.WriteLine(this.files[0]);
+                            writer.WriteLine(this.files[0]);
                         }
-                        if (System.IO.File.Exists(str7))
+                        if (System.IO.File.Exists(path))
                         {
-                            System.IO.File.Delete(str7);
+                            System.IO.File.Delete(path);
                         }
                         this.btnEditTab0Btn13.Show();
-                        folderPicture.Save(str7);
+                        folderPicture.Save(path);
                         this.btnLinkMeTab0Btn13.Hide();
                         this.CustomTab0Btn13.Show();
-                        this.CustomTab0Btn13.BackgroundImage = Image.FromFile(str7);
+                        this.CustomTab0Btn13.BackgroundImage = Image.FromFile(path);
                         this.CustomTab0Btn13.BackgroundImageLayout = ImageLayout.Stretch;
                     }
                 }
@@ -440,19 +432,17 @@ namespace QuickLink
                         isFile = true;
                         string extension = Path.GetExtension(fileName);
                         string path = rootDirectory + @"\CustomSlotPicture\Tab0Btn14.ico";
-                        foreach (string str4 in this.files)
+                        foreach (string filename in this.files)
                         {
-                            string filename = str4;
-                            string[] destFileName = new string[] { rootDirectory + @"\ShortCuts\Tab0\btn14\" + Path.GetFileName(filename) };
-                            System.IO.File.Copy(filename, Path.Combine(destFileName), true);
+                            System.IO.File.Copy(filename, Path.Combine(rootDirectory + @"\ShortCuts\Tab0\btn14\" + Path.GetFileName(filename)), true);
                         }
                         using (StreamWriter writer = new StreamWriter(rootDirectory + @"\CustomSlotStart\Tab0Btn14.txt", true))
                         {
                             writer.WriteLine(rootDirectory + @"\ShortCuts\Tab0\btn14\" + fileName);
                         }
-                        using (StreamWriter writer2 = new StreamWriter(rootDirectory + @"\CustomSlotButtonName\Tab0Btn14.txt", true))
+                        using (StreamWriter writer = new StreamWriter(rootDirectory + @"\CustomSlotButtonName\Tab0Btn14.txt", true))
                         {
-                            writer2.WriteLine(fileNameWithoutExtension);
+                            writer.WriteLine(fileNameWithoutExtension);
                         }
                         if (System.IO.File.Exists(path))
                         {
@@ -470,20 +460,20 @@ namespace QuickLink
                         // A failed file drop is reported, not linked as a folder.
                         if (isFile) throw;
                         Bitmap folderPicture = Properties.Resources.Windows_8_Folder;
-                        string str7 = rootDirectory + @"\CustomSlotPicture\Tab0Btn14.ico";
-                        using (StreamWriter writer3 = new StreamWriter(rootDirectory + @"\CustomSlotStart\Tab0Btn14.txt", true))
+                        string path = rootDirectory + @"\CustomSlotPicture\Tab0Btn14.ico";
+                        using (StreamWriter writer = new StreamWriter(rootDirectory + @"\CustomSlotStart\Tab0Btn14.txt", true))
                         {
-                            writer3.WriteLine(this.files[0]);
+                            writer.WriteLine(this.files[0]);
                         }
-                        if (System.IO.File.Exists(str7))
+                        if (System.IO.File.Exists(path))
                         {
-                            System.IO.File.Delete(str7);
+                            System.IO.File.Delete(path);
                         }
                         this.btnEditTab0Btn14.Show();
-                        folderPicture.Save(str7);
+                        folderPicture.Save(path);
                         this.btnLinkMeTab0Btn14.Hide();
                         this.CustomTab0Btn14.Show();
-                        this.CustomTab0Btn14.BackgroundImage = Image.FromFile(str7);
+                        this.CustomTab0Btn14.BackgroundImage = Image.FromFile(path);
                         this.CustomTab0Btn14.BackgroundImageLayout = ImageLayout.Stretch;
                     }
                 }
@@ -529,19 +519,17 @@ namespace QuickLink
                         isFile = true;
                         string extension = Path.GetExtension(fileName);
                         string path = rootDirectory + @"\CustomSlotPicture\Tab0Btn15.ico";
-                        foreach (string str4 in this.files)
+                        foreach (string filename in this.files)
                         {
-                            string filename = str4;
-                            string[] destFileName = new string[] { rootDirectory + @"\ShortCuts\Tab0\btn15\" + Path.GetFileName(filename) };
-                            System.IO.File.Copy(filename, Path.Combine(destFileName), true);
+                            System.IO.File.Copy(filename, Path.Combine(rootDirectory + @"\ShortCuts\Tab0\btn15\" + Path.GetFileName(filename)), true);
                         }
                         using (StreamWriter writer = new StreamWriter(rootDirectory + @"\CustomSlotStart\Tab0Btn15.txt", true))
                         {
                             writer.WriteLine(rootDirectory + @"\ShortCuts\Tab0\btn15\" + fileName);
                         }
-                        using (StreamWriter writer2 = new StreamWriter(rootDirectory + @"\CustomSlotButtonName\Tab0Btn15.txt", true))
+                        using (StreamWriter writer = new StreamWriter(rootDirectory + @"\CustomSlotButtonName\Tab0Btn15.txt", true))
                         {
-                            writer2.WriteLine(fileNameWithoutExtension);
+                            writer.WriteLine(fileNameWithoutExtension);
                         }
                         if (System.IO.File.Exists(path))
                         {
@@ -559,20 +547,20 @@ namespace QuickLink
                         // A failed file drop is reported, not linked as a folder.
                         if (isFile) throw;
                         Bitmap folderPicture = Properties.Resources.Windows_8_Folder;
-                        string str7 = rootDirectory + @"\CustomSlotPicture\Tab0Btn15.ico";
-                        using (StreamWriter writer3 = new StreamWriter(rootDirectory + @"\CustomSlotStart\Tab0Btn15.txt", true))
+                        string path = rootDirectory + @"\CustomSlotPicture\Tab0Btn15.ico";
+                        using (StreamWriter writer = new StreamWriter(rootDirectory + @"\CustomSlotStart\Tab0Btn15.txt", true))
                         {
-                            writer3.WriteLine(this.files[0]);
+                            writer.WriteLine(this.files[0]);
                         }
-                        if (System.IO.File.Exists(str7))
+                        if (System.IO.File.Exists(path))
                         {
-                            System.IO.File.Delete(str7);
+                            System.IO.File.Delete(path);
                         }
                         this.btnEditTab0Btn15.Show();
-                        folderPicture.Save(str7);
+                        folderPicture.Save(path);
                         this.btnLinkMeTab0Btn15.Hide();
                         this.CustomTab0Btn15.Show();
-                        this.CustomTab0Btn15.BackgroundImage = Image.FromFile(str7);
+                        this.CustomTab0Btn15.BackgroundImage = Image.FromFile(path);
                         this.CustomTab0Btn15.BackgroundImageLayout = ImageLayout.Stretch;
                     }
                 }
@@ -635,19 +623,17 @@ namespace QuickLink
                         isFile = true;
                         string extension = Path.GetExtension(fileName);
                         string path = rootDirectory + @"\CustomSlotPicture\Tab0Btn9.ico";
-                        foreach (string str4 in this.files)
+                        foreach (string filename in this.files)
                         {
-                            string filename = str4;
-                            string[] destFileName = new string[] { rootDirectory + @"\ShortCuts\Tab0\btn9\" + Path.GetFileName(filename) };
-                            System.IO.File.Copy(filename, Path.Combine(destFileName), true);
+                            System.IO.File.Copy(filename, Path.Combine(rootDirectory + @"\ShortCuts\Tab0\btn9\" + Path.GetFileName(filename)), true);
                         }
                         using (StreamWriter writer = new StreamWriter(rootDirectory + @"\CustomSlotStart\Tab0Btn9.txt", true))
                         {
                             writer.WriteLine(rootDirectory + @"\ShortCuts\Tab0\btn9\" + fileName);
                         }
-                        using (StreamWriter writer2 = new StreamWriter(rootDirectory + @"\CustomSlotButtonName\Tab0Btn9.txt", true))
+                        using (StreamWriter writer = new StreamWriter(rootDirectory + @"\CustomSlotButtonName\Tab0Btn9.txt", true))
                         {
-                            writer2.WriteLine(fileNameWithoutExtension);
+                            writer.WriteLine(fileNameWithoutExtension);
                         }
                         if (System.IO.File.Exists(path))
                         {
@@ -667,23 +653,23 @@ namespace QuickLink
                         // The folder picture comes from the embedded resources, so the fallback
                         // does not depend on the dropped item having an icon.
                         Bitmap folderPicture = Properties.Resources.Windows_8_Folder;
-                        string str7 = rootDirectory + @"\CustomSlotPicture\Tab0Btn9.ico";
-                        using (StreamWriter writer3 = new StreamWriter(rootDirectory + @"\CustomSlotStart\Tab0Btn9.txt", true))
+                        string path = rootDirectory + @"\CustomSlotPicture\Tab0Btn9.ico";
+                        using (StreamWriter writer = new StreamWriter(rootDirectory + @"\CustomSlotStart\Tab0Btn9.txt", true))
                         {
-                            writer3.WriteLine(this.files[0]);
+                            writer.WriteLine(this.files[0]);
                         }
-                        if (System.IO.File.Exists(str7))
+                        if (System.IO.File.Exists(path))
                         {
-                            System.IO.File.Delete(str7);
+                            System.IO.File.Delete(path);
                         }
                         this.btnEditTab0Btn9.Show();
-                        folderPicture.Save(str7);
+                        folderPicture.Save(path);
                         this.btnLinkMeTab0Btn9.Hide();
                         this.CustomTab0Btn9.Show();
                         // The saved copy is loaded rather than the resource bitmap directly. The
                         // button then shows the same file that a later load of this slot would
                         // read.
-                        this.CustomTab0Btn9.BackgroundImage = Image.FromFile(str7);
+                        this.CustomTab0Btn9.BackgroundImage = Image.FromFile(path);
                         this.CustomTab0Btn9.BackgroundImageLayout = ImageLayout.Stretch;
                     }
                 }

@@ -19,7 +19,6 @@ namespace QuickLink
         {
             try
             {
-                // 1. For Icon Change
                 if (e.Data.GetDataPresent(DataFormats.FileDrop))
                 {
                     bool isFile = false;
@@ -34,10 +33,10 @@ namespace QuickLink
                         // then passes to the fallback below, which still links the slot but uses
                         // the folder picture.
                         Icon iconForFile = System.Drawing.Icon.ExtractAssociatedIcon(files[0]);
-                        string fileName = files[0];
-                        string justFileName = Path.GetFileName(fileName);
-                        string file = Path.GetFileNameWithoutExtension(fileName);
-                        Console.WriteLine("GetFileName('{0}') returns '{1}'", fileName, justFileName);
+                        string path = files[0];
+                        string justFileName = Path.GetFileName(path);
+                        string fileNameWithoutExtension = Path.GetFileNameWithoutExtension(path);
+                        Console.WriteLine("GetFileName('{0}') returns '{1}'", path, justFileName);
                         // This asks for a 200 by 200 version, but the Icon constructor picks the
                         // closest size the icon actually contains. The resulting bitmap can
                         // therefore be smaller, and it is stretched or tiled by the button's
@@ -71,7 +70,7 @@ namespace QuickLink
                         // line with the start list on the icon path.
                         using (StreamWriter outputFile = new StreamWriter(rootDirectory + "\\CustomSlotButtonName\\Tab1Btn16.txt", true))
                         {
-                            outputFile.WriteLine(file);
+                            outputFile.WriteLine(fileNameWithoutExtension);
                         }
                         // The old picture is removed first so that the newly saved one fully
                         // replaces it. If that file is still held open, for instance by an image
@@ -85,7 +84,7 @@ namespace QuickLink
                         // bitmap, so the button shows exactly what was saved for the slot.
                         // Image.FromFile keeps the file open for as long as the image is in use.
                         CustomTab1Btn16.BackgroundImage = System.Drawing.Image.FromFile(output);
-                        CustomTab1Btn16.Text = file;
+                        CustomTab1Btn16.Text = fileNameWithoutExtension;
                     }
                     catch
                     {
@@ -151,7 +150,6 @@ namespace QuickLink
         {
             try
             {
-                // 1. For Icon Change
                 if (e.Data.GetDataPresent(DataFormats.FileDrop))
                 {
                     bool isFile = false;
@@ -162,10 +160,10 @@ namespace QuickLink
                         // A throw here leads to the folder-picture fallback, which records the
                         // original path.
                         Icon iconForFile = System.Drawing.Icon.ExtractAssociatedIcon(files[0]);
-                        string fileName = files[0];
-                        string justFileName = Path.GetFileName(fileName);
-                        string file = Path.GetFileNameWithoutExtension(fileName);
-                        Console.WriteLine("GetFileName('{0}') returns '{1}'", fileName, justFileName);
+                        string path = files[0];
+                        string justFileName = Path.GetFileName(path);
+                        string fileNameWithoutExtension = Path.GetFileNameWithoutExtension(path);
+                        Console.WriteLine("GetFileName('{0}') returns '{1}'", path, justFileName);
                         System.Drawing.Image image = new Icon(iconForFile, 200, 200).ToBitmap();
                         isFile = true;
                         string ext = System.IO.Path.GetExtension(justFileName);
@@ -184,7 +182,7 @@ namespace QuickLink
                         }
                         using (StreamWriter outputFile = new StreamWriter(rootDirectory + "\\CustomSlotButtonName\\Tab1Btn17.txt", true))
                         {
-                            outputFile.WriteLine(file);
+                            outputFile.WriteLine(fileNameWithoutExtension);
                         }
                         // The old picture is deleted so the new save replaces it; a locked file
                         // is reported.
@@ -194,7 +192,7 @@ namespace QuickLink
                         btnLinkMeTab1Btn17.Hide();
                         CustomTab1Btn17.Show();
                         CustomTab1Btn17.BackgroundImage = System.Drawing.Image.FromFile(output);
-                        CustomTab1Btn17.Text = file;
+                        CustomTab1Btn17.Text = fileNameWithoutExtension;
                     }
                     catch
                     {
@@ -248,7 +246,6 @@ namespace QuickLink
         {
             try
             {
-                // 1. For Icon Change
                 if (e.Data.GetDataPresent(DataFormats.FileDrop))
                 {
                     bool isFile = false;
@@ -261,10 +258,10 @@ namespace QuickLink
                         // size.
                         System.Drawing.Image image = new Icon(iconForFile, 200, 200).ToBitmap();
                         isFile = true;
-                        string fileName = files[0];
-                        string justFileName = Path.GetFileName(fileName);
-                        string file = Path.GetFileNameWithoutExtension(fileName);
-                        Console.WriteLine("GetFileName('{0}') returns '{1}'", fileName, justFileName);
+                        string path = files[0];
+                        string justFileName = Path.GetFileName(path);
+                        string fileNameWithoutExtension = Path.GetFileNameWithoutExtension(path);
+                        Console.WriteLine("GetFileName('{0}') returns '{1}'", path, justFileName);
                         string ext = System.IO.Path.GetExtension(justFileName);
                         string output = rootDirectory + "\\CustomSlotPicture\\Tab1Btn18.ico";
                         // Copy to Backup Folder
@@ -280,7 +277,7 @@ namespace QuickLink
                         }
                         using (StreamWriter outputFile = new StreamWriter(rootDirectory + "\\CustomSlotButtonName\\Tab1Btn18.txt", true))
                         {
-                            outputFile.WriteLine(file);
+                            outputFile.WriteLine(fileNameWithoutExtension);
                         }
                         if (File.Exists(output)) { File.Delete(output); }
                         btnEditTab1Btn18.Show();
@@ -288,7 +285,7 @@ namespace QuickLink
                         btnLinkMeTab1Btn18.Hide();
                         CustomTab1Btn18.Show();
                         CustomTab1Btn18.BackgroundImage = System.Drawing.Image.FromFile(output);
-                        CustomTab1Btn18.Text = file;
+                        CustomTab1Btn18.Text = fileNameWithoutExtension;
                     }
                     catch
                     {
@@ -340,7 +337,6 @@ namespace QuickLink
         {
             try
             {
-                // 1. For Icon Change
                 if (e.Data.GetDataPresent(DataFormats.FileDrop))
                 {
                     bool isFile = false;
@@ -351,10 +347,10 @@ namespace QuickLink
                         Icon iconForFile = System.Drawing.Icon.ExtractAssociatedIcon(files[0]);
                         System.Drawing.Image image = new Icon(iconForFile, 200, 200).ToBitmap();
                         isFile = true;
-                        string fileName = files[0];
-                        string justFileName = Path.GetFileName(fileName);
-                        string file = Path.GetFileNameWithoutExtension(fileName);
-                        Console.WriteLine("GetFileName('{0}') returns '{1}'", fileName, justFileName);
+                        string path = files[0];
+                        string justFileName = Path.GetFileName(path);
+                        string fileNameWithoutExtension = Path.GetFileNameWithoutExtension(path);
+                        Console.WriteLine("GetFileName('{0}') returns '{1}'", path, justFileName);
                         string ext = System.IO.Path.GetExtension(justFileName);
                         string output = rootDirectory + "\\CustomSlotPicture\\Tab1Btn19.ico";
                         // Copy to Backup Folder
@@ -371,7 +367,7 @@ namespace QuickLink
                         }
                         using (StreamWriter outputFile = new StreamWriter(rootDirectory + "\\CustomSlotButtonName\\Tab1Btn19.txt", true))
                         {
-                            outputFile.WriteLine(file);
+                            outputFile.WriteLine(fileNameWithoutExtension);
                         }
                         if (File.Exists(output)) { File.Delete(output); }
                         btnEditTab1Btn19.Show();
@@ -379,7 +375,7 @@ namespace QuickLink
                         btnLinkMeTab1Btn19.Hide();
                         CustomTab1Btn19.Show();
                         CustomTab1Btn19.BackgroundImage = System.Drawing.Image.FromFile(output);
-                        CustomTab1Btn19.Text = file;
+                        CustomTab1Btn19.Text = fileNameWithoutExtension;
                     }
                     catch
                     {
@@ -432,7 +428,6 @@ namespace QuickLink
         {
             try
             {
-                // 1. For Icon Change
                 if (e.Data.GetDataPresent(DataFormats.FileDrop))
                 {
                     bool isFile = false;
@@ -440,10 +435,10 @@ namespace QuickLink
                         files = (string[])e.Data.GetData(DataFormats.FileDrop);
                         Console.WriteLine("File Path Way: " + files[0]);
                         Icon iconForFile = System.Drawing.Icon.ExtractAssociatedIcon(files[0]);
-                        string fileName = files[0];
-                        string justFileName = Path.GetFileName(fileName);
-                        string file = Path.GetFileNameWithoutExtension(fileName);
-                        Console.WriteLine("GetFileName('{0}') returns '{1}'", fileName, justFileName);
+                        string path = files[0];
+                        string justFileName = Path.GetFileName(path);
+                        string fileNameWithoutExtension = Path.GetFileNameWithoutExtension(path);
+                        Console.WriteLine("GetFileName('{0}') returns '{1}'", path, justFileName);
                         System.Drawing.Image image = new Icon(iconForFile, 200, 200).ToBitmap();
                         isFile = true;
                         string ext = System.IO.Path.GetExtension(justFileName);
@@ -461,7 +456,7 @@ namespace QuickLink
                         }
                         using (StreamWriter outputFile = new StreamWriter(rootDirectory + "\\CustomSlotButtonName\\Tab1Btn20.txt", true))
                         {
-                            outputFile.WriteLine(file);
+                            outputFile.WriteLine(fileNameWithoutExtension);
                         }
                         if (File.Exists(output)) { File.Delete(output); }
                         btnEditTab1Btn20.Show();
@@ -469,7 +464,7 @@ namespace QuickLink
                         btnLinkMeTab1Btn20.Hide();
                         CustomTab1Btn20.Show();
                         CustomTab1Btn20.BackgroundImage = System.Drawing.Image.FromFile(output);
-                        CustomTab1Btn20.Text = file;
+                        CustomTab1Btn20.Text = fileNameWithoutExtension;
                     }
                     catch
                     {
@@ -522,7 +517,6 @@ namespace QuickLink
         {
             try
             {
-                // 1. For Icon Change
                 if (e.Data.GetDataPresent(DataFormats.FileDrop))
                 {
                     bool isFile = false;
@@ -531,10 +525,10 @@ namespace QuickLink
                         files = (string[])e.Data.GetData(DataFormats.FileDrop);
                         Console.WriteLine("File Path Way: " + files[0]);
                         Icon iconForFile = System.Drawing.Icon.ExtractAssociatedIcon(files[0]);
-                        string fileName = files[0];
-                        string justFileName = Path.GetFileName(fileName);
-                        string file = Path.GetFileNameWithoutExtension(fileName);
-                        Console.WriteLine("GetFileName('{0}') returns '{1}'", fileName, justFileName);
+                        string path = files[0];
+                        string justFileName = Path.GetFileName(path);
+                        string fileNameWithoutExtension = Path.GetFileNameWithoutExtension(path);
+                        Console.WriteLine("GetFileName('{0}') returns '{1}'", path, justFileName);
                         System.Drawing.Image image = new Icon(iconForFile, 200, 200).ToBitmap();
                         isFile = true;
                         string ext = System.IO.Path.GetExtension(justFileName);
@@ -552,7 +546,7 @@ namespace QuickLink
                         }
                         using (StreamWriter outputFile = new StreamWriter(rootDirectory + "\\CustomSlotButtonName\\Tab1Btn21.txt", true))
                         {
-                            outputFile.WriteLine(file);
+                            outputFile.WriteLine(fileNameWithoutExtension);
                         }
                         if (File.Exists(output)) { File.Delete(output); }
                         btnEditTab1Btn21.Show();
@@ -560,7 +554,7 @@ namespace QuickLink
                         btnLinkMeTab1Btn21.Hide();
                         CustomTab1Btn21.Show();
                         CustomTab1Btn21.BackgroundImage = System.Drawing.Image.FromFile(output);
-                        CustomTab1Btn21.Text = file;
+                        CustomTab1Btn21.Text = fileNameWithoutExtension;
                     }
                     catch
                     {
@@ -612,7 +606,6 @@ namespace QuickLink
         {
             try
             {
-                // 1. For Icon Change
                 if (e.Data.GetDataPresent(DataFormats.FileDrop))
                 {
                     bool isFile = false;
@@ -621,10 +614,10 @@ namespace QuickLink
                         files = (string[])e.Data.GetData(DataFormats.FileDrop);
                         Console.WriteLine("File Path Way: " + files[0]);
                         Icon iconForFile = System.Drawing.Icon.ExtractAssociatedIcon(files[0]);
-                        string fileName = files[0];
-                        string justFileName = Path.GetFileName(fileName);
-                        string file = Path.GetFileNameWithoutExtension(fileName);
-                        Console.WriteLine("GetFileName('{0}') returns '{1}'", fileName, justFileName);
+                        string path = files[0];
+                        string justFileName = Path.GetFileName(path);
+                        string fileNameWithoutExtension = Path.GetFileNameWithoutExtension(path);
+                        Console.WriteLine("GetFileName('{0}') returns '{1}'", path, justFileName);
                         System.Drawing.Image image = new Icon(iconForFile, 200, 200).ToBitmap();
                         isFile = true;
                         string ext = System.IO.Path.GetExtension(justFileName);
@@ -642,7 +635,7 @@ namespace QuickLink
                         }
                         using (StreamWriter outputFile = new StreamWriter(rootDirectory + "\\CustomSlotButtonName\\Tab1Btn22.txt", true))
                         {
-                            outputFile.WriteLine(file);
+                            outputFile.WriteLine(fileNameWithoutExtension);
                         }
                         if (File.Exists(output)) { File.Delete(output); }
                         btnEditTab1Btn22.Show();
@@ -650,7 +643,7 @@ namespace QuickLink
                         btnLinkMeTab1Btn22.Hide();
                         CustomTab1Btn22.Show();
                         CustomTab1Btn22.BackgroundImage = System.Drawing.Image.FromFile(output);
-                        CustomTab1Btn22.Text = file;
+                        CustomTab1Btn22.Text = fileNameWithoutExtension;
                     }
                     catch
                     {

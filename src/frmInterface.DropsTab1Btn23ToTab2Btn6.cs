@@ -57,20 +57,20 @@ namespace QuickLink
                         // The second argument true opens the file in append mode. Each successful
                         // drop adds one more line to the slot's start file instead of replacing
                         // it.
-                        using (System.IO.StreamWriter file =
+                        using (System.IO.StreamWriter writer =
                         new System.IO.StreamWriter(rootDirectory + @"\CustomSlotStart\Tab1Btn23.txt", true))
                         {
                             // The launch path is recorded as the copy inside the ShortCuts folder,
                             // not the place the file was dragged from.
-                            file.WriteLine(rootDirectory + @"\ShortCuts\Tab1\btn23\" + filename);
+                            writer.WriteLine(rootDirectory + @"\ShortCuts\Tab1\btn23\" + filename);
                         }
 
                         // This is also appended, so the name file gains one line per drop, in step
                         // with the start file.
-                        using (System.IO.StreamWriter file =
+                        using (System.IO.StreamWriter writer =
                         new System.IO.StreamWriter(rootDirectory + @"\CustomSlotButtonName\Tab1Btn23.txt", true))
                         {
-                            file.WriteLine(filenameWithoutExtension);
+                            writer.WriteLine(filenameWithoutExtension);
                         }
 
                         // The old picture is removed first so the save below writes a fresh file
@@ -107,12 +107,12 @@ namespace QuickLink
                         // a folder.
                         Bitmap bm = QuickLink.Properties.Resources.Windows_8_Folder;
                         var fileToSave = rootDirectory + @"\CustomSlotPicture\Tab1Btn23.ico";
-                        using (System.IO.StreamWriter file =
+                        using (System.IO.StreamWriter writer =
                                      new System.IO.StreamWriter(rootDirectory + @"\CustomSlotStart\Tab1Btn23.txt", true))
                         {
                             // For a folder, the original dropped path is stored, because nothing
                             // is copied. No button name line is written in this branch.
-                            file.WriteLine(files[0]);
+                            writer.WriteLine(files[0]);
                         }
 
                         if (File.Exists(fileToSave))
@@ -201,16 +201,16 @@ namespace QuickLink
                         }
 
                         // Appends, so repeated drops on this slot add lines.
-                        using (System.IO.StreamWriter file =
+                        using (System.IO.StreamWriter writer =
                         new System.IO.StreamWriter(rootDirectory + @"\CustomSlotStart\Tab1Btn24.txt", true))
                         {
-                            file.WriteLine(rootDirectory + @"\ShortCuts\Tab1\btn24\" + filename);
+                            writer.WriteLine(rootDirectory + @"\ShortCuts\Tab1\btn24\" + filename);
                         }
 
-                        using (System.IO.StreamWriter file =
+                        using (System.IO.StreamWriter writer =
                         new System.IO.StreamWriter(rootDirectory + @"\CustomSlotButtonName\Tab1Btn24.txt", true))
                         {
-                            file.WriteLine(filenameWithoutExtension);
+                            writer.WriteLine(filenameWithoutExtension);
                         }
 
 
@@ -237,12 +237,12 @@ namespace QuickLink
 
                         Bitmap bm = QuickLink.Properties.Resources.Windows_8_Folder;
                         var fileToSave = rootDirectory + @"\CustomSlotPicture\Tab1Btn24.ico";
-                        using (System.IO.StreamWriter file =
+                        using (System.IO.StreamWriter writer =
                                      new System.IO.StreamWriter(rootDirectory + @"\CustomSlotStart\Tab1Btn24.txt", true))
                         {
                             // For a folder, the dropped path itself is stored, with no copy and no
                             // name line.
-                            file.WriteLine(files[0]);
+                            writer.WriteLine(files[0]);
                         }
 
                         if (File.Exists(fileToSave))
@@ -321,16 +321,16 @@ namespace QuickLink
                             File.Copy(file, System.IO.Path.Combine(rootDirectory + @"\ShortCuts\Tab2\btn1\" + Path.GetFileName(file)), true);
                         }
 
-                        using (System.IO.StreamWriter file =
+                        using (System.IO.StreamWriter writer =
                         new System.IO.StreamWriter(rootDirectory + @"\CustomSlotStart\Tab2Btn1.txt", true))
                         {
-                            file.WriteLine(rootDirectory + @"\ShortCuts\Tab2\btn1\" + filename);
+                            writer.WriteLine(rootDirectory + @"\ShortCuts\Tab2\btn1\" + filename);
                         }
 
-                        using (System.IO.StreamWriter file =
+                        using (System.IO.StreamWriter writer =
                         new System.IO.StreamWriter(rootDirectory + @"\CustomSlotButtonName\Tab2Btn1.txt", true))
                         {
-                            file.WriteLine(filenameWithoutExtension);
+                            writer.WriteLine(filenameWithoutExtension);
                         }
 
 
@@ -356,11 +356,11 @@ namespace QuickLink
                         if (isFile) throw;
                         Bitmap bm = QuickLink.Properties.Resources.Windows_8_Folder;
                         var fileToSave = rootDirectory + @"\CustomSlotPicture\Tab2Btn1.ico";
-                        using (System.IO.StreamWriter file =
+                        using (System.IO.StreamWriter writer =
                                      new System.IO.StreamWriter(rootDirectory + @"\CustomSlotStart\Tab2Btn1.txt", true))
                         {
                             // Stores the original folder path, because folders are not copied.
-                            file.WriteLine(files[0]);
+                            writer.WriteLine(files[0]);
                         }
 
                         if (File.Exists(fileToSave))
@@ -438,16 +438,16 @@ namespace QuickLink
                             File.Copy(file, System.IO.Path.Combine(rootDirectory + @"\ShortCuts\Tab2\btn2\" + Path.GetFileName(file)), true);
                         }
 
-                        using (System.IO.StreamWriter file =
+                        using (System.IO.StreamWriter writer =
                         new System.IO.StreamWriter(rootDirectory + @"\CustomSlotStart\Tab2Btn2.txt", true))
                         {
-                            file.WriteLine(rootDirectory + @"\ShortCuts\Tab2\btn2\" + filename);
+                            writer.WriteLine(rootDirectory + @"\ShortCuts\Tab2\btn2\" + filename);
                         }
 
-                        using (System.IO.StreamWriter file =
+                        using (System.IO.StreamWriter writer =
                         new System.IO.StreamWriter(rootDirectory + @"\CustomSlotButtonName\Tab2Btn2.txt", true))
                         {
-                            file.WriteLine(filenameWithoutExtension);
+                            writer.WriteLine(filenameWithoutExtension);
                         }
 
 
@@ -473,11 +473,11 @@ namespace QuickLink
 
                         Bitmap bm = QuickLink.Properties.Resources.Windows_8_Folder;
                         var fileToSave = rootDirectory + @"\CustomSlotPicture\Tab2Btn2.ico";
-                        using (System.IO.StreamWriter file =
+                        using (System.IO.StreamWriter writer =
                                      new System.IO.StreamWriter(rootDirectory + @"\CustomSlotStart\Tab2Btn2.txt", true))
                         {
                             // The folder branch stores the original path.
-                            file.WriteLine(files[0]);
+                            writer.WriteLine(files[0]);
                         }
 
                         if (File.Exists(fileToSave))
@@ -554,16 +554,16 @@ namespace QuickLink
                             File.Copy(file, System.IO.Path.Combine(rootDirectory + @"\ShortCuts\Tab2\btn3\" + Path.GetFileName(file)), true);
                         }
 
-                        using (System.IO.StreamWriter file =
+                        using (System.IO.StreamWriter writer =
                         new System.IO.StreamWriter(rootDirectory + @"\CustomSlotStart\Tab2Btn3.txt", true))
                         {
-                            file.WriteLine(rootDirectory + @"\ShortCuts\Tab2\btn3\" + filename);
+                            writer.WriteLine(rootDirectory + @"\ShortCuts\Tab2\btn3\" + filename);
                         }
 
-                        using (System.IO.StreamWriter file =
+                        using (System.IO.StreamWriter writer =
                         new System.IO.StreamWriter(rootDirectory + @"\CustomSlotButtonName\Tab2Btn3.txt", true))
                         {
-                            file.WriteLine(filenameWithoutExtension);
+                            writer.WriteLine(filenameWithoutExtension);
                         }
 
 
@@ -589,11 +589,11 @@ namespace QuickLink
 
                         Bitmap bm = QuickLink.Properties.Resources.Windows_8_Folder;
                         var fileToSave = rootDirectory + @"\CustomSlotPicture\Tab2Btn3.ico";
-                        using (System.IO.StreamWriter file =
+                        using (System.IO.StreamWriter writer =
                                      new System.IO.StreamWriter(rootDirectory + @"\CustomSlotStart\Tab2Btn3.txt", true))
                         {
                             // The folder branch stores the original path.
-                            file.WriteLine(files[0]);
+                            writer.WriteLine(files[0]);
                         }
 
                         if (File.Exists(fileToSave))
@@ -668,16 +668,16 @@ namespace QuickLink
                             File.Copy(file, System.IO.Path.Combine(rootDirectory + @"\ShortCuts\Tab2\btn4\" + Path.GetFileName(file)), true);
                         }
 
-                        using (System.IO.StreamWriter file =
+                        using (System.IO.StreamWriter writer =
                         new System.IO.StreamWriter(rootDirectory + @"\CustomSlotStart\Tab2Btn4.txt", true))
                         {
-                            file.WriteLine(rootDirectory + @"\ShortCuts\Tab2\btn4\" + filename);
+                            writer.WriteLine(rootDirectory + @"\ShortCuts\Tab2\btn4\" + filename);
                         }
 
-                        using (System.IO.StreamWriter file =
+                        using (System.IO.StreamWriter writer =
                         new System.IO.StreamWriter(rootDirectory + @"\CustomSlotButtonName\Tab2Btn4.txt", true))
                         {
-                            file.WriteLine(filenameWithoutExtension);
+                            writer.WriteLine(filenameWithoutExtension);
                         }
 
 
@@ -703,11 +703,11 @@ namespace QuickLink
 
                         Bitmap bm = QuickLink.Properties.Resources.Windows_8_Folder;
                         var fileToSave = rootDirectory + @"\CustomSlotPicture\Tab2Btn4.ico";
-                        using (System.IO.StreamWriter file =
+                        using (System.IO.StreamWriter writer =
                                      new System.IO.StreamWriter(rootDirectory + @"\CustomSlotStart\Tab2Btn4.txt", true))
                         {
                             // The folder branch stores the original path.
-                            file.WriteLine(files[0]);
+                            writer.WriteLine(files[0]);
                         }
 
                         if (File.Exists(fileToSave))
@@ -783,16 +783,16 @@ namespace QuickLink
                             File.Copy(file, System.IO.Path.Combine(rootDirectory + @"\ShortCuts\Tab2\btn5\" + Path.GetFileName(file)), true);
                         }
 
-                        using (System.IO.StreamWriter file =
+                        using (System.IO.StreamWriter writer =
                         new System.IO.StreamWriter(rootDirectory + @"\CustomSlotStart\Tab2Btn5.txt", true))
                         {
-                            file.WriteLine(rootDirectory + @"\ShortCuts\Tab2\btn5\" + filename);
+                            writer.WriteLine(rootDirectory + @"\ShortCuts\Tab2\btn5\" + filename);
                         }
 
-                        using (System.IO.StreamWriter file =
+                        using (System.IO.StreamWriter writer =
                         new System.IO.StreamWriter(rootDirectory + @"\CustomSlotButtonName\Tab2Btn5.txt", true))
                         {
-                            file.WriteLine(filenameWithoutExtension);
+                            writer.WriteLine(filenameWithoutExtension);
                         }
 
 
@@ -817,11 +817,11 @@ namespace QuickLink
                         if (isFile) throw;
                         Bitmap bm = QuickLink.Properties.Resources.Windows_8_Folder;
                         var fileToSave = rootDirectory + @"\CustomSlotPicture\Tab2Btn5.ico";
-                        using (System.IO.StreamWriter file =
+                        using (System.IO.StreamWriter writer =
                                      new System.IO.StreamWriter(rootDirectory + @"\CustomSlotStart\Tab2Btn5.txt", true))
                         {
                             // The folder branch stores the original path.
-                            file.WriteLine(files[0]);
+                            writer.WriteLine(files[0]);
                         }
 
                         if (File.Exists(fileToSave))

@@ -34,16 +34,16 @@ namespace QuickLink
             System.Drawing.Icon fileIcon = System.Drawing.Icon.ExtractAssociatedIcon(files[0]);
             String target = files[0];
             String FileName = Path.GetFileName(target);
-            String Text = Path.GetFileNameWithoutExtension(target);
+            String buttonText = Path.GetFileNameWithoutExtension(target);
             Console.WriteLine("GetFileName('{0}') returns '{1}'", target, FileName);
             // The icon is resized to 200x200 before conversion, so every saved slot picture has
             // the same pixel size whatever sizes the source icon holds.
             Bitmap btnImg = new System.Drawing.Icon(fileIcon, 200, 200).ToBitmap();
             isFile = true;
-            String path = Path.GetExtension(FileName);
+            String extension = Path.GetExtension(FileName);
             // The picture is always stored under one fixed name per slot, so a new drop replaces
             // the old picture rather than adding another.
-            String fillPath = rootDirectory + "\\CustomSlotPicture\\Tab1Btn9.ico";
+            String picturePath = rootDirectory + "\\CustomSlotPicture\\Tab1Btn9.ico";
             // Every dropped file is copied under its own name, over an earlier copy. Any other
             // copy failure, such as a missing folder, stops the drop before the start path is
             // recorded.
@@ -64,27 +64,27 @@ namespace QuickLink
             // C:\Tools\notes.txt gives the label "notes".
             using (StreamWriter write = new StreamWriter(rootDirectory + "\\CustomSlotButtonName\\Tab1Btn9.txt", true))
             {
-              write.WriteLine(Text);
+              write.WriteLine(buttonText);
             }
             
             // Any earlier picture for this slot is removed before the new one is written to the
             // same path.
-            if (File.Exists(fillPath))
+            if (File.Exists(picturePath))
             {
-              File.Delete(fillPath);
+              File.Delete(picturePath);
             }
             // The edit button is shown, and the empty drop target is swapped for the labelled slot
             // button.
             btnEditTab1Btn9.Show();
             // The bitmap is saved in the Bitmap's default encoding; the .ico extension on the path
             // does not change the format written.
-            btnImg.Save(fillPath);
+            btnImg.Save(picturePath);
             btnLinkMeTab1Btn9.Hide();
             CustomTab1Btn9.Show();
             // Image.FromFile keeps the file open for as long as the image is in use. The file at
-            // fillPath therefore stays locked while it is the button's background.
-            CustomTab1Btn9.BackgroundImage = Image.FromFile(fillPath);
-            CustomTab1Btn9.Text = Text;
+            // picturePath therefore stays locked while it is the button's background.
+            CustomTab1Btn9.BackgroundImage = Image.FromFile(picturePath);
+            CustomTab1Btn9.Text = buttonText;
           }
           catch
           {
@@ -94,22 +94,22 @@ namespace QuickLink
             // the start path and the stock folder picture are saved here. No name line is written,
             // and the button text is left unchanged.
             Bitmap btnImg = QuickLink.Properties.Resources.Windows_8_Folder;
-            String fillPath = rootDirectory + "\\CustomSlotPicture\\Tab1Btn9.ico";
+            String picturePath = rootDirectory + "\\CustomSlotPicture\\Tab1Btn9.ico";
             using (StreamWriter write = new StreamWriter(rootDirectory + "\\CustomSlotStart\\Tab1Btn9.txt", true))
             {
               // This records the dropped path itself, because nothing was copied into ShortCuts on
               // this route.
               write.WriteLine(files[0]);
             }
-            if (File.Exists(fillPath))
+            if (File.Exists(picturePath))
             {
-              File.Delete(fillPath);
+              File.Delete(picturePath);
             }
             btnEditTab1Btn9.Show();
-            btnImg.Save(fillPath);
+            btnImg.Save(picturePath);
             btnLinkMeTab1Btn9.Hide();
             CustomTab1Btn9.Show();
-            CustomTab1Btn9.BackgroundImage = Image.FromFile(fillPath);
+            CustomTab1Btn9.BackgroundImage = Image.FromFile(picturePath);
             // Stretch is set only on this route, so the stock picture fills the button. Slots set
             // up from a file icon keep whatever layout the button already had.
             CustomTab1Btn9.BackgroundImageLayout = ImageLayout.Stretch;
@@ -158,12 +158,12 @@ namespace QuickLink
             System.Drawing.Icon fileIcon = System.Drawing.Icon.ExtractAssociatedIcon(files[0]);
             String target = files[0];
             String FileName = Path.GetFileName(target);
-            String Text = Path.GetFileNameWithoutExtension(target);
+            String buttonText = Path.GetFileNameWithoutExtension(target);
             Console.WriteLine("GetFileName('{0}') returns '{1}'", target, FileName);
             Bitmap btnImg = new System.Drawing.Icon(fileIcon, 200, 200).ToBitmap();
             isFile = true;
-            String path = Path.GetExtension(FileName);
-            String fillPath = rootDirectory + "\\CustomSlotPicture\\Tab1Btn10.ico";
+            String extension = Path.GetExtension(FileName);
+            String picturePath = rootDirectory + "\\CustomSlotPicture\\Tab1Btn10.ico";
             foreach (string fileNames in files)
             {
               // Copies go to ShortCuts\Tab1\btn10, each under its own name and over an existing
@@ -177,18 +177,18 @@ namespace QuickLink
             }
             using (StreamWriter write = new StreamWriter(rootDirectory + "\\CustomSlotButtonName\\Tab1Btn10.txt", true))
             {
-              write.WriteLine(Text);
+              write.WriteLine(buttonText);
             }
-            if (File.Exists(fillPath))
+            if (File.Exists(picturePath))
             {
-              File.Delete(fillPath);
+              File.Delete(picturePath);
             }
             btnEditTab1Btn10.Show();
-            btnImg.Save(fillPath);
+            btnImg.Save(picturePath);
             btnLinkMeTab1Btn10.Hide();
             CustomTab1Btn10.Show();
-            CustomTab1Btn10.BackgroundImage = Image.FromFile(fillPath);
-            CustomTab1Btn10.Text = Text;
+            CustomTab1Btn10.BackgroundImage = Image.FromFile(picturePath);
+            CustomTab1Btn10.Text = buttonText;
           }
           catch
           {
@@ -196,20 +196,20 @@ namespace QuickLink
             if (isFile) throw;
             // Folder drop: records the raw path and the stock picture, with no name line.
             Bitmap btnImg = QuickLink.Properties.Resources.Windows_8_Folder;
-            String fillPath = rootDirectory + "\\CustomSlotPicture\\Tab1Btn10.ico";
+            String picturePath = rootDirectory + "\\CustomSlotPicture\\Tab1Btn10.ico";
             using (StreamWriter write = new StreamWriter(rootDirectory + "\\CustomSlotStart\\Tab1Btn10.txt", true))
             {
               write.WriteLine(files[0]);
             }
-            if (File.Exists(fillPath))
+            if (File.Exists(picturePath))
             {
-              File.Delete(fillPath);
+              File.Delete(picturePath);
             }
             btnEditTab1Btn10.Show();
-            btnImg.Save(fillPath);
+            btnImg.Save(picturePath);
             btnLinkMeTab1Btn10.Hide();
             CustomTab1Btn10.Show();
-            CustomTab1Btn10.BackgroundImage = Image.FromFile(fillPath);
+            CustomTab1Btn10.BackgroundImage = Image.FromFile(picturePath);
             CustomTab1Btn10.BackgroundImageLayout = ImageLayout.Stretch;
           }
         }
@@ -250,12 +250,12 @@ namespace QuickLink
             System.Drawing.Icon fileIcon = System.Drawing.Icon.ExtractAssociatedIcon(files[0]);
             String target = files[0];
             String FileName = Path.GetFileName(target);
-            String Text = Path.GetFileNameWithoutExtension(target);
+            String buttonText = Path.GetFileNameWithoutExtension(target);
             Console.WriteLine("GetFileName('{0}') returns '{1}'", target, FileName);
             Bitmap btnImg = new System.Drawing.Icon(fileIcon, 200, 200).ToBitmap();
             isFile = true;
-            String path = Path.GetExtension(FileName);
-            String fillPath = rootDirectory + "\\CustomSlotPicture\\Tab1Btn11.ico";
+            String extension = Path.GetExtension(FileName);
+            String picturePath = rootDirectory + "\\CustomSlotPicture\\Tab1Btn11.ico";
             foreach (string fileNames in files)
             {
               File.Copy(fileNames, Path.Combine(rootDirectory + "\\ShortCuts\\Tab1\\btn11\\" + Path.GetFileName(fileNames)), true);
@@ -267,18 +267,18 @@ namespace QuickLink
             }
             using (StreamWriter write = new StreamWriter(rootDirectory + "\\CustomSlotButtonName\\Tab1Btn11.txt", true))
             {
-              write.WriteLine(Text);
+              write.WriteLine(buttonText);
             }
-            if (File.Exists(fillPath))
+            if (File.Exists(picturePath))
             {
-              File.Delete(fillPath);
+              File.Delete(picturePath);
             }
             btnEditTab1Btn11.Show();
-            btnImg.Save(fillPath);
+            btnImg.Save(picturePath);
             btnLinkMeTab1Btn11.Hide();
             CustomTab1Btn11.Show();
-            CustomTab1Btn11.BackgroundImage = Image.FromFile(fillPath);
-            CustomTab1Btn11.Text = Text;
+            CustomTab1Btn11.BackgroundImage = Image.FromFile(picturePath);
+            CustomTab1Btn11.Text = buttonText;
           }
           catch
           {
@@ -286,20 +286,20 @@ namespace QuickLink
             if (isFile) throw;
             // Folder drop: records the raw path and the stock picture, with no name line.
             Bitmap btnImg = QuickLink.Properties.Resources.Windows_8_Folder;
-            String fillPath = rootDirectory + "\\CustomSlotPicture\\Tab1Btn11.ico";
+            String picturePath = rootDirectory + "\\CustomSlotPicture\\Tab1Btn11.ico";
             using (StreamWriter write = new StreamWriter(rootDirectory + "\\CustomSlotStart\\Tab1Btn11.txt", true))
             {
               write.WriteLine(files[0]);
             }
-            if (File.Exists(fillPath))
+            if (File.Exists(picturePath))
             {
-              File.Delete(fillPath);
+              File.Delete(picturePath);
             }
             btnEditTab1Btn11.Show();
-            btnImg.Save(fillPath);
+            btnImg.Save(picturePath);
             btnLinkMeTab1Btn11.Hide();
             CustomTab1Btn11.Show();
-            CustomTab1Btn11.BackgroundImage = Image.FromFile(fillPath);
+            CustomTab1Btn11.BackgroundImage = Image.FromFile(picturePath);
             CustomTab1Btn11.BackgroundImageLayout = ImageLayout.Stretch;
           }
         }
@@ -341,12 +341,12 @@ namespace QuickLink
             System.Drawing.Icon fileIcon = System.Drawing.Icon.ExtractAssociatedIcon(files[0]);
             String target = files[0];
             String FileName = Path.GetFileName(target);
-            String Text = Path.GetFileNameWithoutExtension(target);
+            String buttonText = Path.GetFileNameWithoutExtension(target);
             Console.WriteLine("GetFileName('{0}') returns '{1}'", target, FileName);
             Bitmap btnImg = new System.Drawing.Icon(fileIcon, 200, 200).ToBitmap();
             isFile = true;
-            String path = Path.GetExtension(FileName);
-            String fillPath = rootDirectory + "\\CustomSlotPicture\\Tab1Btn12.ico";
+            String extension = Path.GetExtension(FileName);
+            String picturePath = rootDirectory + "\\CustomSlotPicture\\Tab1Btn12.ico";
             foreach (string fileNames in files)
             {
               File.Copy(fileNames, Path.Combine(rootDirectory + "\\ShortCuts\\Tab1\\btn12\\" + Path.GetFileName(fileNames)), true);
@@ -358,18 +358,18 @@ namespace QuickLink
             }
             using (StreamWriter write = new StreamWriter(rootDirectory + "\\CustomSlotButtonName\\Tab1Btn12.txt", true))
             {
-              write.WriteLine(Text);
+              write.WriteLine(buttonText);
             }
-            if (File.Exists(fillPath))
+            if (File.Exists(picturePath))
             {
-              File.Delete(fillPath);
+              File.Delete(picturePath);
             }
             btnEditTab1Btn12.Show();
-            btnImg.Save(fillPath);
+            btnImg.Save(picturePath);
             btnLinkMeTab1Btn12.Hide();
             CustomTab1Btn12.Show();
-            CustomTab1Btn12.BackgroundImage = Image.FromFile(fillPath);
-            CustomTab1Btn12.Text = Text;
+            CustomTab1Btn12.BackgroundImage = Image.FromFile(picturePath);
+            CustomTab1Btn12.Text = buttonText;
           }
           catch
           {
@@ -377,20 +377,20 @@ namespace QuickLink
             if (isFile) throw;
             // Folder drop: records the raw path and the stock picture, with no name line.
             Bitmap btnImg = QuickLink.Properties.Resources.Windows_8_Folder;
-            String fillPath = rootDirectory + "\\CustomSlotPicture\\Tab1Btn12.ico";
+            String picturePath = rootDirectory + "\\CustomSlotPicture\\Tab1Btn12.ico";
             using (StreamWriter write = new StreamWriter(rootDirectory + "\\CustomSlotStart\\Tab1Btn12.txt", true))
             {
               write.WriteLine(files[0]);
             }
-            if (File.Exists(fillPath))
+            if (File.Exists(picturePath))
             {
-              File.Delete(fillPath);
+              File.Delete(picturePath);
             }
             btnEditTab1Btn12.Show();
-            btnImg.Save(fillPath);
+            btnImg.Save(picturePath);
             btnLinkMeTab1Btn12.Hide();
             CustomTab1Btn12.Show();
-            CustomTab1Btn12.BackgroundImage = Image.FromFile(fillPath);
+            CustomTab1Btn12.BackgroundImage = Image.FromFile(picturePath);
             CustomTab1Btn12.BackgroundImageLayout = ImageLayout.Stretch;
           }
         }
@@ -431,12 +431,12 @@ namespace QuickLink
             System.Drawing.Icon fileIcon = System.Drawing.Icon.ExtractAssociatedIcon(files[0]);
             String target = files[0];
             String FileName = Path.GetFileName(target);
-            String Text = Path.GetFileNameWithoutExtension(target);
+            String buttonText = Path.GetFileNameWithoutExtension(target);
             Console.WriteLine("GetFileName('{0}') returns '{1}'", target, FileName);
             Bitmap btnImg = new System.Drawing.Icon(fileIcon, 200, 200).ToBitmap();
             isFile = true;
-            String path = Path.GetExtension(FileName);
-            String fillPath = rootDirectory + "\\CustomSlotPicture\\Tab1Btn13.ico";
+            String extension = Path.GetExtension(FileName);
+            String picturePath = rootDirectory + "\\CustomSlotPicture\\Tab1Btn13.ico";
             foreach (string fileNames in files)
             {
               File.Copy(fileNames, Path.Combine(rootDirectory + "\\ShortCuts\\Tab1\\btn13\\" + Path.GetFileName(fileNames)), true);
@@ -448,18 +448,18 @@ namespace QuickLink
             }
             using (StreamWriter write = new StreamWriter(rootDirectory + "\\CustomSlotButtonName\\Tab1Btn13.txt", true))
             {
-              write.WriteLine(Text);
+              write.WriteLine(buttonText);
             }
-            if (File.Exists(fillPath))
+            if (File.Exists(picturePath))
             {
-              File.Delete(fillPath);
+              File.Delete(picturePath);
             }
             btnEditTab1Btn13.Show();
-            btnImg.Save(fillPath);
+            btnImg.Save(picturePath);
             btnLinkMeTab1Btn13.Hide();
             CustomTab1Btn13.Show();
-            CustomTab1Btn13.BackgroundImage = Image.FromFile(fillPath);
-            CustomTab1Btn13.Text = Text;
+            CustomTab1Btn13.BackgroundImage = Image.FromFile(picturePath);
+            CustomTab1Btn13.Text = buttonText;
           }
           catch
           {
@@ -467,20 +467,20 @@ namespace QuickLink
             if (isFile) throw;
             // Folder drop: records the raw path and the stock picture, with no name line.
             Bitmap btnImg = QuickLink.Properties.Resources.Windows_8_Folder;
-            String fillPath = rootDirectory + "\\CustomSlotPicture\\Tab1Btn13.ico";
+            String picturePath = rootDirectory + "\\CustomSlotPicture\\Tab1Btn13.ico";
             using (StreamWriter write = new StreamWriter(rootDirectory + "\\CustomSlotStart\\Tab1Btn13.txt", true))
             {
               write.WriteLine(files[0]);
             }
-            if (File.Exists(fillPath))
+            if (File.Exists(picturePath))
             {
-              File.Delete(fillPath);
+              File.Delete(picturePath);
             }
             btnEditTab1Btn13.Show();
-            btnImg.Save(fillPath);
+            btnImg.Save(picturePath);
             btnLinkMeTab1Btn13.Hide();
             CustomTab1Btn13.Show();
-            CustomTab1Btn13.BackgroundImage = Image.FromFile(fillPath);
+            CustomTab1Btn13.BackgroundImage = Image.FromFile(picturePath);
             CustomTab1Btn13.BackgroundImageLayout = ImageLayout.Stretch;
           }
         }
@@ -521,12 +521,12 @@ namespace QuickLink
             System.Drawing.Icon fileIcon = System.Drawing.Icon.ExtractAssociatedIcon(files[0]);
             String target = files[0];
             String FileName = Path.GetFileName(target);
-            String Text = Path.GetFileNameWithoutExtension(target);
+            String buttonText = Path.GetFileNameWithoutExtension(target);
             Console.WriteLine("GetFileName('{0}') returns '{1}'", target, FileName);
             Bitmap btnImg = new System.Drawing.Icon(fileIcon, 200, 200).ToBitmap();
             isFile = true;
-            String path = Path.GetExtension(FileName);
-            String fillPath = rootDirectory + "\\CustomSlotPicture\\Tab1Btn14.ico";
+            String extension = Path.GetExtension(FileName);
+            String picturePath = rootDirectory + "\\CustomSlotPicture\\Tab1Btn14.ico";
             foreach (string fileNames in files)
             {
               File.Copy(fileNames, Path.Combine(rootDirectory + "\\ShortCuts\\Tab1\\btn14\\" + Path.GetFileName(fileNames)), true);
@@ -538,18 +538,18 @@ namespace QuickLink
             }
             using (StreamWriter write = new StreamWriter(rootDirectory + "\\CustomSlotButtonName\\Tab1Btn14.txt", true))
             {
-              write.WriteLine(Text);
+              write.WriteLine(buttonText);
             }
-            if (File.Exists(fillPath))
+            if (File.Exists(picturePath))
             {
-              File.Delete(fillPath);
+              File.Delete(picturePath);
             }
             btnEditTab1Btn14.Show();
-            btnImg.Save(fillPath);
+            btnImg.Save(picturePath);
             btnLinkMeTab1Btn14.Hide();
             CustomTab1Btn14.Show();
-            CustomTab1Btn14.BackgroundImage = Image.FromFile(fillPath);
-            CustomTab1Btn14.Text = Text;
+            CustomTab1Btn14.BackgroundImage = Image.FromFile(picturePath);
+            CustomTab1Btn14.Text = buttonText;
           }
           catch
           {
@@ -557,20 +557,20 @@ namespace QuickLink
             if (isFile) throw;
             // Folder drop: records the raw path and the stock picture, with no name line.
             Bitmap btnImg = QuickLink.Properties.Resources.Windows_8_Folder;
-            String fillPath = rootDirectory + "\\CustomSlotPicture\\Tab1Btn14.ico";
+            String picturePath = rootDirectory + "\\CustomSlotPicture\\Tab1Btn14.ico";
             using (StreamWriter write = new StreamWriter(rootDirectory + "\\CustomSlotStart\\Tab1Btn14.txt", true))
             {
               write.WriteLine(files[0]);
             }
-            if (File.Exists(fillPath))
+            if (File.Exists(picturePath))
             {
-              File.Delete(fillPath);
+              File.Delete(picturePath);
             }
             btnEditTab1Btn14.Show();
-            btnImg.Save(fillPath);
+            btnImg.Save(picturePath);
             btnLinkMeTab1Btn14.Hide();
             CustomTab1Btn14.Show();
-            CustomTab1Btn14.BackgroundImage = Image.FromFile(fillPath);
+            CustomTab1Btn14.BackgroundImage = Image.FromFile(picturePath);
             CustomTab1Btn14.BackgroundImageLayout = ImageLayout.Stretch;
           }
         }
@@ -611,12 +611,12 @@ namespace QuickLink
             System.Drawing.Icon fileIcon = System.Drawing.Icon.ExtractAssociatedIcon(files[0]);
             String target = files[0];
             String FileName = Path.GetFileName(target);
-            String Text = Path.GetFileNameWithoutExtension(target);
+            String buttonText = Path.GetFileNameWithoutExtension(target);
             Console.WriteLine("GetFileName('{0}') returns '{1}'", target, FileName);
             Bitmap btnImg = new System.Drawing.Icon(fileIcon, 200, 200).ToBitmap();
             isFile = true;
-            String path = Path.GetExtension(FileName);
-            String fillPath = rootDirectory + "\\CustomSlotPicture\\Tab1Btn15.ico";
+            String extension = Path.GetExtension(FileName);
+            String picturePath = rootDirectory + "\\CustomSlotPicture\\Tab1Btn15.ico";
             foreach (string fileNames in files)
             {
               File.Copy(fileNames, Path.Combine(rootDirectory + "\\ShortCuts\\Tab1\\btn15\\" + Path.GetFileName(fileNames)), true);
@@ -628,18 +628,18 @@ namespace QuickLink
             }
             using (StreamWriter write = new StreamWriter(rootDirectory + "\\CustomSlotButtonName\\Tab1Btn15.txt", true))
             {
-              write.WriteLine(Text);
+              write.WriteLine(buttonText);
             }
-            if (File.Exists(fillPath))
+            if (File.Exists(picturePath))
             {
-              File.Delete(fillPath);
+              File.Delete(picturePath);
             }
             btnEditTab1Btn15.Show();
-            btnImg.Save(fillPath);
+            btnImg.Save(picturePath);
             btnLinkMeTab1Btn15.Hide();
             CustomTab1Btn15.Show();
-            CustomTab1Btn15.BackgroundImage = Image.FromFile(fillPath);
-            CustomTab1Btn15.Text = Text;
+            CustomTab1Btn15.BackgroundImage = Image.FromFile(picturePath);
+            CustomTab1Btn15.Text = buttonText;
           }
           catch
           {
@@ -647,20 +647,20 @@ namespace QuickLink
             if (isFile) throw;
             // Folder drop: records the raw path and the stock picture, with no name line.
             Bitmap btnImg = QuickLink.Properties.Resources.Windows_8_Folder;
-            String fillPath = rootDirectory + "\\CustomSlotPicture\\Tab1Btn15.ico";
+            String picturePath = rootDirectory + "\\CustomSlotPicture\\Tab1Btn15.ico";
             using (StreamWriter write = new StreamWriter(rootDirectory + "\\CustomSlotStart\\Tab1Btn15.txt", true))
             {
               write.WriteLine(files[0]);
             }
-            if (File.Exists(fillPath))
+            if (File.Exists(picturePath))
             {
-              File.Delete(fillPath);
+              File.Delete(picturePath);
             }
             btnEditTab1Btn15.Show();
-            btnImg.Save(fillPath);
+            btnImg.Save(picturePath);
             btnLinkMeTab1Btn15.Hide();
             CustomTab1Btn15.Show();
-            CustomTab1Btn15.BackgroundImage = Image.FromFile(fillPath);
+            CustomTab1Btn15.BackgroundImage = Image.FromFile(picturePath);
             CustomTab1Btn15.BackgroundImageLayout = ImageLayout.Stretch;
           }
         }

@@ -40,18 +40,18 @@ namespace QuickLink
                         string fullPath = files[0];
                         // This is only the file name with extension, for example "notes.txt" from
                         // "C:\\docs\\notes.txt". It names the copy inside the slot folder.
-                        string path = Path.GetFileName(fullPath);
+                        string fileName = Path.GetFileName(fullPath);
                         // The name without extension, for example "notes", becomes the button
                         // caption and is stored in CustomSlotButtonName.
-                        string ic = Path.GetFileNameWithoutExtension(fullPath);
-                        Console.WriteLine("GetFileName('{0}') returns '{1}'", fullPath, path);
+                        string fileNameWithoutExtension = Path.GetFileNameWithoutExtension(fullPath);
+                        Console.WriteLine("GetFileName('{0}') returns '{1}'", fullPath, fileName);
                         // Asks for a 200 by 200 version of the icon. The Icon constructor picks
                         // the nearest size the icon holds, so the bitmap may be smaller than 200
                         // pixels.
                         Bitmap bmp = new Icon(fileIcon, 200, 200).ToBitmap();
                         isFile = true;
 
-                        string extension = Path.GetExtension(path);
+                        string extension = Path.GetExtension(fileName);
                         string iconPath = rootDirectory + "\\CustomSlotPicture\\Tab2Btn6.ico";
 
                         // Every dropped item is copied under its own name, over an older copy of
@@ -66,18 +66,18 @@ namespace QuickLink
                         // Opened in append mode, so each drop adds one more line rather than
                         // replacing the file. The file is created if it does not exist. Whatever
                         // reads this file back sees every path ever dropped on the slot.
-                        using (StreamWriter file = new StreamWriter(rootDirectory + "\\CustomSlotStart\\Tab2Btn6.txt", true))
+                        using (StreamWriter writer = new StreamWriter(rootDirectory + "\\CustomSlotStart\\Tab2Btn6.txt", true))
                         {
                             // Records the path of the copy inside ShortCuts, not the original
                             // location.
-                            file.WriteLine(rootDirectory + "\\ShortCuts\\Tab2\\btn6\\" + path);
+                            writer.WriteLine(rootDirectory + "\\ShortCuts\\Tab2\\btn6\\" + fileName);
                         }
 
                         // Appends the caption in step with the start path, one line per drop, so
                         // line n of both files describes the same drop.
-                        using (StreamWriter file1 = new StreamWriter(rootDirectory + "\\CustomSlotButtonName\\Tab2Btn6.txt", true))
+                        using (StreamWriter writer = new StreamWriter(rootDirectory + "\\CustomSlotButtonName\\Tab2Btn6.txt", true))
                         {
-                            file1.WriteLine(ic);
+                            writer.WriteLine(fileNameWithoutExtension);
                         }
 
                         //write icon to button
@@ -100,7 +100,7 @@ namespace QuickLink
                         btnLinkMeTab2Btn6.Hide();
                         CustomTab2Btn6.Show();
                         CustomTab2Btn6.BackgroundImage = Image.FromFile(iconPath);
-                        CustomTab2Btn6.Text = ic;
+                        CustomTab2Btn6.Text = fileNameWithoutExtension;
                     }
                     catch
                     {
@@ -110,12 +110,12 @@ namespace QuickLink
                         // saved as the slot picture.
                         Bitmap bmp = Resources.Windows_8_Folder;
                         string iconPath = rootDirectory + "\\CustomSlotPicture\\Tab2Btn6.ico";
-                        using (StreamWriter file = new StreamWriter(rootDirectory + "\\CustomSlotStart\\Tab2Btn6.txt", true))
+                        using (StreamWriter writer = new StreamWriter(rootDirectory + "\\CustomSlotStart\\Tab2Btn6.txt", true))
                         {
                             // Records the path as dropped, files[0], not a copy under ShortCuts,
                             // and writes no caption line. If files is null here, the exception
                             // reaches the outer catch.
-                            file.WriteLine(files[0]);
+                            writer.WriteLine(files[0]);
                         }
                         if (File.Exists(iconPath))
                         {
@@ -180,13 +180,13 @@ namespace QuickLink
                         Console.WriteLine("File Path Way: " + files[0]);
                         Icon fileIcon = Icon.ExtractAssociatedIcon(files[0]);
                         string fullPath = files[0];
-                        string path = Path.GetFileName(fullPath);
-                        string ic = Path.GetFileNameWithoutExtension(fullPath);
-                        Console.WriteLine("GetFileName('{0}') returns '{1}'", fullPath, path);
+                        string fileName = Path.GetFileName(fullPath);
+                        string fileNameWithoutExtension = Path.GetFileNameWithoutExtension(fullPath);
+                        Console.WriteLine("GetFileName('{0}') returns '{1}'", fullPath, fileName);
                         Bitmap bmp = new Icon(fileIcon, 200, 200).ToBitmap();
                         isFile = true;
 
-                        string extension = Path.GetExtension(path);
+                        string extension = Path.GetExtension(fileName);
                         string iconPath = rootDirectory + "\\CustomSlotPicture\\Tab2Btn7.ico";
 
                         // Each item is copied under its own name.
@@ -196,14 +196,14 @@ namespace QuickLink
                         }
 
                         // Append mode, so one line is added per drop.
-                        using (StreamWriter file = new StreamWriter(rootDirectory + "\\CustomSlotStart\\Tab2Btn7.txt", true))
+                        using (StreamWriter writer = new StreamWriter(rootDirectory + "\\CustomSlotStart\\Tab2Btn7.txt", true))
                         {
-                            file.WriteLine(rootDirectory + "\\ShortCuts\\Tab2\\btn7\\" + path);
+                            writer.WriteLine(rootDirectory + "\\ShortCuts\\Tab2\\btn7\\" + fileName);
                         }
 
-                        using (StreamWriter file1 = new StreamWriter(rootDirectory + "\\CustomSlotButtonName\\Tab2Btn7.txt", true))
+                        using (StreamWriter writer = new StreamWriter(rootDirectory + "\\CustomSlotButtonName\\Tab2Btn7.txt", true))
                         {
-                            file1.WriteLine(ic);
+                            writer.WriteLine(fileNameWithoutExtension);
                         }
 
                         //write icon to button
@@ -220,7 +220,7 @@ namespace QuickLink
                         btnLinkMeTab2Btn7.Hide();
                         CustomTab2Btn7.Show();
                         CustomTab2Btn7.BackgroundImage = Image.FromFile(iconPath);
-                        CustomTab2Btn7.Text = ic;
+                        CustomTab2Btn7.Text = fileNameWithoutExtension;
                     }
                     catch
                     {
@@ -230,9 +230,9 @@ namespace QuickLink
                         // stretched folder image with no caption.
                         Bitmap bmp = Resources.Windows_8_Folder;
                         string iconPath = rootDirectory + "\\CustomSlotPicture\\Tab2Btn7.ico";
-                        using (StreamWriter file = new StreamWriter(rootDirectory + "\\CustomSlotStart\\Tab2Btn7.txt", true))
+                        using (StreamWriter writer = new StreamWriter(rootDirectory + "\\CustomSlotStart\\Tab2Btn7.txt", true))
                         {
-                            file.WriteLine(files[0]);
+                            writer.WriteLine(files[0]);
                         }
                         if (File.Exists(iconPath))
                         {
@@ -290,13 +290,13 @@ namespace QuickLink
                         Console.WriteLine("File Path Way: " + files[0]);
                         Icon fileIcon = Icon.ExtractAssociatedIcon(files[0]);
                         string fullPath = files[0];
-                        string path = Path.GetFileName(fullPath);
-                        string ic = Path.GetFileNameWithoutExtension(fullPath);
-                        Console.WriteLine("GetFileName('{0}') returns '{1}'", fullPath, path);
+                        string fileName = Path.GetFileName(fullPath);
+                        string fileNameWithoutExtension = Path.GetFileNameWithoutExtension(fullPath);
+                        Console.WriteLine("GetFileName('{0}') returns '{1}'", fullPath, fileName);
                         Bitmap bmp = new Icon(fileIcon, 200, 200).ToBitmap();
                         isFile = true;
 
-                        string extension = Path.GetExtension(path);
+                        string extension = Path.GetExtension(fileName);
                         string iconPath = rootDirectory + "\\CustomSlotPicture\\Tab2Btn8.ico";
 
                         // Each item is copied under its own name.
@@ -305,14 +305,14 @@ namespace QuickLink
                             File.Copy(item, Path.Combine(rootDirectory + "\\ShortCuts\\Tab2\\btn8\\" + Path.GetFileName(item)), true);
                         }
 
-                        using (StreamWriter file = new StreamWriter(rootDirectory + "\\CustomSlotStart\\Tab2Btn8.txt", true))
+                        using (StreamWriter writer = new StreamWriter(rootDirectory + "\\CustomSlotStart\\Tab2Btn8.txt", true))
                         {
-                            file.WriteLine(rootDirectory + "\\ShortCuts\\Tab2\\btn8\\" + path);
+                            writer.WriteLine(rootDirectory + "\\ShortCuts\\Tab2\\btn8\\" + fileName);
                         }
 
-                        using (StreamWriter file1 = new StreamWriter(rootDirectory + "\\CustomSlotButtonName\\Tab2Btn8.txt", true))
+                        using (StreamWriter writer = new StreamWriter(rootDirectory + "\\CustomSlotButtonName\\Tab2Btn8.txt", true))
                         {
-                            file1.WriteLine(ic);
+                            writer.WriteLine(fileNameWithoutExtension);
                         }
 
                         //write icon to button
@@ -329,7 +329,7 @@ namespace QuickLink
                         btnLinkMeTab2Btn8.Hide();
                         CustomTab2Btn8.Show();
                         CustomTab2Btn8.BackgroundImage = Image.FromFile(iconPath);
-                        CustomTab2Btn8.Text = ic;
+                        CustomTab2Btn8.Text = fileNameWithoutExtension;
                     }
                     catch
                     {
@@ -338,9 +338,9 @@ namespace QuickLink
                         // Fallback for slot 8: records the original path with no caption line.
                         Bitmap bmp = Resources.Windows_8_Folder;
                         string iconPath = rootDirectory + "\\CustomSlotPicture\\Tab2Btn8.ico";
-                        using (StreamWriter file = new StreamWriter(rootDirectory + "\\CustomSlotStart\\Tab2Btn8.txt", true))
+                        using (StreamWriter writer = new StreamWriter(rootDirectory + "\\CustomSlotStart\\Tab2Btn8.txt", true))
                         {
-                            file.WriteLine(files[0]);
+                            writer.WriteLine(files[0]);
                         }
                         if (File.Exists(iconPath))
                         {
@@ -401,10 +401,10 @@ namespace QuickLink
                         Bitmap bmp = new Icon(fileIcon, 200, 200).ToBitmap();
                         isFile = true;
                         string fullPath = files[0];
-                        string path = Path.GetFileName(fullPath);
-                        string ic = Path.GetFileNameWithoutExtension(fullPath);
-                        Console.WriteLine("GetFileName('{0}') returns '{1}'", fullPath, path);
-                        string extension = Path.GetExtension(path);
+                        string fileName = Path.GetFileName(fullPath);
+                        string fileNameWithoutExtension = Path.GetFileNameWithoutExtension(fullPath);
+                        Console.WriteLine("GetFileName('{0}') returns '{1}'", fullPath, fileName);
+                        string extension = Path.GetExtension(fileName);
                         string iconPath = rootDirectory + "\\CustomSlotPicture\\Tab2Btn9.ico";
 
                         // Each item is copied under its own name.
@@ -413,14 +413,14 @@ namespace QuickLink
                             File.Copy(item, Path.Combine(rootDirectory + "\\ShortCuts\\Tab2\\btn9\\" + Path.GetFileName(item)), true);
                         }
 
-                        using (StreamWriter file = new StreamWriter(rootDirectory + "\\CustomSlotStart\\Tab2Btn9.txt", true))
+                        using (StreamWriter writer = new StreamWriter(rootDirectory + "\\CustomSlotStart\\Tab2Btn9.txt", true))
                         {
-                            file.WriteLine(rootDirectory + "\\ShortCuts\\Tab2\\btn9\\" + path);
+                            writer.WriteLine(rootDirectory + "\\ShortCuts\\Tab2\\btn9\\" + fileName);
                         }
 
-                        using (StreamWriter file1 = new StreamWriter(rootDirectory + "\\CustomSlotButtonName\\Tab2Btn9.txt", true))
+                        using (StreamWriter writer = new StreamWriter(rootDirectory + "\\CustomSlotButtonName\\Tab2Btn9.txt", true))
                         {
-                            file1.WriteLine(ic);
+                            writer.WriteLine(fileNameWithoutExtension);
                         }
 
                         //write icon to button
@@ -437,7 +437,7 @@ namespace QuickLink
                         btnLinkMeTab2Btn9.Hide();
                         CustomTab2Btn9.Show();
                         CustomTab2Btn9.BackgroundImage = Image.FromFile(iconPath);
-                        CustomTab2Btn9.Text = ic;
+                        CustomTab2Btn9.Text = fileNameWithoutExtension;
                     }
                     catch
                     {
@@ -447,9 +447,9 @@ namespace QuickLink
                         // folder image.
                         Bitmap bmp = Resources.Windows_8_Folder;
                         string iconPath = rootDirectory + "\\CustomSlotPicture\\Tab2Btn9.ico";
-                        using (StreamWriter file = new StreamWriter(rootDirectory + "\\CustomSlotStart\\Tab2Btn9.txt", true))
+                        using (StreamWriter writer = new StreamWriter(rootDirectory + "\\CustomSlotStart\\Tab2Btn9.txt", true))
                         {
-                            file.WriteLine(files[0]);
+                            writer.WriteLine(files[0]);
                         }
                         if (File.Exists(iconPath))
                         {
@@ -508,13 +508,13 @@ namespace QuickLink
                         Console.WriteLine("File Path Way: " + files[0]);
                         Icon fileIcon = Icon.ExtractAssociatedIcon(files[0]);
                         string fullPath = files[0];
-                        string path = Path.GetFileName(fullPath);
-                        string ic = Path.GetFileNameWithoutExtension(fullPath);
-                        Console.WriteLine("GetFileName('{0}') returns '{1}'", fullPath, path);
+                        string fileName = Path.GetFileName(fullPath);
+                        string fileNameWithoutExtension = Path.GetFileNameWithoutExtension(fullPath);
+                        Console.WriteLine("GetFileName('{0}') returns '{1}'", fullPath, fileName);
                         Bitmap bmp = new Icon(fileIcon, 200, 200).ToBitmap();
                         isFile = true;
 
-                        string extension = Path.GetExtension(path);
+                        string extension = Path.GetExtension(fileName);
                         string iconPath = rootDirectory + "\\CustomSlotPicture\\Tab2Btn10.ico";
 
                         // Each item is copied under its own name.
@@ -523,14 +523,14 @@ namespace QuickLink
                             File.Copy(item, Path.Combine(rootDirectory + "\\ShortCuts\\Tab2\\btn10\\" + Path.GetFileName(item)), true);
                         }
 
-                        using (StreamWriter file = new StreamWriter(rootDirectory + "\\CustomSlotStart\\Tab2Btn10.txt", true))
+                        using (StreamWriter writer = new StreamWriter(rootDirectory + "\\CustomSlotStart\\Tab2Btn10.txt", true))
                         {
-                            file.WriteLine(rootDirectory + "\\ShortCuts\\Tab2\\btn10\\" + path);
+                            writer.WriteLine(rootDirectory + "\\ShortCuts\\Tab2\\btn10\\" + fileName);
                         }
 
-                        using (StreamWriter file1 = new StreamWriter(rootDirectory + "\\CustomSlotButtonName\\Tab2Btn10.txt", true))
+                        using (StreamWriter writer = new StreamWriter(rootDirectory + "\\CustomSlotButtonName\\Tab2Btn10.txt", true))
                         {
-                            file1.WriteLine(ic);
+                            writer.WriteLine(fileNameWithoutExtension);
                         }
 
                         //write icon to button
@@ -547,7 +547,7 @@ namespace QuickLink
                         btnLinkMeTab2Btn10.Hide();
                         CustomTab2Btn10.Show();
                         CustomTab2Btn10.BackgroundImage = Image.FromFile(iconPath);
-                        CustomTab2Btn10.Text = ic;
+                        CustomTab2Btn10.Text = fileNameWithoutExtension;
                     }
                     catch
                     {
@@ -556,9 +556,9 @@ namespace QuickLink
                         // Fallback for slot 10: records the original path with no caption line.
                         Bitmap bmp = Resources.Windows_8_Folder;
                         string iconPath = rootDirectory + "\\CustomSlotPicture\\Tab2Btn10.ico";
-                        using (StreamWriter file = new StreamWriter(rootDirectory + "\\CustomSlotStart\\Tab2Btn10.txt", true))
+                        using (StreamWriter writer = new StreamWriter(rootDirectory + "\\CustomSlotStart\\Tab2Btn10.txt", true))
                         {
-                            file.WriteLine(files[0]);
+                            writer.WriteLine(files[0]);
                         }
                         if (File.Exists(iconPath))
                         {
@@ -616,13 +616,13 @@ namespace QuickLink
                         Console.WriteLine("File Path Way: " + files[0]);
                         Icon fileIcon = Icon.ExtractAssociatedIcon(files[0]);
                         string fullPath = files[0];
-                        string path = Path.GetFileName(fullPath);
-                        string ic = Path.GetFileNameWithoutExtension(fullPath);
-                        Console.WriteLine("GetFileName('{0}') returns '{1}'", fullPath, path);
+                        string fileName = Path.GetFileName(fullPath);
+                        string fileNameWithoutExtension = Path.GetFileNameWithoutExtension(fullPath);
+                        Console.WriteLine("GetFileName('{0}') returns '{1}'", fullPath, fileName);
                         Bitmap bmp = new Icon(fileIcon, 200, 200).ToBitmap();
                         isFile = true;
 
-                        string extension = Path.GetExtension(path);
+                        string extension = Path.GetExtension(fileName);
                         string iconPath = rootDirectory + "\\CustomSlotPicture\\Tab2Btn11.ico";
 
                         // Each item is copied under its own name.
@@ -631,14 +631,14 @@ namespace QuickLink
                             File.Copy(item, Path.Combine(rootDirectory + "\\ShortCuts\\Tab2\\btn11\\" + Path.GetFileName(item)), true);
                         }
 
-                        using (StreamWriter file = new StreamWriter(rootDirectory + "\\CustomSlotStart\\Tab2Btn11.txt", true))
+                        using (StreamWriter writer = new StreamWriter(rootDirectory + "\\CustomSlotStart\\Tab2Btn11.txt", true))
                         {
-                            file.WriteLine(rootDirectory + "\\ShortCuts\\Tab2\\btn11\\" + path);
+                            writer.WriteLine(rootDirectory + "\\ShortCuts\\Tab2\\btn11\\" + fileName);
                         }
 
-                        using (StreamWriter file1 = new StreamWriter(rootDirectory + "\\CustomSlotButtonName\\Tab2Btn11.txt", true))
+                        using (StreamWriter writer = new StreamWriter(rootDirectory + "\\CustomSlotButtonName\\Tab2Btn11.txt", true))
                         {
-                            file1.WriteLine(ic);
+                            writer.WriteLine(fileNameWithoutExtension);
                         }
 
                         //write icon to button
@@ -655,7 +655,7 @@ namespace QuickLink
                         btnLinkMeTab2Btn11.Hide();
                         CustomTab2Btn11.Show();
                         CustomTab2Btn11.BackgroundImage = Image.FromFile(iconPath);
-                        CustomTab2Btn11.Text = ic;
+                        CustomTab2Btn11.Text = fileNameWithoutExtension;
                     }
                     catch
                     {
@@ -665,9 +665,9 @@ namespace QuickLink
                         // folder image.
                         Bitmap bmp = Resources.Windows_8_Folder;
                         string iconPath = rootDirectory + "\\CustomSlotPicture\\Tab2Btn11.ico";
-                        using (StreamWriter file = new StreamWriter(rootDirectory + "\\CustomSlotStart\\Tab2Btn11.txt", true))
+                        using (StreamWriter writer = new StreamWriter(rootDirectory + "\\CustomSlotStart\\Tab2Btn11.txt", true))
                         {
-                            file.WriteLine(files[0]);
+                            writer.WriteLine(files[0]);
                         }
                         if (File.Exists(iconPath))
                         {
@@ -726,13 +726,13 @@ namespace QuickLink
                         Console.WriteLine("File Path Way: " + files[0]);
                         Icon fileIcon = Icon.ExtractAssociatedIcon(files[0]);
                         string fullPath = files[0];
-                        string path = Path.GetFileName(fullPath);
-                        string ic = Path.GetFileNameWithoutExtension(fullPath);
-                        Console.WriteLine("GetFileName('{0}') returns '{1}'", fullPath, path);
+                        string fileName = Path.GetFileName(fullPath);
+                        string fileNameWithoutExtension = Path.GetFileNameWithoutExtension(fullPath);
+                        Console.WriteLine("GetFileName('{0}') returns '{1}'", fullPath, fileName);
                         Bitmap bmp = new Icon(fileIcon, 200, 200).ToBitmap();
                         isFile = true;
 
-                        string extension = Path.GetExtension(path);
+                        string extension = Path.GetExtension(fileName);
                         string iconPath = rootDirectory + "\\CustomSlotPicture\\Tab2Btn12.ico";
 
                         // Each item is copied under its own name.
@@ -741,14 +741,14 @@ namespace QuickLink
                             File.Copy(item, Path.Combine(rootDirectory + "\\ShortCuts\\Tab2\\btn12\\" + Path.GetFileName(item)), true);
                         }
 
-                        using (StreamWriter file = new StreamWriter(rootDirectory + "\\CustomSlotStart\\Tab2Btn12.txt", true))
+                        using (StreamWriter writer = new StreamWriter(rootDirectory + "\\CustomSlotStart\\Tab2Btn12.txt", true))
                         {
-                            file.WriteLine(rootDirectory + "\\ShortCuts\\Tab2\\btn12\\" + path);
+                            writer.WriteLine(rootDirectory + "\\ShortCuts\\Tab2\\btn12\\" + fileName);
                         }
 
-                        using (StreamWriter file1 = new StreamWriter(rootDirectory + "\\CustomSlotButtonName\\Tab2Btn12.txt", true))
+                        using (StreamWriter writer = new StreamWriter(rootDirectory + "\\CustomSlotButtonName\\Tab2Btn12.txt", true))
                         {
-                            file1.WriteLine(ic);
+                            writer.WriteLine(fileNameWithoutExtension);
                         }
 
                         //write icon to button
@@ -765,7 +765,7 @@ namespace QuickLink
                         btnLinkMeTab2Btn12.Hide();
                         CustomTab2Btn12.Show();
                         CustomTab2Btn12.BackgroundImage = Image.FromFile(iconPath);
-                        CustomTab2Btn12.Text = ic;
+                        CustomTab2Btn12.Text = fileNameWithoutExtension;
                     }
                     catch
                     {
@@ -774,9 +774,9 @@ namespace QuickLink
                         // Fallback for slot 12: records the original path with no caption line.
                         Bitmap bmp = Resources.Windows_8_Folder;
                         string iconPath = rootDirectory + "\\CustomSlotPicture\\Tab2Btn12.ico";
-                        using (StreamWriter file = new StreamWriter(rootDirectory + "\\CustomSlotStart\\Tab2Btn12.txt", true))
+                        using (StreamWriter writer = new StreamWriter(rootDirectory + "\\CustomSlotStart\\Tab2Btn12.txt", true))
                         {
-                            file.WriteLine(files[0]);
+                            writer.WriteLine(files[0]);
                         }
                         if (File.Exists(iconPath))
                         {

@@ -20,10 +20,10 @@ namespace QuickLink
                         files = (string[])e.Data.GetData(DataFormats.FileDrop);
                         Console.WriteLine("File Path Way: " + files[0]);
                         System.Drawing.Icon icon = System.Drawing.Icon.ExtractAssociatedIcon(files[0]);
-                        string cestLeTexte = files[0];
-                        string file = System.IO.Path.GetFileName(cestLeTexte);
-                        string txtnofile = System.IO.Path.GetFileNameWithoutExtension(cestLeTexte);
-                        Console.WriteLine("GetFileName('{0}') returns '{1}'", cestLeTexte, file);
+                        string path = files[0];
+                        string file = System.IO.Path.GetFileName(path);
+                        string fileWithoutExtension = System.IO.Path.GetFileNameWithoutExtension(path);
+                        Console.WriteLine("GetFileName('{0}') returns '{1}'", path, file);
                         Bitmap getImage = new System.Drawing.Icon(icon, 200, 200).ToBitmap();
                         isFile = true;
                         string extension = Path.GetExtension(file);
@@ -32,23 +32,21 @@ namespace QuickLink
                         //Copy each dropped file into the slot's shortcut folder
                         foreach (string f in files)
                         {
-                            string file_name = f;
-
-                            System.IO.File.Copy(file_name, System.IO.Path.Combine(@rootDirectory + @"\ShortCuts\Tab3\btn1\" + Path.GetFileName(file_name)), true);
+                            System.IO.File.Copy(f, System.IO.Path.Combine(@rootDirectory + @"\ShortCuts\Tab3\btn1\" + Path.GetFileName(f)), true);
                         }
 
                         //get file name with location and add to the new txt file in folder CustomizeSlot
 
                         //if the txt of customize slot don't exist just create it! else append to it.
-                        using (StreamWriter outA = new StreamWriter(rootDirectory + @"\CustomSlotStart\Tab3Btn1.txt", true))
+                        using (StreamWriter writer = new StreamWriter(rootDirectory + @"\CustomSlotStart\Tab3Btn1.txt", true))
                         {
-                            outA.WriteLine(rootDirectory + @"\ShortCuts\Tab3\btn1\" + file);
+                            writer.WriteLine(rootDirectory + @"\ShortCuts\Tab3\btn1\" + file);
                         }
 
                         //if btn name of customize slot dont exist just create it! else append to it.
-                        using (StreamWriter outStreamWritter = new StreamWriter(rootDirectory + @"\CustomSlotButtonName\Tab3Btn1.txt", true))
+                        using (StreamWriter writer = new StreamWriter(rootDirectory + @"\CustomSlotButtonName\Tab3Btn1.txt", true))
                         {
-                            outStreamWritter.WriteLine(txtnofile);
+                            writer.WriteLine(fileWithoutExtension);
                         }
 
 
@@ -69,7 +67,7 @@ namespace QuickLink
                         //This will show  the  new custom panel/button that leads to customized url/picture/size/other sorts
                         CustomTab3Btn1.Show();
                         CustomTab3Btn1.BackgroundImage = Image.FromFile(img_icon);
-                        CustomTab3Btn1.Text = txtnofile;
+                        CustomTab3Btn1.Text = fileWithoutExtension;
 
                     }
 
@@ -84,9 +82,9 @@ namespace QuickLink
                         //get file name with location and add to the new txt file in folder CustomizeSlot
 
                         //if the txt of customize slot don't exist just create it! else append to it.
-                        using (StreamWriter outA = new StreamWriter(rootDirectory + @"\CustomSlotStart\Tab3Btn1.txt", true))
+                        using (StreamWriter writer = new StreamWriter(rootDirectory + @"\CustomSlotStart\Tab3Btn1.txt", true))
                         {
-                            outA.WriteLine(files[0]);
+                            writer.WriteLine(files[0]);
                         }
 
                         if (File.Exists(img_icon))
@@ -140,12 +138,12 @@ namespace QuickLink
                         Console.WriteLine("File Path Way: " + files[0]);
                         System.Drawing.Icon icon = System.Drawing.Icon
                             .ExtractAssociatedIcon(files[0]);
-                        string cestLeTexte = files[0];
-                        string file = System.IO.Path.GetFileName(cestLeTexte);
-                        string txtnofile = System.IO.Path.GetFileNameWithoutExtension(cestLeTexte);
+                        string path = files[0];
+                        string file = System.IO.Path.GetFileName(path);
+                        string fileWithoutExtension = System.IO.Path.GetFileNameWithoutExtension(path);
 
                         Console.WriteLine("GetFileName('{0}') returns '{1}'",
-                                          cestLeTexte, file);
+                                          path, file);
                         Bitmap getImage = new System.Drawing.Icon(icon, 200, 200).ToBitmap();
                         isFile = true;
 
@@ -154,20 +152,18 @@ namespace QuickLink
 
                         //Copy each dropped file into the slot's shortcut folder
                         foreach (string f in files) {
-                            string file_name = f;
-
-                            System.IO.File.Copy(file_name, System.IO.Path.Combine(@rootDirectory + @"\ShortCuts\Tab3\btn2\" + Path.GetFileName(file_name)), true);
+                            System.IO.File.Copy(f, System.IO.Path.Combine(@rootDirectory + @"\ShortCuts\Tab3\btn2\" + Path.GetFileName(f)), true);
                         }
 
 
                         //get file name with location and add to the new txt file in folder CustomizeSlot
-                        using (StreamWriter outA = new StreamWriter(rootDirectory + @"\CustomSlotStart\Tab3Btn2.txt", true)) {
-                            outA.WriteLine(rootDirectory + @"\ShortCuts\Tab3\btn2\" + file);
+                        using (StreamWriter writer = new StreamWriter(rootDirectory + @"\CustomSlotStart\Tab3Btn2.txt", true)) {
+                            writer.WriteLine(rootDirectory + @"\ShortCuts\Tab3\btn2\" + file);
                         }
 
                         //if btn name of customize slot dont exist just create it! else append to it.
-                        using (StreamWriter outStreamWritter = new StreamWriter(rootDirectory + @"\CustomSlotButtonName\Tab3Btn2.txt", true)) {
-                            outStreamWritter.WriteLine(txtnofile);
+                        using (StreamWriter writer = new StreamWriter(rootDirectory + @"\CustomSlotButtonName\Tab3Btn2.txt", true)) {
+                            writer.WriteLine(fileWithoutExtension);
                         }
 
 
@@ -186,7 +182,7 @@ namespace QuickLink
                         //This will show  the  new custom panel/button that leads to customized url/picture/size/other sorts
                         CustomTab3Btn2.Show();
                         CustomTab3Btn2.BackgroundImage = Image.FromFile(img_icon);
-                        CustomTab3Btn2.Text = txtnofile;
+                        CustomTab3Btn2.Text = fileWithoutExtension;
                     } catch {
                         // A failed file drop is reported, not linked as a folder.
                         if (isFile) throw;
@@ -197,8 +193,8 @@ namespace QuickLink
                         //get file name with location and add to the new txt file in folder CustomizeSlot
 
                         //if the txt of customize slot don't exist just create it! else append to it.
-                        using (StreamWriter outA = new StreamWriter(rootDirectory + @"\CustomSlotStart\Tab3Btn2.txt", true)) {
-                            outA.WriteLine(files[0]);
+                        using (StreamWriter writer = new StreamWriter(rootDirectory + @"\CustomSlotStart\Tab3Btn2.txt", true)) {
+                            writer.WriteLine(files[0]);
                         }
 
                         if (File.Exists(img_icon))
@@ -245,12 +241,12 @@ namespace QuickLink
                         Console.WriteLine("File Path Way: " + files[0]);
                         System.Drawing.Icon icon = System.Drawing.Icon
                             .ExtractAssociatedIcon(files[0]);
-                        string cestLeTexte = files[0];
-                        string file = System.IO.Path.GetFileName(cestLeTexte);
-                        string txtnofile = System.IO.Path.GetFileNameWithoutExtension(cestLeTexte);
+                        string path = files[0];
+                        string file = System.IO.Path.GetFileName(path);
+                        string fileWithoutExtension = System.IO.Path.GetFileNameWithoutExtension(path);
 
                         Console.WriteLine("GetFileName('{0}') returns '{1}'",
-                                          cestLeTexte, file);
+                                          path, file);
                         Bitmap getImage = new System.Drawing.Icon(icon, 200, 200).ToBitmap();
                         isFile = true;
 
@@ -259,21 +255,19 @@ namespace QuickLink
 
                         //Copy each dropped file into the slot's shortcut folder
                         foreach (string f in files) {
-                            string file_name = f;
-
-                            System.IO.File.Copy(file_name, System.IO.Path.Combine(@rootDirectory + @"\ShortCuts\Tab3\btn3\" + Path.GetFileName(file_name)), true);
+                            System.IO.File.Copy(f, System.IO.Path.Combine(@rootDirectory + @"\ShortCuts\Tab3\btn3\" + Path.GetFileName(f)), true);
                         }
 
 
 
                         //get file name with location and add to the new txt file in folder CustomizeSlot
-                        using (StreamWriter outA = new StreamWriter(rootDirectory + @"\CustomSlotStart\Tab3Btn3.txt", true)) {
-                            outA.WriteLine(rootDirectory + @"\ShortCuts\Tab3\btn3\" + file);
+                        using (StreamWriter writer = new StreamWriter(rootDirectory + @"\CustomSlotStart\Tab3Btn3.txt", true)) {
+                            writer.WriteLine(rootDirectory + @"\ShortCuts\Tab3\btn3\" + file);
                         }
 
                         //if btn name of customize slot dont exist just create it! else append to it.
-                        using (StreamWriter outStreamWritter = new StreamWriter(rootDirectory + @"\CustomSlotButtonName\Tab3Btn3.txt", true)) {
-                            outStreamWritter.WriteLine(txtnofile);
+                        using (StreamWriter writer = new StreamWriter(rootDirectory + @"\CustomSlotButtonName\Tab3Btn3.txt", true)) {
+                            writer.WriteLine(fileWithoutExtension);
                         }
 
 
@@ -294,7 +288,7 @@ namespace QuickLink
                         //This will show  the  new custom panel/button that leads to customized url/picture/size/other sorts
                         CustomTab3Btn3.Show();
                         CustomTab3Btn3.BackgroundImage = Image.FromFile(img_icon);
-                        CustomTab3Btn3.Text = txtnofile;
+                        CustomTab3Btn3.Text = fileWithoutExtension;
                     } catch {
                         // A failed file drop is reported, not linked as a folder.
                         if (isFile) throw;
@@ -305,8 +299,8 @@ namespace QuickLink
                         //get file name with location and add to the new txt file in folder CustomizeSlot
 
                         //if the txt of customize slot don't exist just create it! else append to it.
-                        using (StreamWriter outA = new StreamWriter(rootDirectory + @"\CustomSlotStart\Tab3Btn3.txt", true)) {
-                            outA.WriteLine(files[0]);
+                        using (StreamWriter writer = new StreamWriter(rootDirectory + @"\CustomSlotStart\Tab3Btn3.txt", true)) {
+                            writer.WriteLine(files[0]);
                         }
 
                         if (File.Exists(img_icon))
@@ -353,12 +347,12 @@ namespace QuickLink
                         Console.WriteLine("File Path Way: " + files[0]);
                         System.Drawing.Icon icon = System.Drawing.Icon
                             .ExtractAssociatedIcon(files[0]);
-                        string cestLeTexte = files[0];
-                        string file = System.IO.Path.GetFileName(cestLeTexte);
-                        string txtnofile = System.IO.Path.GetFileNameWithoutExtension(cestLeTexte);
+                        string path = files[0];
+                        string file = System.IO.Path.GetFileName(path);
+                        string fileWithoutExtension = System.IO.Path.GetFileNameWithoutExtension(path);
 
                         Console.WriteLine("GetFileName('{0}') returns '{1}'",
-                                          cestLeTexte, file);
+                                          path, file);
                         Bitmap getImage = new System.Drawing.Icon(icon, 200, 200).ToBitmap();
                         isFile = true;
 
@@ -367,21 +361,19 @@ namespace QuickLink
 
                         //Copy each dropped file into the slot's shortcut folder
                         foreach (string f in files) {
-                            string file_name = f;
-
-                            System.IO.File.Copy(file_name, System.IO.Path.Combine(@rootDirectory + @"\ShortCuts\Tab3\btn4\" + Path.GetFileName(file_name)), true);
+                            System.IO.File.Copy(f, System.IO.Path.Combine(@rootDirectory + @"\ShortCuts\Tab3\btn4\" + Path.GetFileName(f)), true);
                         }
 
 
 
                         //get file name with location and add to the new txt file in folder CustomizeSlot
-                        using (StreamWriter outA = new StreamWriter(rootDirectory + @"\CustomSlotStart\Tab3Btn4.txt", true)) {
-                            outA.WriteLine(rootDirectory + @"\ShortCuts\Tab3\btn4\" + file);
+                        using (StreamWriter writer = new StreamWriter(rootDirectory + @"\CustomSlotStart\Tab3Btn4.txt", true)) {
+                            writer.WriteLine(rootDirectory + @"\ShortCuts\Tab3\btn4\" + file);
                         }
 
                         //if btn name of customize slot dont exist just create it! else append to it.
-                        using (StreamWriter outStreamWritter = new StreamWriter(rootDirectory + @"\CustomSlotButtonName\Tab3Btn4.txt", true)) {
-                            outStreamWritter.WriteLine(txtnofile);
+                        using (StreamWriter writer = new StreamWriter(rootDirectory + @"\CustomSlotButtonName\Tab3Btn4.txt", true)) {
+                            writer.WriteLine(fileWithoutExtension);
                         }
 
 
@@ -401,7 +393,7 @@ namespace QuickLink
                         //This will show  the  new custom panel/button that leads to customized url/picture/size/other sorts
                         CustomTab3Btn4.Show();
                         CustomTab3Btn4.BackgroundImage = Image.FromFile(img_icon);
-                        CustomTab3Btn4.Text = txtnofile;
+                        CustomTab3Btn4.Text = fileWithoutExtension;
                     } catch {
                         // A failed file drop is reported, not linked as a folder.
                         if (isFile) throw;
@@ -412,8 +404,8 @@ namespace QuickLink
                         //get file name with location and add to the new txt file in folder CustomizeSlot
 
                         //if the txt of customize slot don't exist just create it! else append to it.
-                        using (StreamWriter outA = new StreamWriter(rootDirectory + @"\CustomSlotStart\Tab3Btn4.txt", true)) {
-                            outA.WriteLine(files[0]);
+                        using (StreamWriter writer = new StreamWriter(rootDirectory + @"\CustomSlotStart\Tab3Btn4.txt", true)) {
+                            writer.WriteLine(files[0]);
                         }
 
                         if (File.Exists(img_icon))
@@ -460,12 +452,12 @@ namespace QuickLink
                         Console.WriteLine("File Path Way: " + files[0]);
                         System.Drawing.Icon icon = System.Drawing.Icon
                             .ExtractAssociatedIcon(files[0]);
-                        string cestLeTexte = files[0];
-                        string file = System.IO.Path.GetFileName(cestLeTexte);
-                        string txtnofile = System.IO.Path.GetFileNameWithoutExtension(cestLeTexte);
+                        string path = files[0];
+                        string file = System.IO.Path.GetFileName(path);
+                        string fileWithoutExtension = System.IO.Path.GetFileNameWithoutExtension(path);
 
                         Console.WriteLine("GetFileName('{0}') returns '{1}'",
-                                          cestLeTexte, file);
+                                          path, file);
                         Bitmap getImage = new System.Drawing.Icon(icon, 200, 200).ToBitmap();
                         isFile = true;
 
@@ -474,19 +466,17 @@ namespace QuickLink
 
                         //Copy each dropped file into the slot's shortcut folder
                         foreach (string f in files) {
-                            string file_name = f;
-
-                            System.IO.File.Copy(file_name, System.IO.Path.Combine(@rootDirectory + @"\ShortCuts\Tab3\btn5\" + Path.GetFileName(file_name)), true);
+                            System.IO.File.Copy(f, System.IO.Path.Combine(@rootDirectory + @"\ShortCuts\Tab3\btn5\" + Path.GetFileName(f)), true);
                         }
 
                         //get file name with location and add to the new txt file in folder CustomizeSlot
-                        using (StreamWriter outA = new StreamWriter(rootDirectory + @"\CustomSlotStart\Tab3Btn5.txt", true)) {
-                            outA.WriteLine(rootDirectory + @"\ShortCuts\Tab3\btn5\" + file);
+                        using (StreamWriter writer = new StreamWriter(rootDirectory + @"\CustomSlotStart\Tab3Btn5.txt", true)) {
+                            writer.WriteLine(rootDirectory + @"\ShortCuts\Tab3\btn5\" + file);
                         }
 
                         //if btn name of customize slot dont exist just create it! else append to it.
-                        using (StreamWriter outStreamWritter = new StreamWriter(rootDirectory + @"\CustomSlotButtonName\Tab3Btn5.txt", true)) {
-                            outStreamWritter.WriteLine(txtnofile);
+                        using (StreamWriter writer = new StreamWriter(rootDirectory + @"\CustomSlotButtonName\Tab3Btn5.txt", true)) {
+                            writer.WriteLine(fileWithoutExtension);
                         }
 
 
@@ -507,7 +497,7 @@ namespace QuickLink
                         //This will show  the  new custom panel/button that leads to customized url/picture/size/other sorts
                         CustomTab3Btn5.Show();
                         CustomTab3Btn5.BackgroundImage = Image.FromFile(img_icon);
-                        CustomTab3Btn5.Text = txtnofile;
+                        CustomTab3Btn5.Text = fileWithoutExtension;
                     } catch {
                         // A failed file drop is reported, not linked as a folder.
                         if (isFile) throw;
@@ -518,8 +508,8 @@ namespace QuickLink
                         //get file name with location and add to the new txt file in folder CustomizeSlot
 
                         //if the txt of customize slot don't exist just create it! else append to it.
-                        using (StreamWriter outA = new StreamWriter(rootDirectory + @"\CustomSlotStart\Tab3Btn5.txt", true)) {
-                            outA.WriteLine(files[0]);
+                        using (StreamWriter writer = new StreamWriter(rootDirectory + @"\CustomSlotStart\Tab3Btn5.txt", true)) {
+                            writer.WriteLine(files[0]);
                         }
 
                         if (File.Exists(img_icon))
@@ -566,12 +556,12 @@ namespace QuickLink
                         Console.WriteLine("File Path Way: " + files[0]);
                         System.Drawing.Icon icon = System.Drawing.Icon
                             .ExtractAssociatedIcon(files[0]);
-                        string cestLeTexte = files[0];
-                        string file = System.IO.Path.GetFileName(cestLeTexte);
-                        string txtnofile = System.IO.Path.GetFileNameWithoutExtension(cestLeTexte);
+                        string path = files[0];
+                        string file = System.IO.Path.GetFileName(path);
+                        string fileWithoutExtension = System.IO.Path.GetFileNameWithoutExtension(path);
 
                         Console.WriteLine("GetFileName('{0}') returns '{1}'",
-                                          cestLeTexte, file);
+                                          path, file);
                         Bitmap getImage = new System.Drawing.Icon(icon, 200, 200).ToBitmap();
                         isFile = true;
 
@@ -580,19 +570,17 @@ namespace QuickLink
 
                         //Copy each dropped file into the slot's shortcut folder
                         foreach (string f in files) {
-                            string file_name = f;
-
-                            System.IO.File.Copy(file_name, System.IO.Path.Combine(@rootDirectory + @"\ShortCuts\Tab3\btn6\" + Path.GetFileName(file_name)), true);
+                            System.IO.File.Copy(f, System.IO.Path.Combine(@rootDirectory + @"\ShortCuts\Tab3\btn6\" + Path.GetFileName(f)), true);
                         }
 
                         //get file name with location and add to the new txt file in folder CustomizeSlot
-                        using (StreamWriter outA = new StreamWriter(rootDirectory + @"\CustomSlotStart\Tab3Btn6.txt", true)) {
-                            outA.WriteLine(rootDirectory + @"\ShortCuts\Tab3\btn6\" + file);
+                        using (StreamWriter writer = new StreamWriter(rootDirectory + @"\CustomSlotStart\Tab3Btn6.txt", true)) {
+                            writer.WriteLine(rootDirectory + @"\ShortCuts\Tab3\btn6\" + file);
                         }
 
                         //if btn name of customize slot dont exist just create it! else append to it.
-                        using (StreamWriter outStreamWritter = new StreamWriter(rootDirectory + @"\CustomSlotButtonName\Tab3Btn6.txt", true)) {
-                            outStreamWritter.WriteLine(txtnofile);
+                        using (StreamWriter writer = new StreamWriter(rootDirectory + @"\CustomSlotButtonName\Tab3Btn6.txt", true)) {
+                            writer.WriteLine(fileWithoutExtension);
                         }
 
 
@@ -613,7 +601,7 @@ namespace QuickLink
                         //This will show  the  new custom panel/button that leads to customized url/picture/size/other sorts
                         CustomTab3Btn6.Show();
                         CustomTab3Btn6.BackgroundImage = Image.FromFile(img_icon);
-                        CustomTab3Btn6.Text = txtnofile;
+                        CustomTab3Btn6.Text = fileWithoutExtension;
                     } catch {
                         // A failed file drop is reported, not linked as a folder.
                         if (isFile) throw;
@@ -624,8 +612,8 @@ namespace QuickLink
                         //get file name with location and add to the new txt file in folder CustomizeSlot
 
                         //if the txt of customize slot don't exist just create it! else append to it.
-                        using (StreamWriter outA = new StreamWriter(rootDirectory + @"\CustomSlotStart\Tab3Btn6.txt", true)) {
-                            outA.WriteLine(files[0]);
+                        using (StreamWriter writer = new StreamWriter(rootDirectory + @"\CustomSlotStart\Tab3Btn6.txt", true)) {
+                            writer.WriteLine(files[0]);
                         }
 
                         if (File.Exists(img_icon))
@@ -672,12 +660,12 @@ namespace QuickLink
                         Console.WriteLine("File Path Way: " + files[0]);
                         System.Drawing.Icon icon = System.Drawing.Icon
                             .ExtractAssociatedIcon(files[0]);
-                        string cestLeTexte = files[0];
-                        string file = System.IO.Path.GetFileName(cestLeTexte);
-                        string txtnofile = System.IO.Path.GetFileNameWithoutExtension(cestLeTexte);
+                        string path = files[0];
+                        string file = System.IO.Path.GetFileName(path);
+                        string fileWithoutExtension = System.IO.Path.GetFileNameWithoutExtension(path);
 
                         Console.WriteLine("GetFileName('{0}') returns '{1}'",
-                                          cestLeTexte, file);
+                                          path, file);
                         Bitmap getImage = new System.Drawing.Icon(icon, 200, 200).ToBitmap();
                         isFile = true;
 
@@ -686,21 +674,19 @@ namespace QuickLink
 
                         //Copy each dropped file into the slot's shortcut folder
                         foreach (string f in files) {
-                            string file_name = f;
-
-                            System.IO.File.Copy(file_name, System.IO.Path.Combine(@rootDirectory + @"\ShortCuts\Tab0\btn1\" + Path.GetFileName(file_name)), true);
+                            System.IO.File.Copy(f, System.IO.Path.Combine(@rootDirectory + @"\ShortCuts\Tab0\btn1\" + Path.GetFileName(f)), true);
                         }
 
                         //get file name with location and add to the new txt file in folder CustomizeSlot
 
                         //if the txt of customize slot don't exist just create it! else append to it.
-                        using (StreamWriter outA = new StreamWriter(rootDirectory + @"\CustomSlotStart\Tab0Btn1.txt", true)) {
-                            outA.WriteLine(rootDirectory + @"\ShortCuts\Tab0\btn1\" + file);
+                        using (StreamWriter writer = new StreamWriter(rootDirectory + @"\CustomSlotStart\Tab0Btn1.txt", true)) {
+                            writer.WriteLine(rootDirectory + @"\ShortCuts\Tab0\btn1\" + file);
                         }
 
                         //if btn name of customize slot dont exist just create it! else append to it.
-                        using (StreamWriter outStreamWritter = new StreamWriter(rootDirectory + @"\CustomSlotButtonName\Tab0Btn1.txt", true)) {
-                            outStreamWritter.WriteLine(txtnofile);
+                        using (StreamWriter writer = new StreamWriter(rootDirectory + @"\CustomSlotButtonName\Tab0Btn1.txt", true)) {
+                            writer.WriteLine(fileWithoutExtension);
                         }
 
 
@@ -721,7 +707,7 @@ namespace QuickLink
                         //This will show  the  new custom panel/button that leads to customized url/picture/size/other sorts
                         CustomTab0Btn1.Show();
                         CustomTab0Btn1.BackgroundImage = Image.FromFile(img_icon);
-                        CustomTab0Btn1.Text = txtnofile;
+                        CustomTab0Btn1.Text = fileWithoutExtension;
                     } catch {
                         // A failed file drop is reported, not linked as a folder.
                         if (isFile) throw;
@@ -732,8 +718,8 @@ namespace QuickLink
                         //get file name with location and add to the new txt file in folder CustomizeSlot
 
                         //if the txt of customize slot don't exist just create it! else append to it.
-                        using (StreamWriter outA = new StreamWriter(rootDirectory + @"\CustomSlotStart\Tab0Btn1.txt", true)) {
-                            outA.WriteLine(files[0]);
+                        using (StreamWriter writer = new StreamWriter(rootDirectory + @"\CustomSlotStart\Tab0Btn1.txt", true)) {
+                            writer.WriteLine(files[0]);
                         }
 
                         if (File.Exists(img_icon))
