@@ -20,7 +20,7 @@ namespace QuickLink
             try
             {
                 List<string> paths = new List<string>();
-                using (StreamReader readerPaths = new StreamReader(rootDirectory + @"\CustomSlotStart\" + intr.profileActivate.ToString() + ".txt"))
+                using (StreamReader readerPaths = new StreamReader(rootDirectory + @"\CustomSlotStart\" + intr.profileActivate + ".txt"))
                 {
                     // Peek returns -1 at end of stream, so reading stops there.
                     while (readerPaths.Peek() > 0)
@@ -45,7 +45,7 @@ namespace QuickLink
                         // A failed start runs the connection form for the active slot, once per
                         // failing entry. The form connects and closes itself in its constructor,
                         // so it is not shown, and the entries after this one still start.
-                        frmRemoteDesktopConnection frm = new frmRemoteDesktopConnection(intr.profileActivate.ToString());
+                        new frmRemoteDesktopConnection(intr.profileActivate);
                     }
                 }
             }

@@ -59,7 +59,7 @@ namespace QuickLink
                 // start line of C:\Tools\app.exe gives ".exe", so ShortCuts\<editCustom>.exe is
                 // deleted. An empty file makes ReadLine return null, which yields no extension,
                 // and ShortCuts\<editCustom> is targeted instead.
-                string Extension = Path.GetExtension(Convert.ToString(Start));
+                string Extension = Path.GetExtension(Start);
 
                 File.Delete(rootDirectory + "\\ShortCuts\\" + editCustom + Extension);
 
