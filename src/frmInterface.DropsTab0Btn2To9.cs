@@ -55,7 +55,7 @@ namespace QuickLink
 				
 				// Each slot has one fixed picture path. A new drop onto the same slot reuses this
 				// path.
-				string destDirIco2 = rootDirectory + "\\CustomSlotPicture\\Tab0Btn2.ico";
+				string picturePath = rootDirectory + "\\CustomSlotPicture\\Tab0Btn2.ico";
 
 				// Each dropped file is copied under its own name, over an existing file of that
 				// name. A copy failure stops the drop before anything is recorded.
@@ -108,23 +108,23 @@ namespace QuickLink
 
 						// The old picture is removed first, so the saved file holds only the newly
 						// dropped icon.
-						if (File.Exists(destDirIco2))
+						if (File.Exists(picturePath))
               				 		{
-                        					File.Delete(destDirIco2);
+                        					File.Delete(picturePath);
                    				 	}
 
 						btnEditTab0Btn2.Show();				
 						
                 				// The picture must be saved before Image.FromFile below reads it
                 				// back from the same path.
-                				img2Ico.Save(destDirIco2);
+                				img2Ico.Save(picturePath);
 
                 				// The empty drop target is swapped for the launch button, and its
                 				// edit button was shown just above.
                 				btnLinkMeTab0Btn2.Hide();
                 				CustomTab0Btn2.Show();
 
-                				CustomTab0Btn2.BackgroundImage = Image.FromFile(destDirIco2);
+                				CustomTab0Btn2.BackgroundImage = Image.FromFile(picturePath);
 
                 				// The label is set only on the file path. The folder path below
                 				// leaves the button text as it was.
@@ -148,7 +148,7 @@ namespace QuickLink
 						// path, not a copy. No name file is written and nothing is copied into
 						// ShortCuts.
 						var img2Ico = Resources.Windows_8_Folder;
-						string destDirIco2 = rootDirectory + "\\CustomSlotPicture\\Tab0Btn2.ico";
+						string picturePath = rootDirectory + "\\CustomSlotPicture\\Tab0Btn2.ico";
 						// This is appended in the same way as the file path, so repeated drops
 						// stack lines.
 						using (StreamWriter writer = new StreamWriter(rootDirectory + "\\CustomSlotStart\\Tab0Btn2.txt", true))
@@ -158,9 +158,9 @@ namespace QuickLink
 						
 						}
 
-						if (File.Exists(destDirIco2))
+						if (File.Exists(picturePath))
               				 		{
-                        					File.Delete(destDirIco2);
+                        					File.Delete(picturePath);
                    				 	}
 
 
@@ -174,13 +174,13 @@ namespace QuickLink
                 				// The same save-then-load order applies here. If this save or load
                 				// throws, the outer catch shows the error box, but the slot may
                 				// already be partly switched.
-                				img2Ico.Save(destDirIco2);
+                				img2Ico.Save(picturePath);
 
                 				btnLinkMeTab0Btn2.Hide();
                 
 
                 				CustomTab0Btn2.Show();
-                				CustomTab0Btn2.BackgroundImage = Image.FromFile(destDirIco2);
+                				CustomTab0Btn2.BackgroundImage = Image.FromFile(picturePath);
                 				// Stretch is set only here. The file path keeps the button's
                 				// designer layout.
                 				CustomTab0Btn2.BackgroundImageLayout = ImageLayout.Stretch;
@@ -256,7 +256,7 @@ namespace QuickLink
 		                isFile = true;
         		        string fileExtension = Path.GetExtension(fileName);
 				
-				string destDirIco2 = rootDirectory + "\\CustomSlotPicture\\Tab0Btn3.ico";
+				string picturePath = rootDirectory + "\\CustomSlotPicture\\Tab0Btn3.ico";
 
 				// A copy replaces an older one of the same name. A copy failure stops the drop
 				// before the start file below records the destination path.
@@ -298,21 +298,21 @@ namespace QuickLink
 
 
 
-						if (File.Exists(destDirIco2))
+						if (File.Exists(picturePath))
               				 		{
-                        					File.Delete(destDirIco2);
+                        					File.Delete(picturePath);
                    				 	}
 
 						btnEditTab0Btn3.Show();				
 						
                 				// The save comes before Image.FromFile because the background is
                 				// read back from disk.
-                				img2Ico.Save(destDirIco2);
+                				img2Ico.Save(picturePath);
 
                 				btnLinkMeTab0Btn3.Hide();
                 				CustomTab0Btn3.Show();
 
-                				CustomTab0Btn3.BackgroundImage = Image.FromFile(destDirIco2);
+                				CustomTab0Btn3.BackgroundImage = Image.FromFile(picturePath);
 
                 				CustomTab0Btn3.Text = fileWithoutExt;
 
@@ -332,7 +332,7 @@ namespace QuickLink
 
 						// The fallback records the original path and does not set the button text.
 						var img2Ico = Resources.Windows_8_Folder;
-						string destDirIco2 = rootDirectory + "\\CustomSlotPicture\\Tab0Btn3.ico";
+						string picturePath = rootDirectory + "\\CustomSlotPicture\\Tab0Btn3.ico";
 						using (StreamWriter writer = new StreamWriter(rootDirectory + "\\CustomSlotStart\\Tab0Btn3.txt", true))
 						{
 
@@ -340,9 +340,9 @@ namespace QuickLink
 						
 						}
 
-						if (File.Exists(destDirIco2))
+						if (File.Exists(picturePath))
               				 		{
-                        					File.Delete(destDirIco2);
+                        					File.Delete(picturePath);
                    				 	}
 
 
@@ -353,13 +353,13 @@ namespace QuickLink
                 
 
 								
-                				img2Ico.Save(destDirIco2);
+                				img2Ico.Save(picturePath);
 
                 				btnLinkMeTab0Btn3.Hide();
                 
 
                 				CustomTab0Btn3.Show();
-                				CustomTab0Btn3.BackgroundImage = Image.FromFile(destDirIco2);
+                				CustomTab0Btn3.BackgroundImage = Image.FromFile(picturePath);
                 				CustomTab0Btn3.BackgroundImageLayout = ImageLayout.Stretch;
 
 
@@ -432,7 +432,7 @@ namespace QuickLink
 		                	isFile = true;
                 			string fileExtension = Path.GetExtension(fileName);
 
-					string destDirIco2 = rootDirectory + "\\CustomSlotPicture\\Tab0Btn4.ico";
+					string picturePath = rootDirectory + "\\CustomSlotPicture\\Tab0Btn4.ico";
 
 					// Each dropped file is copied under its own name, over an existing one. A copy
 					// failure is reported.
@@ -473,20 +473,20 @@ namespace QuickLink
 
 
 
-						if (File.Exists(destDirIco2))
+						if (File.Exists(picturePath))
               				 	{
-                        					File.Delete(destDirIco2);
+                        					File.Delete(picturePath);
                    				 	}
 
 						btnEditTab0Btn4.Show();
 						
                 				// The picture is saved before it is loaded back into the button
                 				// background.
-                				img2Ico.Save(destDirIco2);
+                				img2Ico.Save(picturePath);
                 				btnLinkMeTab0Btn4.Hide();
                 				CustomTab0Btn4.Show();
 
-                				CustomTab0Btn4.BackgroundImage = Image.FromFile(destDirIco2);
+                				CustomTab0Btn4.BackgroundImage = Image.FromFile(picturePath);
                 				CustomTab0Btn4.Text = fileWithoutExt;
 
 					}
@@ -503,7 +503,7 @@ namespace QuickLink
 						// and the folder picture are stored.
 						var img2Ico = Resources.Windows_8_Folder;
 
-						string destDirIco2 = rootDirectory + "\\CustomSlotPicture\\Tab0Btn4.ico";
+						string picturePath = rootDirectory + "\\CustomSlotPicture\\Tab0Btn4.ico";
 						using (StreamWriter writer = new StreamWriter(rootDirectory + "\\CustomSlotStart\\Tab0Btn4.txt", true))
 						{
 
@@ -511,9 +511,9 @@ namespace QuickLink
 						
 						}
 
-						if (File.Exists(destDirIco2))
+						if (File.Exists(picturePath))
               				 		{
-                        					File.Delete(destDirIco2);
+                        					File.Delete(picturePath);
                    				 	}
 
 
@@ -521,13 +521,13 @@ namespace QuickLink
 						btnEditTab0Btn4.Show();
                 				
 								
-                				img2Ico.Save(destDirIco2);
+                				img2Ico.Save(picturePath);
                 				btnLinkMeTab0Btn4.Hide();
                 
 
                 				CustomTab0Btn4.Show();
                 
-                				CustomTab0Btn4.BackgroundImage = Image.FromFile(destDirIco2);
+                				CustomTab0Btn4.BackgroundImage = Image.FromFile(picturePath);
                 				CustomTab0Btn4.BackgroundImageLayout = ImageLayout.Stretch;
 
 					}
@@ -595,7 +595,7 @@ namespace QuickLink
 		                isFile = true;
         		        string fileExtension = Path.GetExtension(fileName);
 
-				string destDirIco2 = rootDirectory + "\\CustomSlotPicture\\Tab0Btn5.ico";
+				string picturePath = rootDirectory + "\\CustomSlotPicture\\Tab0Btn5.ico";
 
 				// A copy error is reported, and the start path below is then not written.
 
@@ -628,20 +628,20 @@ namespace QuickLink
 
 
 
-						if (File.Exists(destDirIco2))
+						if (File.Exists(picturePath))
               				 	{
-                        					File.Delete(destDirIco2);
+                        					File.Delete(picturePath);
                    				 	}
 
 						btnEditTab0Btn5.Show();
 						
   			              // The picture must exist on disk before Image.FromFile reads it.
-  			              img2Ico.Save(destDirIco2);
+  			              img2Ico.Save(picturePath);
 
                 			btnLinkMeTab0Btn5.Hide();
                 			CustomTab0Btn5.Show();
                                 		
-                			CustomTab0Btn5.BackgroundImage = Image.FromFile(destDirIco2);
+                			CustomTab0Btn5.BackgroundImage = Image.FromFile(picturePath);
                 			CustomTab0Btn5.Text = fileWithoutExt;
 						
 
@@ -660,7 +660,7 @@ namespace QuickLink
 						// unchanged.
 						var img2Ico = Resources.Windows_8_Folder;
 						
-						string destDirIco2 = rootDirectory + "\\CustomSlotPicture\\Tab0Btn5.ico";
+						string picturePath = rootDirectory + "\\CustomSlotPicture\\Tab0Btn5.ico";
 
 						using (StreamWriter writer = new StreamWriter(rootDirectory + "\\CustomSlotStart\\Tab0Btn5.txt", true))
 						{
@@ -668,21 +668,21 @@ namespace QuickLink
 							writer.WriteLine(files[0]);
 						
 						}
-						if (File.Exists(destDirIco2))
+						if (File.Exists(picturePath))
               				 		{
-                        					File.Delete(destDirIco2);
+                        					File.Delete(picturePath);
                    				 	}
 
 						btnEditTab0Btn5.Show();
 						
 
 
-						img2Ico.Save(destDirIco2);
+						img2Ico.Save(picturePath);
 
                 				btnLinkMeTab0Btn5.Hide();
                 				CustomTab0Btn5.Show();
                 				
-                				CustomTab0Btn5.BackgroundImage = Image.FromFile(destDirIco2);
+                				CustomTab0Btn5.BackgroundImage = Image.FromFile(picturePath);
                 				CustomTab0Btn5.BackgroundImageLayout = ImageLayout.Stretch;
 						
 
@@ -754,7 +754,7 @@ namespace QuickLink
 		                isFile = true;
         		        string fileExtension = Path.GetExtension(fileName);
 				
-				string destDirIco2 = rootDirectory + "\\CustomSlotPicture\\Tab0Btn6.ico";
+				string picturePath = rootDirectory + "\\CustomSlotPicture\\Tab0Btn6.ico";
 
 				// A copy error is reported. With several dropped files, each lands under its own
 				// name.
@@ -796,22 +796,22 @@ namespace QuickLink
 
 
 
-						if (File.Exists(destDirIco2))
+						if (File.Exists(picturePath))
               				 		{
-                        					File.Delete(destDirIco2);
+                        					File.Delete(picturePath);
                    				 	}
 
 						btnEditTab0Btn6.Show();
 						
 					              // The picture is saved before the background is loaded from it.
-					              img2Ico.Save(destDirIco2);
+					              img2Ico.Save(picturePath);
 
                 					btnLinkMeTab0Btn6.Hide();
                 
 
                 					CustomTab0Btn6.Show();
                 
-                					CustomTab0Btn6.BackgroundImage = Image.FromFile(destDirIco2);
+                					CustomTab0Btn6.BackgroundImage = Image.FromFile(picturePath);
                 					CustomTab0Btn6.Text = fileWithoutExt;
 						
 
@@ -829,7 +829,7 @@ namespace QuickLink
 						// In the fallback no shortcut copy or name file is made.
 						var img2Ico = Resources.Windows_8_Folder;
 						
-						string destDirIco2 = rootDirectory + "\\CustomSlotPicture\\Tab0Btn6.ico";
+						string picturePath = rootDirectory + "\\CustomSlotPicture\\Tab0Btn6.ico";
 						using (StreamWriter writer = new StreamWriter(rootDirectory + "\\CustomSlotStart\\Tab0Btn6.txt", true))
 						{
 
@@ -837,9 +837,9 @@ namespace QuickLink
 						
 						}
 
-						if (File.Exists(destDirIco2))
+						if (File.Exists(picturePath))
               				 		{
-                        					File.Delete(destDirIco2);
+                        					File.Delete(picturePath);
                    				 	}
 
 
@@ -849,14 +849,14 @@ namespace QuickLink
 						btnEditTab0Btn6.Show();
                 				
 								
-                				img2Ico.Save(destDirIco2);
+                				img2Ico.Save(picturePath);
 
                 				btnLinkMeTab0Btn6.Hide();
                 
 
                 				CustomTab0Btn6.Show();
                 
-                				CustomTab0Btn6.BackgroundImage = Image.FromFile(destDirIco2);
+                				CustomTab0Btn6.BackgroundImage = Image.FromFile(picturePath);
                 				CustomTab0Btn6.BackgroundImageLayout = ImageLayout.Stretch;				
 
 					}
@@ -928,7 +928,7 @@ namespace QuickLink
 		                isFile = true;
         		        string fileExtension = Path.GetExtension(fileName);
 				
-				string destDirIco2 = rootDirectory + "\\CustomSlotPicture\\Tab0Btn7.ico";
+				string picturePath = rootDirectory + "\\CustomSlotPicture\\Tab0Btn7.ico";
 
 				// A copy failure is reported, and the path below is then not recorded.
 
@@ -969,16 +969,16 @@ namespace QuickLink
 
 
 
-						if (File.Exists(destDirIco2))
+						if (File.Exists(picturePath))
               				 		{
-                        					File.Delete(destDirIco2);
+                        					File.Delete(picturePath);
                    				 	}
 
 						btnEditTab0Btn7.Show();
 						
 					              // The picture is saved before it is read back with
 					              // Image.FromFile.
-					              img2Ico.Save(destDirIco2);
+					              img2Ico.Save(picturePath);
 
                 					btnLinkMeTab0Btn7.Hide();
                 
@@ -986,7 +986,7 @@ namespace QuickLink
                 					CustomTab0Btn7.Show();
                 
                 
-		               			 	CustomTab0Btn7.BackgroundImage = Image.FromFile(destDirIco2);
+		               			 	CustomTab0Btn7.BackgroundImage = Image.FromFile(picturePath);
                 				CustomTab0Btn7.Text = fileWithoutExt;
 						
 
@@ -1005,7 +1005,7 @@ namespace QuickLink
 						var img2Ico = Resources.Windows_8_Folder;
 						
 
-						string destDirIco2 = rootDirectory + "\\CustomSlotPicture\\Tab0Btn7.ico";
+						string picturePath = rootDirectory + "\\CustomSlotPicture\\Tab0Btn7.ico";
 						using (StreamWriter writer = new StreamWriter(rootDirectory + "\\CustomSlotStart\\Tab0Btn7.txt", true))
 						{
 
@@ -1013,9 +1013,9 @@ namespace QuickLink
 						
 						}
 
-						if (File.Exists(destDirIco2))
+						if (File.Exists(picturePath))
               				 		{
-                        					File.Delete(destDirIco2);
+                        					File.Delete(picturePath);
                    				 	}
 
 
@@ -1026,14 +1026,14 @@ namespace QuickLink
 						btnEditTab0Btn7.Show();
                 				
 								
-                				img2Ico.Save(destDirIco2);
+                				img2Ico.Save(picturePath);
 
                 				btnLinkMeTab0Btn7.Hide();
                 
 
                 				CustomTab0Btn7.Show();
                 
-                				CustomTab0Btn7.BackgroundImage = Image.FromFile(destDirIco2);
+                				CustomTab0Btn7.BackgroundImage = Image.FromFile(picturePath);
                 				CustomTab0Btn7.BackgroundImageLayout = ImageLayout.Stretch;
 
 
@@ -1105,7 +1105,7 @@ namespace QuickLink
 		                isFile = true;
         		        string fileExtension = Path.GetExtension(fileName);
 				
-				string destDirIco2 = rootDirectory + "\\CustomSlotPicture\\Tab0Btn8.ico";
+				string picturePath = rootDirectory + "\\CustomSlotPicture\\Tab0Btn8.ico";
 
 				// A copy error is reported before the start file gets the destination path.
 
@@ -1146,16 +1146,16 @@ namespace QuickLink
 
 
 
-						if (File.Exists(destDirIco2))
+						if (File.Exists(picturePath))
               				 		{
-                        					File.Delete(destDirIco2);
+                        					File.Delete(picturePath);
                    				 	}
 
 						btnEditTab0Btn8.Show();
 						
                 					// The picture is saved before the background is loaded from
                 					// that file.
-                					img2Ico.Save(destDirIco2);
+                					img2Ico.Save(picturePath);
 
                 					btnLinkMeTab0Btn8.Hide();
                 
@@ -1163,7 +1163,7 @@ namespace QuickLink
                 					CustomTab0Btn8.Show();
                 
                 					
-							CustomTab0Btn8.BackgroundImage = Image.FromFile(destDirIco2);
+							CustomTab0Btn8.BackgroundImage = Image.FromFile(picturePath);
                 					CustomTab0Btn8.Text = fileWithoutExt;
 						
 
@@ -1180,7 +1180,7 @@ namespace QuickLink
 
 						// The fallback stores only the original path and the folder picture.
 						var img2Ico = Resources.Windows_8_Folder;
-						string destDirIco2 = rootDirectory + "\\CustomSlotPicture\\Tab0Btn8.ico";
+						string picturePath = rootDirectory + "\\CustomSlotPicture\\Tab0Btn8.ico";
 						using (StreamWriter writer = new StreamWriter(rootDirectory + "\\CustomSlotStart\\Tab0Btn8.txt", true))
 						{
 
@@ -1188,9 +1188,9 @@ namespace QuickLink
 						
 						}
 
-						if (File.Exists(destDirIco2))
+						if (File.Exists(picturePath))
               				 		{
-                        					File.Delete(destDirIco2);
+                        					File.Delete(picturePath);
                    				 	}
 
 
@@ -1199,14 +1199,14 @@ namespace QuickLink
 						btnEditTab0Btn8.Show();
                 				
 								
-                				img2Ico.Save(destDirIco2);
+                				img2Ico.Save(picturePath);
 
                 				btnLinkMeTab0Btn8.Hide();
                 
 
                 				CustomTab0Btn8.Show();
                 
-                				CustomTab0Btn8.BackgroundImage = Image.FromFile(destDirIco2);
+                				CustomTab0Btn8.BackgroundImage = Image.FromFile(picturePath);
                 				CustomTab0Btn8.BackgroundImageLayout = ImageLayout.Stretch;
 
 					}

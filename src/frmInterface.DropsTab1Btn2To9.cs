@@ -63,15 +63,15 @@ namespace QuickLink
                         // This opens in append mode, so each drop adds a line after any earlier
                         // ones. The recorded path points into the shortcut folder, not at the
                         // dropped file.
-                        using (StreamWriter msgWritePath = new StreamWriter(rootDirectory + "\\CustomSlotStart\\Tab1Btn2.txt", true))
+                        using (StreamWriter pathWriter = new StreamWriter(rootDirectory + "\\CustomSlotStart\\Tab1Btn2.txt", true))
                             {
-                                msgWritePath.WriteLine(rootDirectory + "\\ShortCuts\\Tab1\\btn2\\" + sFileName);
+                                pathWriter.WriteLine(rootDirectory + "\\ShortCuts\\Tab1\\btn2\\" + sFileName);
                             }
                         // Also appended, one line per drop, and kept in the same order as the path
                         // file.
-                        using (StreamWriter msgWriteButtonText = new StreamWriter(rootDirectory + "\\CustomSlotButtonName\\Tab1Btn2.txt", true))
+                        using (StreamWriter nameWriter = new StreamWriter(rootDirectory + "\\CustomSlotButtonName\\Tab1Btn2.txt", true))
                             {
-                                msgWriteButtonText.WriteLine(outputFilename);
+                                nameWriter.WriteLine(outputFilename);
                             }
                         // An earlier picture for this slot is removed before the new one is
                         // written under the same name.
@@ -105,9 +105,9 @@ namespace QuickLink
                         String PicFilename = rootDirectory + "\\CustomSlotPicture\\Tab1Btn2.ico";
                         // This path records files[0] itself, not a shortcut-folder copy, and
                         // writes no button name.
-                        using (StreamWriter msgWritePath = new StreamWriter(rootDirectory + "\\CustomSlotStart\\Tab1Btn2.txt", true))
+                        using (StreamWriter pathWriter = new StreamWriter(rootDirectory + "\\CustomSlotStart\\Tab1Btn2.txt", true))
                             {
-                                msgWritePath.WriteLine(files[0]);
+                                pathWriter.WriteLine(files[0]);
                             }
                         if (File.Exists(PicFilename))
                             {
@@ -182,13 +182,13 @@ namespace QuickLink
 
                         }
                         // Appends one line per drop.
-                        using (StreamWriter msgWritePath = new StreamWriter(rootDirectory + "\\CustomSlotStart\\Tab1Btn3.txt", true))
+                        using (StreamWriter pathWriter = new StreamWriter(rootDirectory + "\\CustomSlotStart\\Tab1Btn3.txt", true))
                             {
-                                msgWritePath.WriteLine(rootDirectory + "\\ShortCuts\\Tab1\\btn3\\" + sFileName);
+                                pathWriter.WriteLine(rootDirectory + "\\ShortCuts\\Tab1\\btn3\\" + sFileName);
                             }
-                        using (StreamWriter msgWriteButtonText = new StreamWriter(rootDirectory + "\\CustomSlotButtonName\\Tab1Btn3.txt", true))
+                        using (StreamWriter nameWriter = new StreamWriter(rootDirectory + "\\CustomSlotButtonName\\Tab1Btn3.txt", true))
                             {
-                                msgWriteButtonText.WriteLine(outputFilename);
+                                nameWriter.WriteLine(outputFilename);
                             }
                         if (File.Exists(PicFilename))
                             {
@@ -211,9 +211,9 @@ namespace QuickLink
                         // and no button name.
                         Bitmap img = Resources.Windows_8_Folder;
                         String PicFilename = rootDirectory + "\\CustomSlotPicture\\Tab1Btn3.ico";
-                        using (StreamWriter msgWritePath = new StreamWriter(rootDirectory + "\\CustomSlotStart\\Tab1Btn3.txt", true))
+                        using (StreamWriter pathWriter = new StreamWriter(rootDirectory + "\\CustomSlotStart\\Tab1Btn3.txt", true))
                             {
-                                msgWritePath.WriteLine(files[0]);
+                                pathWriter.WriteLine(files[0]);
                             }
                         if (File.Exists(PicFilename))
                             {
@@ -277,13 +277,13 @@ namespace QuickLink
                         }
                         // Appends rather than overwriting, so repeated drops leave several lines
                         // in this file.
-                        using (StreamWriter msgWritePath = new StreamWriter(rootDirectory + "\\CustomSlotStart\\Tab1Btn4.txt", true))
+                        using (StreamWriter pathWriter = new StreamWriter(rootDirectory + "\\CustomSlotStart\\Tab1Btn4.txt", true))
                             {
-                                msgWritePath.WriteLine(rootDirectory + "\\ShortCuts\\Tab1\\btn4\\" + sFileName);
+                                pathWriter.WriteLine(rootDirectory + "\\ShortCuts\\Tab1\\btn4\\" + sFileName);
                             }
-                        using (StreamWriter msgWriteButtonText = new StreamWriter(rootDirectory + "\\CustomSlotButtonName\\Tab1Btn4.txt", true))
+                        using (StreamWriter nameWriter = new StreamWriter(rootDirectory + "\\CustomSlotButtonName\\Tab1Btn4.txt", true))
                             {
-                                msgWriteButtonText.WriteLine(outputFilename);
+                                nameWriter.WriteLine(outputFilename);
                             }
                         if (File.Exists(PicFilename))
                             {
@@ -305,9 +305,9 @@ namespace QuickLink
                         Bitmap img = Resources.Windows_8_Folder;
                         String PicFilename = rootDirectory + "\\CustomSlotPicture\\Tab1Btn4.ico";
                         // Records the dropped file's own path, because the copy may not exist.
-                        using (StreamWriter msgWritePath = new StreamWriter(rootDirectory + "\\CustomSlotStart\\Tab1Btn4.txt", true))
+                        using (StreamWriter pathWriter = new StreamWriter(rootDirectory + "\\CustomSlotStart\\Tab1Btn4.txt", true))
                             {
-                                msgWritePath.WriteLine(files[0]);
+                                pathWriter.WriteLine(files[0]);
                             }
                         if (File.Exists(PicFilename))
                             {
@@ -369,13 +369,13 @@ namespace QuickLink
                             File.Copy(file, Path.Combine(rootDirectory + "\\ShortCuts\\Tab1\\btn5\\" + Path.GetFileName(file)), true);
 
                         }
-                        using (StreamWriter msgWritePath = new StreamWriter(rootDirectory + "\\CustomSlotStart\\Tab1Btn5.txt", true))
+                        using (StreamWriter pathWriter = new StreamWriter(rootDirectory + "\\CustomSlotStart\\Tab1Btn5.txt", true))
                             {
-                                msgWritePath.WriteLine(rootDirectory + "\\ShortCuts\\Tab1\\btn5\\" + sFileName);
+                                pathWriter.WriteLine(rootDirectory + "\\ShortCuts\\Tab1\\btn5\\" + sFileName);
                             }
-                        using (StreamWriter msgWriteButtonText = new StreamWriter(rootDirectory + "\\CustomSlotButtonName\\Tab1Btn5.txt", true))
+                        using (StreamWriter nameWriter = new StreamWriter(rootDirectory + "\\CustomSlotButtonName\\Tab1Btn5.txt", true))
                             {
-                                msgWriteButtonText.WriteLine(outputFilename);
+                                nameWriter.WriteLine(outputFilename);
                             }
                         if (File.Exists(PicFilename))
                             {
@@ -399,9 +399,9 @@ namespace QuickLink
                         Bitmap img = Resources.Windows_8_Folder;
                         String PicFilename = rootDirectory + "\\CustomSlotPicture\\Tab1Btn5.ico";
                         // Appends the original path, not the shortcut-folder path.
-                        using (StreamWriter msgWritePath = new StreamWriter(rootDirectory + "\\CustomSlotStart\\Tab1Btn5.txt", true))
+                        using (StreamWriter pathWriter = new StreamWriter(rootDirectory + "\\CustomSlotStart\\Tab1Btn5.txt", true))
                             {
-                                msgWritePath.WriteLine(files[0]);
+                                pathWriter.WriteLine(files[0]);
                             }
                         if (File.Exists(PicFilename))
                             {
@@ -463,13 +463,13 @@ namespace QuickLink
                             File.Copy(file, Path.Combine(rootDirectory + "\\ShortCuts\\Tab1\\btn6\\" + Path.GetFileName(file)), true);
 
                         }
-                        using (StreamWriter msgWritePath = new StreamWriter(rootDirectory + "\\CustomSlotStart\\Tab1Btn6.txt", true))
+                        using (StreamWriter pathWriter = new StreamWriter(rootDirectory + "\\CustomSlotStart\\Tab1Btn6.txt", true))
                             {
-                                msgWritePath.WriteLine(rootDirectory + "\\ShortCuts\\Tab1\\btn6\\" + sFileName);
+                                pathWriter.WriteLine(rootDirectory + "\\ShortCuts\\Tab1\\btn6\\" + sFileName);
                             }
-                        using (StreamWriter msgWriteButtonText = new StreamWriter(rootDirectory + "\\CustomSlotButtonName\\Tab1Btn6.txt", true))
+                        using (StreamWriter nameWriter = new StreamWriter(rootDirectory + "\\CustomSlotButtonName\\Tab1Btn6.txt", true))
                             {
-                                msgWriteButtonText.WriteLine(outputFilename);
+                                nameWriter.WriteLine(outputFilename);
                             }
                         if (File.Exists(PicFilename))
                             {
@@ -492,9 +492,9 @@ namespace QuickLink
                         Bitmap img = Resources.Windows_8_Folder;
                         String PicFilename = rootDirectory + "\\CustomSlotPicture\\Tab1Btn6.ico";
                         // Appends the original path and writes no button name.
-                        using (StreamWriter msgWritePath = new StreamWriter(rootDirectory + "\\CustomSlotStart\\Tab1Btn6.txt", true))
+                        using (StreamWriter pathWriter = new StreamWriter(rootDirectory + "\\CustomSlotStart\\Tab1Btn6.txt", true))
                             {
-                                msgWritePath.WriteLine(files[0]);
+                                pathWriter.WriteLine(files[0]);
                             }
                         if (File.Exists(PicFilename))
                             {
@@ -556,13 +556,13 @@ namespace QuickLink
                             File.Copy(file, Path.Combine(rootDirectory + "\\ShortCuts\\Tab1\\btn7\\" + Path.GetFileName(file)), true);
 
                         }
-                        using (StreamWriter msgWritePath = new StreamWriter(rootDirectory + "\\CustomSlotStart\\Tab1Btn7.txt", true))
+                        using (StreamWriter pathWriter = new StreamWriter(rootDirectory + "\\CustomSlotStart\\Tab1Btn7.txt", true))
                             {
-                                msgWritePath.WriteLine(rootDirectory + "\\ShortCuts\\Tab1\\btn7\\" + sFileName);
+                                pathWriter.WriteLine(rootDirectory + "\\ShortCuts\\Tab1\\btn7\\" + sFileName);
                             }
-                        using (StreamWriter msgWriteButtonText = new StreamWriter(rootDirectory + "\\CustomSlotButtonName\\Tab1Btn7.txt", true))
+                        using (StreamWriter nameWriter = new StreamWriter(rootDirectory + "\\CustomSlotButtonName\\Tab1Btn7.txt", true))
                             {
-                                msgWriteButtonText.WriteLine(outputFilename);
+                                nameWriter.WriteLine(outputFilename);
                             }
                         if (File.Exists(PicFilename))
                             {
@@ -585,9 +585,9 @@ namespace QuickLink
                         Bitmap img = Resources.Windows_8_Folder;
                         String PicFilename = rootDirectory + "\\CustomSlotPicture\\Tab1Btn7.ico";
                         // Appends the original path.
-                        using (StreamWriter msgWritePath = new StreamWriter(rootDirectory + "\\CustomSlotStart\\Tab1Btn7.txt", true))
+                        using (StreamWriter pathWriter = new StreamWriter(rootDirectory + "\\CustomSlotStart\\Tab1Btn7.txt", true))
                             {
-                                msgWritePath.WriteLine(files[0]);
+                                pathWriter.WriteLine(files[0]);
                             }
                         if (File.Exists(PicFilename))
                             {
@@ -649,13 +649,13 @@ namespace QuickLink
                             File.Copy(file, Path.Combine(rootDirectory + "\\ShortCuts\\Tab1\\btn8\\" + Path.GetFileName(file)), true);
 
                         }
-                        using (StreamWriter msgWritePath = new StreamWriter(rootDirectory + "\\CustomSlotStart\\Tab1Btn8.txt", true))
+                        using (StreamWriter pathWriter = new StreamWriter(rootDirectory + "\\CustomSlotStart\\Tab1Btn8.txt", true))
                             {
-                                msgWritePath.WriteLine(rootDirectory + "\\ShortCuts\\Tab1\\btn8\\" + sFileName);
+                                pathWriter.WriteLine(rootDirectory + "\\ShortCuts\\Tab1\\btn8\\" + sFileName);
                             }
-                        using (StreamWriter msgWriteButtonText = new StreamWriter(rootDirectory + "\\CustomSlotButtonName\\Tab1Btn8.txt", true))
+                        using (StreamWriter nameWriter = new StreamWriter(rootDirectory + "\\CustomSlotButtonName\\Tab1Btn8.txt", true))
                             {
-                                msgWriteButtonText.WriteLine(outputFilename);
+                                nameWriter.WriteLine(outputFilename);
                             }
                         if (File.Exists(PicFilename))
                             {
@@ -678,9 +678,9 @@ namespace QuickLink
                         Bitmap img = Resources.Windows_8_Folder;
                         String PicFilename = rootDirectory + "\\CustomSlotPicture\\Tab1Btn8.ico";
                         // Appends the original path.
-                        using (StreamWriter msgWritePath = new StreamWriter(rootDirectory + "\\CustomSlotStart\\Tab1Btn8.txt", true))
+                        using (StreamWriter pathWriter = new StreamWriter(rootDirectory + "\\CustomSlotStart\\Tab1Btn8.txt", true))
                             {
-                                msgWritePath.WriteLine(files[0]);
+                                pathWriter.WriteLine(files[0]);
                             }
                         if (File.Exists(PicFilename))
                             {

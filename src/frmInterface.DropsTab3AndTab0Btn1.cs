@@ -27,7 +27,7 @@ namespace QuickLink
                         Bitmap getImage = new System.Drawing.Icon(icon, 200, 200).ToBitmap();
                         isFile = true;
                         string extension = Path.GetExtension(file);
-                        string img_icon = rootDirectory + @"\CustomSlotPicture\Tab3Btn1.ico";
+                        string picturePath = rootDirectory + @"\CustomSlotPicture\Tab3Btn1.ico";
 
                         //Copy each dropped file into the slot's shortcut folder
                         foreach (string f in files)
@@ -51,8 +51,8 @@ namespace QuickLink
 
 
 
-                        if (File.Exists(img_icon))
-                            File.Delete(img_icon);
+                        if (File.Exists(picturePath))
+                            File.Delete(picturePath);
 
 
                         btnEditTab3Btn1.Show();
@@ -60,13 +60,13 @@ namespace QuickLink
 
 
                         //This function will save the image file as .ico
-                        getImage.Save(img_icon);
+                        getImage.Save(picturePath);
                         //This will hide the button/panel that allows you to add/change link url
 
                         btnLinkMeTab3Btn1.Hide();
                         //This will show  the  new custom panel/button that leads to customized url/picture/size/other sorts
                         CustomTab3Btn1.Show();
-                        CustomTab3Btn1.BackgroundImage = Image.FromFile(img_icon);
+                        CustomTab3Btn1.BackgroundImage = Image.FromFile(picturePath);
                         CustomTab3Btn1.Text = fileWithoutExtension;
 
                     }
@@ -77,7 +77,7 @@ namespace QuickLink
                         if (isFile) throw;
                         Bitmap getImage = QuickLink.Properties.Resources.Windows_8_Folder;
 
-                        string img_icon = rootDirectory + @"\CustomSlotPicture\Tab3Btn1.ico";
+                        string picturePath = rootDirectory + @"\CustomSlotPicture\Tab3Btn1.ico";
 
                         //get file name with location and add to the new txt file in folder CustomizeSlot
 
@@ -87,15 +87,15 @@ namespace QuickLink
                             writer.WriteLine(files[0]);
                         }
 
-                        if (File.Exists(img_icon))
-                            File.Delete(img_icon);
+                        if (File.Exists(picturePath))
+                            File.Delete(picturePath);
 
                         btnEditTab3Btn1.Show();
 
 
 
                         //This function will save the image file as .ico
-                        getImage.Save(img_icon);
+                        getImage.Save(picturePath);
                         //This will hide the button/panel that allows you to add/change link url
 
 
@@ -103,7 +103,7 @@ namespace QuickLink
                         btnLinkMeTab3Btn1.Hide();
                         //This will show  the  new custom panel/button that leads to customized url/picture/size/other sorts
                         CustomTab3Btn1.Show();
-                        CustomTab3Btn1.BackgroundImage = Image.FromFile(img_icon);
+                        CustomTab3Btn1.BackgroundImage = Image.FromFile(picturePath);
                         CustomTab3Btn1.BackgroundImageLayout = ImageLayout.Stretch;
                     }
 
@@ -148,7 +148,7 @@ namespace QuickLink
                         isFile = true;
 
                         string extension = Path.GetExtension(file);
-                        string img_icon = rootDirectory + @"\CustomSlotPicture\Tab3Btn2.ico";
+                        string picturePath = rootDirectory + @"\CustomSlotPicture\Tab3Btn2.ico";
 
                         //Copy each dropped file into the slot's shortcut folder
                         foreach (string f in files) {
@@ -167,8 +167,8 @@ namespace QuickLink
                         }
 
 
-                        if (File.Exists(img_icon))
-                            File.Delete(img_icon);
+                        if (File.Exists(picturePath))
+                            File.Delete(picturePath);
 
 
                         btnEditTab3Btn2.Show();
@@ -176,19 +176,19 @@ namespace QuickLink
 
 
                         //This function will save the image file as .ico
-                        getImage.Save(img_icon);
+                        getImage.Save(picturePath);
                         //This will hide the button/panel that allows you to add/change link url
                         btnLinkMeTab3Btn2.Hide();
                         //This will show  the  new custom panel/button that leads to customized url/picture/size/other sorts
                         CustomTab3Btn2.Show();
-                        CustomTab3Btn2.BackgroundImage = Image.FromFile(img_icon);
+                        CustomTab3Btn2.BackgroundImage = Image.FromFile(picturePath);
                         CustomTab3Btn2.Text = fileWithoutExtension;
                     } catch {
                         // A failed file drop is reported, not linked as a folder.
                         if (isFile) throw;
                         Bitmap getImage = QuickLink.Properties.Resources.Windows_8_Folder;
 
-                        string img_icon = rootDirectory + @"\CustomSlotPicture\Tab3Btn2.ico";
+                        string picturePath = rootDirectory + @"\CustomSlotPicture\Tab3Btn2.ico";
 
                         //get file name with location and add to the new txt file in folder CustomizeSlot
 
@@ -197,15 +197,15 @@ namespace QuickLink
                             writer.WriteLine(files[0]);
                         }
 
-                        if (File.Exists(img_icon))
-                            File.Delete(img_icon);
+                        if (File.Exists(picturePath))
+                            File.Delete(picturePath);
 
                         btnEditTab3Btn2.Show();
 
 
 
                         //This function will save the image file as .ico
-                        getImage.Save(img_icon);
+                        getImage.Save(picturePath);
                         //This will hide the button/panel that allows you to add/change link url
 
 
@@ -213,7 +213,7 @@ namespace QuickLink
                         btnLinkMeTab3Btn2.Hide();
                         //This will show  the  new custom panel/button that leads to customized url/picture/size/other sorts
                         CustomTab3Btn2.Show();
-                        CustomTab3Btn2.BackgroundImage = Image.FromFile(img_icon);
+                        CustomTab3Btn2.BackgroundImage = Image.FromFile(picturePath);
                         CustomTab3Btn2.BackgroundImageLayout = ImageLayout.Stretch;
                     }
                 }
@@ -251,7 +251,7 @@ namespace QuickLink
                         isFile = true;
 
                         string extension = Path.GetExtension(file);
-                        string img_icon = rootDirectory + @"\CustomSlotPicture\Tab3Btn3.ico";
+                        string picturePath = rootDirectory + @"\CustomSlotPicture\Tab3Btn3.ico";
 
                         //Copy each dropped file into the slot's shortcut folder
                         foreach (string f in files) {
@@ -271,8 +271,8 @@ namespace QuickLink
                         }
 
 
-                        if (File.Exists(img_icon))
-                            File.Delete(img_icon);
+                        if (File.Exists(picturePath))
+                            File.Delete(picturePath);
 
 
                         btnEditTab3Btn3.Show();
@@ -281,20 +281,20 @@ namespace QuickLink
 
 
                         //This function will save the image file as .ico
-                        getImage.Save(img_icon);
+                        getImage.Save(picturePath);
                         //This will hide the button/panel that allows you to add/change link url
 
                         btnLinkMeTab3Btn3.Hide();
                         //This will show  the  new custom panel/button that leads to customized url/picture/size/other sorts
                         CustomTab3Btn3.Show();
-                        CustomTab3Btn3.BackgroundImage = Image.FromFile(img_icon);
+                        CustomTab3Btn3.BackgroundImage = Image.FromFile(picturePath);
                         CustomTab3Btn3.Text = fileWithoutExtension;
                     } catch {
                         // A failed file drop is reported, not linked as a folder.
                         if (isFile) throw;
                         Bitmap getImage = QuickLink.Properties.Resources.Windows_8_Folder;
 
-                        string img_icon = rootDirectory + @"\CustomSlotPicture\Tab3Btn3.ico";
+                        string picturePath = rootDirectory + @"\CustomSlotPicture\Tab3Btn3.ico";
 
                         //get file name with location and add to the new txt file in folder CustomizeSlot
 
@@ -303,15 +303,15 @@ namespace QuickLink
                             writer.WriteLine(files[0]);
                         }
 
-                        if (File.Exists(img_icon))
-                            File.Delete(img_icon);
+                        if (File.Exists(picturePath))
+                            File.Delete(picturePath);
 
                         btnEditTab3Btn3.Show();
 
 
 
                         //This function will save the image file as .ico
-                        getImage.Save(img_icon);
+                        getImage.Save(picturePath);
                         //This will hide the button/panel that allows you to add/change link url
 
 
@@ -319,7 +319,7 @@ namespace QuickLink
                         btnLinkMeTab3Btn3.Hide();
                         //This will show  the  new custom panel/button that leads to customized url/picture/size/other sorts
                         CustomTab3Btn3.Show();
-                        CustomTab3Btn3.BackgroundImage = Image.FromFile(img_icon);
+                        CustomTab3Btn3.BackgroundImage = Image.FromFile(picturePath);
                         CustomTab3Btn3.BackgroundImageLayout = ImageLayout.Stretch;
                     }
                 }
@@ -357,7 +357,7 @@ namespace QuickLink
                         isFile = true;
 
                         string extension = Path.GetExtension(file);
-                        string img_icon = rootDirectory + @"\CustomSlotPicture\Tab3Btn4.ico";
+                        string picturePath = rootDirectory + @"\CustomSlotPicture\Tab3Btn4.ico";
 
                         //Copy each dropped file into the slot's shortcut folder
                         foreach (string f in files) {
@@ -377,8 +377,8 @@ namespace QuickLink
                         }
 
 
-                        if (File.Exists(img_icon))
-                            File.Delete(img_icon);
+                        if (File.Exists(picturePath))
+                            File.Delete(picturePath);
 
                         btnEditTab3Btn4.Show();
 
@@ -386,20 +386,20 @@ namespace QuickLink
 
 
                         //This function will save the image file as .ico
-                        getImage.Save(img_icon);
+                        getImage.Save(picturePath);
                         //This will hide the button/panel that allows you to add/change link url
 
                         btnLinkMeTab3Btn4.Hide();
                         //This will show  the  new custom panel/button that leads to customized url/picture/size/other sorts
                         CustomTab3Btn4.Show();
-                        CustomTab3Btn4.BackgroundImage = Image.FromFile(img_icon);
+                        CustomTab3Btn4.BackgroundImage = Image.FromFile(picturePath);
                         CustomTab3Btn4.Text = fileWithoutExtension;
                     } catch {
                         // A failed file drop is reported, not linked as a folder.
                         if (isFile) throw;
                         Bitmap getImage = QuickLink.Properties.Resources.Windows_8_Folder;
 
-                        string img_icon = rootDirectory + @"\CustomSlotPicture\Tab3Btn4.ico";
+                        string picturePath = rootDirectory + @"\CustomSlotPicture\Tab3Btn4.ico";
 
                         //get file name with location and add to the new txt file in folder CustomizeSlot
 
@@ -408,15 +408,15 @@ namespace QuickLink
                             writer.WriteLine(files[0]);
                         }
 
-                        if (File.Exists(img_icon))
-                            File.Delete(img_icon);
+                        if (File.Exists(picturePath))
+                            File.Delete(picturePath);
 
                         btnEditTab3Btn4.Show();
 
 
 
                         //This function will save the image file as .ico
-                        getImage.Save(img_icon);
+                        getImage.Save(picturePath);
                         //This will hide the button/panel that allows you to add/change link url
 
 
@@ -424,7 +424,7 @@ namespace QuickLink
                         btnLinkMeTab3Btn4.Hide();
                         //This will show  the  new custom panel/button that leads to customized url/picture/size/other sorts
                         CustomTab3Btn4.Show();
-                        CustomTab3Btn4.BackgroundImage = Image.FromFile(img_icon);
+                        CustomTab3Btn4.BackgroundImage = Image.FromFile(picturePath);
                         CustomTab3Btn4.BackgroundImageLayout = ImageLayout.Stretch;
                     }
                 }
@@ -462,7 +462,7 @@ namespace QuickLink
                         isFile = true;
 
                         string extension = Path.GetExtension(file);
-                        string img_icon = rootDirectory + @"\CustomSlotPicture\Tab3Btn5.ico";
+                        string picturePath = rootDirectory + @"\CustomSlotPicture\Tab3Btn5.ico";
 
                         //Copy each dropped file into the slot's shortcut folder
                         foreach (string f in files) {
@@ -480,8 +480,8 @@ namespace QuickLink
                         }
 
 
-                        if (File.Exists(img_icon))
-                            File.Delete(img_icon);
+                        if (File.Exists(picturePath))
+                            File.Delete(picturePath);
 
 
                         btnEditTab3Btn5.Show();
@@ -490,20 +490,20 @@ namespace QuickLink
 
 
                         //This function will save the image file as .ico
-                        getImage.Save(img_icon);
+                        getImage.Save(picturePath);
                         //This will hide the button/panel that allows you to add/change link url
 
                         btnLinkMeTab3Btn5.Hide();
                         //This will show  the  new custom panel/button that leads to customized url/picture/size/other sorts
                         CustomTab3Btn5.Show();
-                        CustomTab3Btn5.BackgroundImage = Image.FromFile(img_icon);
+                        CustomTab3Btn5.BackgroundImage = Image.FromFile(picturePath);
                         CustomTab3Btn5.Text = fileWithoutExtension;
                     } catch {
                         // A failed file drop is reported, not linked as a folder.
                         if (isFile) throw;
                         Bitmap getImage = QuickLink.Properties.Resources.Windows_8_Folder;
 
-                        string img_icon = rootDirectory + @"\CustomSlotPicture\Tab3Btn5.ico";
+                        string picturePath = rootDirectory + @"\CustomSlotPicture\Tab3Btn5.ico";
 
                         //get file name with location and add to the new txt file in folder CustomizeSlot
 
@@ -512,15 +512,15 @@ namespace QuickLink
                             writer.WriteLine(files[0]);
                         }
 
-                        if (File.Exists(img_icon))
-                            File.Delete(img_icon);
+                        if (File.Exists(picturePath))
+                            File.Delete(picturePath);
 
                         btnEditTab3Btn5.Show();
 
 
 
                         //This function will save the image file as .ico
-                        getImage.Save(img_icon);
+                        getImage.Save(picturePath);
                         //This will hide the button/panel that allows you to add/change link url
 
 
@@ -528,7 +528,7 @@ namespace QuickLink
                         btnLinkMeTab3Btn5.Hide();
                         //This will show  the  new custom panel/button that leads to customized url/picture/size/other sorts
                         CustomTab3Btn5.Show();
-                        CustomTab3Btn5.BackgroundImage = Image.FromFile(img_icon);
+                        CustomTab3Btn5.BackgroundImage = Image.FromFile(picturePath);
                         CustomTab3Btn5.BackgroundImageLayout = ImageLayout.Stretch;
                     }
                 }
@@ -566,7 +566,7 @@ namespace QuickLink
                         isFile = true;
 
                         string extension = Path.GetExtension(file);
-                        string img_icon = rootDirectory + @"\CustomSlotPicture\Tab3Btn6.ico";
+                        string picturePath = rootDirectory + @"\CustomSlotPicture\Tab3Btn6.ico";
 
                         //Copy each dropped file into the slot's shortcut folder
                         foreach (string f in files) {
@@ -584,8 +584,8 @@ namespace QuickLink
                         }
 
 
-                        if (File.Exists(img_icon))
-                            File.Delete(img_icon);
+                        if (File.Exists(picturePath))
+                            File.Delete(picturePath);
 
 
                         btnEditTab3Btn6.Show();
@@ -594,20 +594,20 @@ namespace QuickLink
 
 
                         //This function will save the image file as .ico
-                        getImage.Save(img_icon);
+                        getImage.Save(picturePath);
                         //This will hide the button/panel that allows you to add/change link url
 
                         btnLinkMeTab3Btn6.Hide();
                         //This will show  the  new custom panel/button that leads to customized url/picture/size/other sorts
                         CustomTab3Btn6.Show();
-                        CustomTab3Btn6.BackgroundImage = Image.FromFile(img_icon);
+                        CustomTab3Btn6.BackgroundImage = Image.FromFile(picturePath);
                         CustomTab3Btn6.Text = fileWithoutExtension;
                     } catch {
                         // A failed file drop is reported, not linked as a folder.
                         if (isFile) throw;
                         Bitmap getImage = QuickLink.Properties.Resources.Windows_8_Folder;
 
-                        string img_icon = rootDirectory + @"\CustomSlotPicture\Tab3Btn6.ico";
+                        string picturePath = rootDirectory + @"\CustomSlotPicture\Tab3Btn6.ico";
 
                         //get file name with location and add to the new txt file in folder CustomizeSlot
 
@@ -616,15 +616,15 @@ namespace QuickLink
                             writer.WriteLine(files[0]);
                         }
 
-                        if (File.Exists(img_icon))
-                            File.Delete(img_icon);
+                        if (File.Exists(picturePath))
+                            File.Delete(picturePath);
 
                         btnEditTab3Btn6.Show();
 
 
 
                         //This function will save the image file as .ico
-                        getImage.Save(img_icon);
+                        getImage.Save(picturePath);
                         //This will hide the button/panel that allows you to add/change link url
 
 
@@ -632,7 +632,7 @@ namespace QuickLink
                         btnLinkMeTab3Btn6.Hide();
                         //This will show  the  new custom panel/button that leads to customized url/picture/size/other sorts
                         CustomTab3Btn6.Show();
-                        CustomTab3Btn6.BackgroundImage = Image.FromFile(img_icon);
+                        CustomTab3Btn6.BackgroundImage = Image.FromFile(picturePath);
                         CustomTab3Btn6.BackgroundImageLayout = ImageLayout.Stretch;
                     }
                 }
@@ -670,7 +670,7 @@ namespace QuickLink
                         isFile = true;
 
                         string extension = Path.GetExtension(file);
-                        string img_icon = rootDirectory + @"\CustomSlotPicture\Tab0Btn1.ico";
+                        string picturePath = rootDirectory + @"\CustomSlotPicture\Tab0Btn1.ico";
 
                         //Copy each dropped file into the slot's shortcut folder
                         foreach (string f in files) {
@@ -690,8 +690,8 @@ namespace QuickLink
                         }
 
 
-                        if (File.Exists(img_icon))
-                            File.Delete(img_icon);
+                        if (File.Exists(picturePath))
+                            File.Delete(picturePath);
 
 
                         btnEditTab0Btn1.Show();
@@ -700,20 +700,20 @@ namespace QuickLink
 
 
                         //This function will save the image file as .ico
-                        getImage.Save(img_icon);
+                        getImage.Save(picturePath);
                         //This will hide the button/panel that allows you to add/change link url
 
                         btnLinkMeTab0Btn1.Hide();
                         //This will show  the  new custom panel/button that leads to customized url/picture/size/other sorts
                         CustomTab0Btn1.Show();
-                        CustomTab0Btn1.BackgroundImage = Image.FromFile(img_icon);
+                        CustomTab0Btn1.BackgroundImage = Image.FromFile(picturePath);
                         CustomTab0Btn1.Text = fileWithoutExtension;
                     } catch {
                         // A failed file drop is reported, not linked as a folder.
                         if (isFile) throw;
                         Bitmap getImage = QuickLink.Properties.Resources.Windows_8_Folder;
 
-                        string img_icon = rootDirectory + @"\CustomSlotPicture\Tab0Btn1.ico";
+                        string picturePath = rootDirectory + @"\CustomSlotPicture\Tab0Btn1.ico";
 
                         //get file name with location and add to the new txt file in folder CustomizeSlot
 
@@ -722,15 +722,15 @@ namespace QuickLink
                             writer.WriteLine(files[0]);
                         }
 
-                        if (File.Exists(img_icon))
-                            File.Delete(img_icon);
+                        if (File.Exists(picturePath))
+                            File.Delete(picturePath);
 
                         btnEditTab0Btn1.Show();
 
 
 
                         //This function will save the image file as .ico
-                        getImage.Save(img_icon);
+                        getImage.Save(picturePath);
                         //This will hide the button/panel that allows you to add/change link url
 
 
@@ -738,7 +738,7 @@ namespace QuickLink
                         btnLinkMeTab0Btn1.Hide();
                         //This will show  the  new custom panel/button that leads to customized url/picture/size/other sorts
                         CustomTab0Btn1.Show();
-                        CustomTab0Btn1.BackgroundImage = Image.FromFile(img_icon);
+                        CustomTab0Btn1.BackgroundImage = Image.FromFile(picturePath);
                         CustomTab0Btn1.BackgroundImageLayout = ImageLayout.Stretch;
                     }
                 }
