@@ -10,8 +10,8 @@ namespace QuickLink
     {
         #region Load Tab3
         /// <summary>
-        /// Tab 2 and Tab 3 are set up together here: the fixed Tab 3 buttons get their images and
-        /// tooltips first, then every Tab 3 link button gets the same "Click to link me" tooltip.
+        /// Sets up Tab 3: the fixed buttons get their images and tooltips first, then every link
+        /// button gets the same "Click to link me" tooltip.
         /// </summary>
         private void LoadTab3()
         {
